@@ -1,0 +1,73 @@
+/*
+ * Wraps a native collider and exposes its axis lists and collision shapes by index. The pointer
+ * constructor calls InitInternal, which binds the AxisLists and Shapes indexers to
+ * GetAxisList/SetAxisList and GetShape/SetShape. The parameterless constructor leaves both
+ * indexers null.
+ */
+namespace TordaLor 
+{
+	public partial class LCollider : iObject
+	{
+		public unsafe global::LCollider *FNativeObject_LCollider;
+
+		#region Constructor(s) / Destructor
+		public unsafe LCollider()
+		{
+			FNativeObject = null;
+		}
+
+		public unsafe LCollider(global::LCollider *NativeObj)
+		{
+			FNativeObject = (global::iObject *)NativeObj;
+			FNativeObject_LCollider = null;
+			InitInternal();
+		}
+		#endregion
+
+		#region Wrappers for protected/inline functions and fields
+
+
+
+		#endregion
+
+		#region Wrapping properties
+		#region . Indexed properties .
+		public PropertyIndexer<int, LAxisList> AxisLists_TMPIndexer;
+		public PropertyIndexer<int, LAxisList> AxisLists 
+		{
+			get {return AxisLists_TMPIndexer;}
+		}
+		public PropertyIndexer<int, LCollisionShape> Shapes_TMPIndexer;
+		public PropertyIndexer<int, LCollisionShape> Shapes 
+		{
+			get {return Shapes_TMPIndexer;}
+		}
+		#endregion
+	
+		#endregion
+
+		#region Wrapping functions
+		public void InitInternal()
+		{
+			AxisLists_TMPIndexer = new PropertyIndexer<int, LAxisList>(GetAxisList, SetAxisList);
+			Shapes_TMPIndexer = new PropertyIndexer<int, LCollisionShape>(GetShape, SetShape);
+		}
+		public virtual unsafe LAxisList GetAxisList(int i)
+		{
+			int TMP_i = i;
+			var Result = Module1.fpf(GetNativeObject(),TMP_i);
+			return Result == null ? null : new LAxisList(Result);
+		}
+		/// <summary>
+		/// The result is typed as the base LCollisionShape wrapper, so members that only the box,
+		/// plane or sphere wrappers declare can't be reached from it.
+		/// </summary>
+		public virtual unsafe LCollisionShape GetShape(int i)
+		{
+			int TMP_i = i;
+			var Result = Module1.fph(GetNativeObject(),TMP_i);
+			return Result == null ? null : new LCollisionShape(Result);
+		}
+		#endregion
+	}
+}

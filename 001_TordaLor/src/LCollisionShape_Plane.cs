@@ -1,0 +1,50 @@
+/*
+ * Wraps a native plane collision shape and exposes its equation as a read-only four-component
+ * vector.
+ */
+using System.ComponentModel;
+
+namespace TordaLor 
+{
+	public partial class LCollisionShape_Plane : LCollisionShape
+	{
+		public unsafe global::LCollisionShape_Plane *FNativeObject_LCollisionShape_Plane;
+
+		#region Constructor(s) / Destructor
+		public unsafe LCollisionShape_Plane()
+		{
+			FNativeObject = null;
+		}
+
+		public unsafe LCollisionShape_Plane(global::LCollisionShape_Plane *NativeObj)
+		{
+			FNativeObject = (global::iObject *)NativeObj;
+			FNativeObject_LCollisionShape_Plane = null;
+			InitInternal();
+		}
+		#endregion
+
+		#region Wrappers for protected/inline functions and fields
+
+
+
+		#endregion
+
+		#region Wrapping properties
+		[Category("")]
+		[Description("")]
+		public unsafe NetVec4 Equation 
+			{
+			// Read at byte offset 168 of the native object, the same offset the sphere wrapper
+			// uses for Position. Each relies on its own native layout.
+			get { return Module1.eid((global::LVector4 *)((byte *)GetNativeObject() + 168)); }
+		}
+		#endregion
+
+		#region Wrapping functions
+		public void InitInternal()
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,9 @@
+/*
+ * Declares LMath as an empty class with no members or behavior.
+ */
+namespace TordaLor
+{
+	public class LMath
+	{
+	}
+}

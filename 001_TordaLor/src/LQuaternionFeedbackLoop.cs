@@ -1,0 +1,74 @@
+/*
+ * Wraps a native quaternion feedback loop with a scalar gain and read-only goal and state
+ * quaternions, which are read from fixed offsets.
+ */
+using System.ComponentModel;
+
+namespace TordaLor 
+{
+	public partial class LQuaternionFeedbackLoop : LFeedbackLoop
+	{
+		public unsafe global::LQuaternionFeedbackLoop *FNativeObject_LQuaternionFeedbackLoop;
+
+		#region Constructor(s) / Destructor
+		public unsafe LQuaternionFeedbackLoop()
+		{
+			FNativeObject = null;
+		}
+
+		public unsafe LQuaternionFeedbackLoop(global::LQuaternionFeedbackLoop *NativeObj)
+		{
+			FNativeObject = (global::iObject *)NativeObj;
+			FNativeObject_LQuaternionFeedbackLoop = null;
+			InitInternal();
+		}
+		#endregion
+
+		#region Wrappers for protected/inline functions and fields
+
+
+
+		#endregion
+
+		#region Wrapping properties
+		[Category("")]
+		[Description("")]
+		public unsafe NetQuat Goal 
+			{
+			// Goal at offset 148 and State at 164 are 16 bytes apart, and both have getters only.
+			get { return Module1.eie((global::LQuaternion *)((byte *)GetNativeObject() + 148)); }
+		}
+		[Category("")]
+		[Description("")]
+		public unsafe float Gain
+		{
+			// The property works in place on offset 144, while GetGain and SetGain go through
+			// Module1.fqa and Module1.fpz, so only the methods run native code on a change.
+			get { return Module1.epr(*(float *)((byte *)GetNativeObject() + 144)); }
+			set { *(float *)((byte *)GetNativeObject() + 144) = Module1.epr(value); }
+		}
+		[Category("")]
+		[Description("")]
+		public unsafe NetQuat State 
+			{
+			get { return Module1.eie((global::LQuaternion *)((byte *)GetNativeObject() + 164)); }
+		}
+		#endregion
+
+		#region Wrapping functions
+		public void InitInternal()
+		{
+		}
+		public virtual unsafe void SetGain(float G)
+		{
+			float TMP_G = G;
+			Module1.fpz(GetNativeObject(),TMP_G);
+		}
+		public virtual unsafe float GetGain()
+		{
+			var Result = Module1.fqa(GetNativeObject());
+			return Result;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,67 @@
+/*
+ * Wraps a native transform feedback loop with separate orientation and position gains. Each gain
+ * is set and read through its own Module1 call. The loop exposes no grid properties, so these
+ * gains are reachable only through the methods.
+ */
+namespace TordaLor 
+{
+	public partial class LTransformFeedbackLoop : LFeedbackLoop
+	{
+		public unsafe global::LTransformFeedbackLoop *FNativeObject_LTransformFeedbackLoop;
+
+		#region Constructor(s) / Destructor
+		public unsafe LTransformFeedbackLoop()
+		{
+			FNativeObject = null;
+		}
+
+		public unsafe LTransformFeedbackLoop(global::LTransformFeedbackLoop *NativeObj)
+		{
+			FNativeObject = (global::iObject *)NativeObj;
+			FNativeObject_LTransformFeedbackLoop = null;
+			InitInternal();
+		}
+		#endregion
+
+		#region Wrappers for protected/inline functions and fields
+
+
+
+		#endregion
+
+		#region Wrapping properties
+		#endregion
+
+		#region Wrapping functions
+		public void InitInternal()
+		{
+		}
+		/// <summary>
+		/// G goes to Module1.fqd unchanged; GetOrientationGain is the matching read, and the
+		/// position gain uses a separate pair.
+		/// </summary>
+		public virtual unsafe void SetOrientationGain(float G)
+		{
+			float TMP_G = G;
+			Module1.fqd(GetNativeObject(),TMP_G);
+		}
+
+		public virtual unsafe void SetPositionGain(float G)
+		{
+			float TMP_G = G;
+			Module1.fqe(GetNativeObject(),TMP_G);
+		}
+		public virtual unsafe float GetOrientationGain()
+		{
+			var Result = Module1.fqf(GetNativeObject());
+			return Result;
+		}
+
+		public virtual unsafe float GetPositionGain()
+		{
+			var Result = Module1.fqg(GetNativeObject());
+			return Result;
+		}
+		#endregion
+	}
+}

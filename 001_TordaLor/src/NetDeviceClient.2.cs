@@ -1,0 +1,21 @@
+namespace TordaLor {
+	/// <summary>
+	/// Client device wrapper; it derives from iInputDevice and adds only its typed pointer.
+	/// </summary>
+	public class NetDeviceClient : iInputDevice {
+		public unsafe global::NetDeviceClient* FNativeObject_NetDeviceClient;
+		/// <summary>
+		/// Unbound form with a null native pointer.
+		/// </summary>
+		public unsafe NetDeviceClient() {
+			FNativeObject = null;
+		}
+		public unsafe NetDeviceClient( global::NetDeviceClient* NativeObj ) {
+			FNativeObject = ( global::iObject* ) NativeObj;
+			FNativeObject_NetDeviceClient = NativeObj;
+			InitInternal();
+		}
+		public void InitInternal() {
+		}
+	}
+}

@@ -1,0 +1,49 @@
+/*
+ * Exposes two native archive-reader calls to managed code: closing the archive and counting its
+ * files. Each call passes GetNativeObject to one Module1 function.
+ */
+using System;
+using System.Text;
+using System.Runtime.InteropServices;
+using stdcb_file = System.IntPtr;
+using stdcb_StringBuilder = System.Text.StringBuilder;
+using std_string = System.IntPtr;
+using std_CBStringBuilder = System.IntPtr;
+using std_CBString = System.IntPtr;
+using NetTypes;
+
+namespace TordaLor {
+public unsafe class clArchiveReader : iObject {
+  unsafe public global::clArchiveReader* FNativeObject_clArchiveReader;
+  public clArchiveReader() { // default constructor
+    FNativeObject = null;
+  }
+  
+  unsafe public clArchiveReader ( global::clArchiveReader* NativeObj ) { // do not spawn object, just wrap existing!
+    FNativeObject = (global::iObject*)NativeObj;
+	  FNativeObject_clArchiveReader = null;
+    InitInternal();
+  }
+
+  public void InitInternal() {
+  
+  } // InitInternal
+
+  /// <summary>
+  /// The result is marshalled as a one-byte (U1) boolean.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  public virtual bool CloseArchive() {
+		return Module1.grv(this.GetNativeObject());
+  }
+  
+  public virtual ulong GetNumFiles() {
+    ulong ret;
+    // The native count arrives as a 32-bit uint and widens to ulong without loss, so the result
+    // never exceeds uint.MaxValue.
+    uint __ret = Module1.fie(this.GetNativeObject());
+    ret = __ret;
+    return ret;
+  }
+} // clArchiveReader
+}

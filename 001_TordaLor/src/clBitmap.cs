@@ -1,0 +1,273 @@
+/*
+ * Gives managed code the native bitmap's image operations: histogram rendering, noise and pattern
+ * fills, format and channel conversions, rotations and flips, rescaling, per-pixel component
+ * access, and size and format queries. Each method passes GetNativeObject and its arguments
+ * straight to one Module1 function. Methods that return clBitmap wrap the returned native pointer
+ * in a new clBitmap, or give null when that pointer is null. Void methods return nothing, so their
+ * effect stays in this bitmap's native object. The class keeps no managed state, so every query
+ * calls into native code again.
+ */
+using System;
+using System.Text;
+using System.Runtime.InteropServices;
+using stdcb_file = System.IntPtr;
+using stdcb_StringBuilder = System.Text.StringBuilder;
+using std_string = System.IntPtr;
+using std_CBStringBuilder = System.IntPtr;
+using std_CBString = System.IntPtr;
+using NetTypes;
+
+namespace TordaLor {
+public unsafe class clBitmap : iObject {
+  unsafe public global::clBitmap* FNativeObject_clBitmap;
+  public clBitmap() { // default constructor
+    FNativeObject = null;
+  }
+
+  // constructor to wrap existing native instance of clBitmap
+  unsafe public clBitmap ( global::clBitmap* NativeObj ) { // do not spawn object, just wrap existing!
+	  FNativeObject = (global::iObject*)NativeObj;
+	  FNativeObject_clBitmap = null;
+	  InitInternal();
+  }
+
+  public void InitInternal() {
+  
+  } // InitInternal
+
+  // ------------------------------------------------ Histogram-related services
+
+  public virtual clBitmap RenderIntensityHistogram(int Width, int Height) {
+    clBitmap ret;
+    int arg0 = Width;
+    int arg1 = Height;
+    global::clBitmap* __ret = Module1.gbg(this.GetNativeObject(), arg0, arg1);
+    // A null native result maps to null, so callers must check the returned histogram before using
+    // it. A non-null result is always a different managed object from this one.
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual clBitmap RenderChannelHistogram(int Width, int Height, int Channel) {
+    clBitmap ret;
+    // Width, Height and Channel are passed in that order, and Channel gets no range check in
+    // managed code.
+    int arg0 = Width, arg1 = Height, arg2 = Channel;
+    global::clBitmap* __ret = Module1.gbh(this.GetNativeObject(), arg0, arg1, arg2);
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual void MakeGlow2(float ExposureFactor, float DiscSize) {
+    float arg1 = ExposureFactor;
+    float arg2 = DiscSize;
+    // Nothing comes back, so ExposureFactor and DiscSize act only through the native call on this
+    // bitmap.
+    Module1.gbi(this.GetNativeObject(), arg1, arg2);
+  }
+
+  public virtual clBitmap MakeNormalMap() {
+    clBitmap ret;
+    global::clBitmap* __ret = Module1.gbj(this.GetNativeObject());
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual void NoiseFill2(int nSeed) {
+    int arg1 = nSeed;
+    Module1.gbk(this.GetNativeObject(), arg1);
+  }
+
+  /// <summary>
+  /// Has the same shape as NoiseFill2 and differs only in the Module1 function called; the seed is
+  /// passed on unchanged.
+  /// </summary>
+  public virtual void NoiseFill3(int nSeed) {
+    int arg1 = nSeed;
+    Module1.gbl(this.GetNativeObject(), arg1);
+  }
+
+  public virtual void GenerateRandomVoronoiDiagram(int NumPoints) {
+    int arg1 = NumPoints;
+    Module1.gbm(this.GetNativeObject(), arg1);
+  }
+
+  public virtual void MakeXorPattern() {
+    Module1.gbn(this.GetNativeObject());
+  }
+
+  public virtual void FillColorSquare() {
+    Module1.gbq(this.GetNativeObject());
+  }
+
+  public virtual clBitmap NormalizeImageAlloc() {
+    clBitmap ret;
+    global::clBitmap* __ret = Module1.gbw(this.GetNativeObject());
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual clBitmap LogNormalizeAlloc() {
+    clBitmap ret;
+    global::clBitmap* __ret = Module1.gby(this.GetNativeObject());
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  // This function handles floating point frame depth buffers (as frag.z / frag.w)
+  public virtual void Linearize32BitZBuffer(float zNear, float zFar) {
+    float arg1 = zNear;
+    float arg2 = zFar;
+    Module1.gbz(this.GetNativeObject(), arg1, arg2);
+  }
+
+  public virtual void FlipVertical() {
+    Module1.gcg(this.GetNativeObject());
+  }
+
+  public virtual void Rotate90CW() {
+    Module1.gch(this.GetNativeObject());
+  }
+
+  public virtual void Rotate90CCW() {
+    Module1.gci(this.GetNativeObject());
+  }
+
+  public virtual void Rotate180() {
+    Module1.gcj(this.GetNativeObject());
+  }
+
+  public virtual void Convert_BGRAToRGBA() {
+    Module1.gck(this.GetNativeObject());
+  }
+
+  public virtual clBitmap ConvertToGrayscale8bit() {
+    clBitmap ret;
+    global::clBitmap* __ret = Module1.gcl(this.GetNativeObject());
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual clBitmap ToColorFromGrayscale() {
+    clBitmap ret;
+    global::clBitmap* __ret = Module1.gcm(this.GetNativeObject());
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual clBitmap FloatToRGBA8() {
+    clBitmap ret;
+    global::clBitmap* __ret = Module1.gcn(this.GetNativeObject());
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual clBitmap ExtractColorPlane8bit(int Idx) {
+    clBitmap ret;
+    int arg0 = Idx;
+    // Idx picks the plane and goes to the native call with no managed bounds check.
+    global::clBitmap* __ret = Module1.gco(this.GetNativeObject(), arg0);
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual void CalculateComplexMagnitude() {
+    Module1.gcs(this.GetNativeObject());
+  }
+
+  public virtual void CalculateComplexPhase() {
+    Module1.gct(this.GetNativeObject());
+  }
+
+  public virtual void RescaleBitmap(int NewWidth, int NewHeight) {
+    int arg1 = NewWidth;
+    int arg2 = NewHeight;
+    // Returns nothing, unlike Tile3DImage, so the new size applies to this bitmap's native object
+    // rather than to a separate clBitmap.
+    Module1.gcu(this.GetNativeObject(), arg1, arg2);
+  }
+
+  public virtual clBitmap Tile3DImage(int AtlasW, int AtlasH) {
+    clBitmap ret;
+    int arg0 = AtlasW;
+    int arg1 = AtlasH;
+    global::clBitmap* __ret = Module1.gcv(this.GetNativeObject(), arg0, arg1);
+    ret = (__ret == null) ? null : new clBitmap( __ret );
+    return ret;
+  }
+
+  public virtual void SetPixelComponent(int X, int Y, int Z, int Idx, float Val) {
+    int arg1 = X, arg2 = Y, arg3 = Z, arg4 = Idx;
+    float arg5 = Val;
+    // X, Y, Z and Idx pass through unchecked, in the same order GetPixelComponent uses for its
+    // lookup.
+    Module1.gcy(this.GetNativeObject(), arg1, arg2, arg3, arg4, arg5);
+  }
+
+  public virtual float GetPixelComponent(int X, int Y, int Z, int Idx) {
+    float ret;
+    int arg0 = X, arg1 = Y, arg2 = Z, arg3 = Idx;
+    float __ret = Module1.gcz(this.GetNativeObject(), arg0, arg1, arg2, arg3);
+    ret = __ret;
+    return ret;
+  }
+
+  public virtual int GetWidth() {
+    int ret;
+    // GetWidth, GetHeight, GetDepth and GetBitsPerPixel each make a native call on every use, so
+    // loops should read them once and keep the values.
+    int __ret = Module1.fir(this.GetNativeObject());
+    ret = __ret;
+    return ret;
+  }
+
+  public virtual int GetHeight() {
+    int ret;
+    int __ret = Module1.fis(this.GetNativeObject());
+    ret = __ret;
+    return ret;
+  }
+
+  public virtual int GetDepth() {
+    int ret;
+    int __ret = Module1.fit(this.GetNativeObject());
+    ret = __ret;
+    return ret;
+  }
+
+  public virtual int GetBitsPerPixel() {
+    int ret;
+    int __ret = Module1.fiu(this.GetNativeObject());
+    ret = __ret;
+    return ret;
+  }
+
+  /// <summary>
+  /// The result is marshalled as a one-byte (U1) boolean.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  public virtual bool IsCompressed() {
+    bool ret;
+    bool __ret = Module1.gdh(this.GetNativeObject());
+    ret = __ret;
+    return ret;
+  }
+
+  public virtual int GetTextureType() {
+    int ret;
+    global::LTextureType __ret = Module1.fiv(this.GetNativeObject());
+    // The native LTextureType enum is cast to its integer value, so callers compare against
+    // numeric codes rather than the enum.
+    ret = (int)__ret;
+    return ret;
+  }
+
+  public virtual int GetBitmapFormat() {
+    int ret;
+    global::LBitmapFormat __ret = Module1.fiw(this.GetNativeObject());
+    // Uses the same integer cast as GetTextureType, here for the native LBitmapFormat enum.
+    ret = (int)__ret;
+    return ret;
+  }
+} // clBitmap
+}

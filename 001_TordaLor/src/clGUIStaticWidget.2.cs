@@ -1,0 +1,33 @@
+using NetTypes;
+using TordaLor;
+
+namespace TordaLor
+{
+  /// <summary>
+  /// Managed view of a native static widget; it adds no members beyond those it inherits from
+  /// iGUIView.
+  /// </summary>
+  public class clGUIStaticWidget : iGUIView
+  {
+    public unsafe global::clGUIStaticWidget* FNativeObject_clGUIStaticWidget;
+
+    public unsafe clGUIStaticWidget()
+    {
+      FNativeObject = null;
+    }
+
+    public unsafe clGUIStaticWidget( global::clGUIStaticWidget* NativeObj )
+    {
+      // The native pointer is stored through the base iObject field, while the typed field stays
+      // null.
+      FNativeObject = (global::iObject*)NativeObj;
+      FNativeObject_clGUIStaticWidget = null;
+
+      InitInternal();
+    }
+
+    public void InitInternal()
+    {
+    }
+  } //< clGUIStaticWidget
+} //< namespace TordaLor

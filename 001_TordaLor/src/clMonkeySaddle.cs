@@ -1,0 +1,31 @@
+using NetTypes;
+using TordaLor;
+
+namespace TordaLor
+{
+  /// <summary>
+  /// Managed view of a native monkey saddle generator.
+  /// </summary>
+  public class clMonkeySaddle : clUVSurfaceGenerator
+  {
+    public unsafe global::clMonkeySaddle* FNativeObject_clMonkeySaddle;
+
+    public unsafe clMonkeySaddle()
+    {
+      FNativeObject = null;
+    }
+
+    public unsafe clMonkeySaddle( global::clMonkeySaddle* NativeObj )
+    {
+      // Only the base iObject field is set; the typed field stays null.
+      FNativeObject = (global::iObject*)NativeObj;
+      FNativeObject_clMonkeySaddle = null;
+
+      InitInternal();
+    }
+
+    public void InitInternal()
+    {
+    }
+  } //< clMonkeySaddle
+} //< namespace TordaLor

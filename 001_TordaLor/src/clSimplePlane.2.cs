@@ -1,0 +1,46 @@
+using System;
+
+using FNativeDataType = System.IntPtr;
+using FNativeInt64Type = System.Int64;
+using FNativeFloatType = System.Single;
+using FNativeDoubleType = System.Double;
+using FNativeBoolType = System.Byte;
+using FNativePointerType = System.IntPtr;
+
+
+
+
+namespace TordaLor
+{
+    //
+    // clSimplePlane
+    //
+
+    public class clSimplePlane : clUVSurfaceGenerator
+    {
+        /// <summary>
+        /// Left null; all surface behaviour comes from clUVSurfaceGenerator.
+        /// </summary>
+        public unsafe global::clSimplePlane* FNativeObject_clSimplePlane = null;
+
+        public unsafe clSimplePlane()
+        {
+            FNativeObject = null;
+        }
+        /// <summary>
+        /// Stores the upcast pointer; the native object is not created here.
+        /// </summary>
+        public unsafe clSimplePlane(global::clSimplePlane* NativeObj)
+        {
+            FNativeObject = (global::iObject*)NativeObj;
+            FNativeObject_clSimplePlane = null;
+            InitInternal();
+        }
+        public void InitInternal()
+        {
+        }
+
+
+    }
+
+}

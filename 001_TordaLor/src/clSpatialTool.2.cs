@@ -1,0 +1,60 @@
+using System;
+
+using FNativeDataType = System.IntPtr;
+using FNativeInt64Type = System.Int64;
+using FNativeFloatType = System.Single;
+using FNativeDoubleType = System.Double;
+using FNativeBoolType = System.Byte;
+using FNativePointerType = System.IntPtr;
+
+
+
+
+namespace TordaLor
+{
+    //
+    // clSpatialTool
+    //
+
+    public class clSpatialTool : iTool
+    {
+        /// <summary>
+        /// This field hides the base FNativeObject with a typed pointer, so the base field stays
+        /// unset by these constructors.
+        /// </summary>
+        public unsafe global::clSpatialTool* FNativeObject;
+        public unsafe global::clSpatialTool* FNativeObject_clSpatialTool = null;
+
+        public unsafe clSpatialTool()
+        {
+            FNativeObject = null;
+        }
+        /// <summary>
+        /// Only the hiding field is set; FNativeObject_clSpatialTool is filled lazily by
+        /// GetNativeObject.
+        /// </summary>
+        public unsafe clSpatialTool(global::clSpatialTool* NativeObj)
+        {
+            FNativeObject = NativeObj;
+            InitInternal();
+        }
+        /// <summary>
+        /// Copies FNativeObject into the cache whenever they differ, so a changed FNativeObject is
+        /// picked up on the next call.
+        /// </summary>
+        public unsafe global::clSpatialTool* GetNativeObject()
+        {
+            if(FNativeObject_clSpatialTool != FNativeObject)
+            {
+                FNativeObject_clSpatialTool = FNativeObject;
+                
+            }
+            return FNativeObject_clSpatialTool;
+        }
+        public void InitInternal()
+        {
+        }
+
+    }
+
+}

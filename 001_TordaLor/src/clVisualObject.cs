@@ -1,0 +1,31 @@
+using NetTypes;
+using TordaLor;
+
+namespace TordaLor
+{
+  /// <summary>
+  /// Managed base for native visual objects; the pointer is held in the inherited iObject field.
+  /// </summary>
+  public class clVisualObject : iObject
+  {
+    public unsafe global::clVisualObject* FNativeObject_clVisualObject;
+
+    public unsafe clVisualObject()
+    {
+      FNativeObject = null;
+    }
+
+    public unsafe clVisualObject( global::clVisualObject* NativeObj )
+    {
+      // The typed field is left null, so callers must use the base pointer.
+      FNativeObject = (global::iObject*)NativeObj;
+      FNativeObject_clVisualObject = null;
+
+      InitInternal();
+    }
+
+    public void InitInternal()
+    {
+    }
+  } //< clVisualObject
+} //< namespace TordaLor

@@ -1,0 +1,38 @@
+/*
+ * Holds a native object pointer for the managed wrappers. GetNativeObject copies FNativeObject
+ * into FNativeObject_iObject on each call before returning it, so a changed FNativeObject is
+ * picked up.
+ */
+namespace TordaLor
+{
+	public class iObject
+	{
+		public unsafe global::iObject* FNativeObject;
+		public unsafe global::iObject* FNativeObject_iObject;
+		
+		public unsafe iObject ()
+		{
+			this.FNativeObject = null;
+		}
+
+		public unsafe iObject ( global::iObject* NativeObj )
+		{
+			this.FNativeObject = NativeObj;
+			InitInternal ();
+		}
+		
+		public unsafe global::iObject* GetNativeObject()
+		{
+			if (this.FNativeObject_iObject != this.FNativeObject)
+			{
+				this.FNativeObject_iObject = this.FNativeObject;
+			}
+			return this.FNativeObject_iObject;
+		}
+		
+		public void InitInternal ()
+		{
+		}
+	}
+
+}

@@ -1,0 +1,77 @@
+/*
+ * Wraps native tools, with clPicker as the one tool shown here, whose CancelSelection forwards to
+ * the native picker. Each class keeps its pointer in FNativeObject and copies it into a second
+ * field that its GetNativeObject refreshes before returning.
+ */
+namespace TordaLor
+{
+    public class iTool
+    {
+        public unsafe global::iTool* FNativeObject;
+        public unsafe global::iTool* FNativeObject_iTool;
+
+        public unsafe iTool()
+        {
+            this.FNativeObject = null;
+        }
+
+        public unsafe iTool(global::iTool* NativeObj)
+        {
+            this.FNativeObject = NativeObj;
+            this.InitInternal();
+        }
+
+        /// <summary>
+        /// Copies FNativeObject into the second field whenever the two differ, so the result always
+        /// equals FNativeObject.
+        /// </summary>
+        public unsafe global::iTool* GetNativeObject()
+        {
+            if(this.FNativeObject_iTool != this.FNativeObject)
+                this.FNativeObject_iTool = FNativeObject;
+            return FNativeObject_iTool;
+        }
+
+        public void InitInternal()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Declares its own FNativeObject with the same name as the iTool field. Inside clPicker that
+    /// name means the typed field, and these constructors and GetNativeObject use only that field.
+    /// </summary>
+    public class clPicker : iTool
+    {
+        //! Native object pointer
+        public unsafe global::clPicker* FNativeObject;
+        public unsafe global::clPicker* FNativeObject_clPicker;  //RTTI typed
+
+        public unsafe clPicker()
+        {
+            this.FNativeObject = null;
+        }
+
+        public unsafe clPicker(global::clPicker* NativeObj)
+        {
+            this.FNativeObject = NativeObj;
+            this.InitInternal();
+        }
+
+        public unsafe global::clPicker* GetNativeObject()
+        {
+            if(this.FNativeObject_clPicker != this.FNativeObject)
+                this.FNativeObject_clPicker = FNativeObject;
+            return FNativeObject_clPicker;
+        }
+
+        public void InitInternal()
+        {
+        }
+
+        public virtual unsafe void CancelSelection()
+        {
+            Module1.grz(this.GetNativeObject());
+        }
+    }
+}
