@@ -29,3 +29,9 @@ namespace TordaLor
 		}
 	}
 }
+
+namespace TordaLor
+{
+	public delegate TElement _getter<TIndex, TElement>(TIndex index);
+	public delegate void _setter<TIndex, TElement>(TIndex index, TElement value);
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using TordaLor;
+using Xunit;
+
+public class LibraryTests
+{
+    [Fact]
+    public void PropertyIndexerRoutesReadsAndWritesToItsDelegates()
+    {
+        var store = new Dictionary<int, string>();
+        var indexer = new PropertyIndexer<int, string>(i => store[i], (i, v) => store[i] = v);
+        indexer[3] = "line";
+        Assert.Equal("line", store[3]);
+        store[4] = "other";
+        Assert.Equal("other", indexer[4]);
+    }
+}
