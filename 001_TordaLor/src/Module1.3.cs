@@ -65,37 +65,37 @@ using System.Security;
         /// The caller owns target's storage, and the same pointer is returned so the call can be
         /// used inline as an argument.
         /// </summary>
-        internal unsafe static LVector2* ToLVector2(LVector2* target, TordaLor.NetVec2 v)
+        internal unsafe static LVector2* ToLVector2(LVector2* target, NetTypes.NetVec2 v)
         {
             LVector2_Construct(target, v.X, v.Y);
             LVector2* result = target;
             return result;
         }
 
-        internal unsafe static LVector3* ToLVector3(LVector3* target, TordaLor.NetVec3 v)
+        internal unsafe static LVector3* ToLVector3(LVector3* target, NetTypes.NetVec3 v)
         {
             LVector3_Construct(target, v.X, v.Y, v.Z);
             LVector3* result = target;
             return result;
         }
 
-        internal unsafe static LVector4* ToLVector4(LVector4* target, TordaLor.NetVec4 v)
+        internal unsafe static LVector4* ToLVector4(LVector4* target, NetTypes.NetVec4 v)
         {
             LVector4_Construct(target, v.X, v.Y, v.Z, v.W);
             LVector4* result = target;
             return result;
         }
 
-        internal unsafe static LQuaternion* ToLQuaternion(LQuaternion* target, TordaLor.NetQuat q)
+        internal unsafe static LQuaternion* ToLQuaternion(LQuaternion* target, NetTypes.NetQuat q)
         {
             LQuaternion_Construct(target, q.X, q.Y, q.Z, q.W);
             LQuaternion* result = target;
             return result;
         }
 
-        internal unsafe static TordaLor.NetSphere ToNetSphere(LSphere* s)
+        internal unsafe static NetTypes.NetSphere ToNetSphere(LSphere* s)
         {
-            TordaLor.NetSphere result = new TordaLor.NetSphere(ToNetVec3(LSphere_GetCenter(s)), LSphere_GetRadius(s));
+            NetTypes.NetSphere result = new NetTypes.NetSphere(ToNetVec3(LSphere_GetCenter(s)), LSphere_GetRadius(s));
             return result;
         }
 

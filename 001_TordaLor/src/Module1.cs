@@ -87,7 +87,7 @@ internal unsafe partial class Module1
    /// Fills storage the caller already owns, passing X and Y to fgo, and returns the same pointer
    /// so the call can be used directly as an argument. No native memory is allocated here.
    /// </summary>
-   internal static LVector2* ToLVector2(LVector2* target, TordaLor.NetVec2 v)
+   internal static LVector2* ToLVector2(LVector2* target, NetTypes.NetVec2 v)
    {
        fgo(target, v.X, v.Y);
        return target;
@@ -96,7 +96,7 @@ internal unsafe partial class Module1
    /// <summary>
    /// Same pattern as ToLVector2 for three components, passed to fgp in X, Y, Z order.
    /// </summary>
-   internal static LVector3* ToLVector3(LVector3* target, TordaLor.NetVec3 v)
+   internal static LVector3* ToLVector3(LVector3* target, NetTypes.NetVec3 v)
    {
        fgp(target, v.X, v.Y, v.Z);
        return target;
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
    /// <summary>
    /// Passes all four components to fgq in X, Y, Z, W order and returns target itself.
    /// </summary>
-   internal static LVector4* ToLVector4(LVector4* target, TordaLor.NetVec4 v)
+   internal static LVector4* ToLVector4(LVector4* target, NetTypes.NetVec4 v)
    {
        fgq(target, v.X, v.Y, v.Z, v.W);
        return target;
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
    /// memory order, so a round trip keeps the components in place only if fjo stores them in the
    /// order it receives them.
    /// </summary>
-   internal static LQuaternion* ToLQuaternion(LQuaternion* target, TordaLor.NetQuat q)
+   internal static LQuaternion* ToLQuaternion(LQuaternion* target, NetTypes.NetQuat q)
    {
        fjo(target, q.X, q.Y, q.Z, q.W);
        return target;
@@ -127,36 +127,36 @@ internal unsafe partial class Module1
    /// then 2.0 gives a NetVec2 built from 1 and 2. No native call is made, so the result depends
    /// only on that layout.
    /// </summary>
-   internal static TordaLor.NetVec2 ToNetVec2(LVector2* v)
+   internal static NetTypes.NetVec2 ToNetVec2(LVector2* v)
    {
-       return new TordaLor.NetVec2(((float*) v)[0], ((float*) v)[1]);
+       return new NetTypes.NetVec2(((float*) v)[0], ((float*) v)[1]);
    }
 
    /// <summary>
    /// Reads three consecutive floats at byte offsets 0, 4 and 8. ToNetAABoundingBox relies on this
    /// same 12-byte span.
    /// </summary>
-   internal static TordaLor.NetVec3 ToNetVec3(LVector3* v)
+   internal static NetTypes.NetVec3 ToNetVec3(LVector3* v)
    {
-       return new TordaLor.NetVec3(((float*) v)[0], ((float*) v)[1], ((float*) v)[2]);
+       return new NetTypes.NetVec3(((float*) v)[0], ((float*) v)[1], ((float*) v)[2]);
    }
 
    /// <summary>
    /// Reads four consecutive floats at byte offsets 0, 4, 8 and 12 and passes them to the
    /// constructor in memory order.
    /// </summary>
-   internal static TordaLor.NetVec4 ToNetVec4(LVector4* v)
+   internal static NetTypes.NetVec4 ToNetVec4(LVector4* v)
    {
-       return new TordaLor.NetVec4(((float*) v)[0], ((float*) v)[1], ((float*) v)[2], ((float*) v)[3]);
+       return new NetTypes.NetVec4(((float*) v)[0], ((float*) v)[1], ((float*) v)[2], ((float*) v)[3]);
    }
 
    /// <summary>
    /// Reads four floats in memory order without calling into native code. ToLQuaternion shows the
    /// order used on the way in.
    /// </summary>
-   internal static TordaLor.NetQuat ToNetQuat(LQuaternion* q)
+   internal static NetTypes.NetQuat ToNetQuat(LQuaternion* q)
    {
-       return new TordaLor.NetQuat(((float*) q)[0], ((float*) q)[1], ((float*) q)[2], ((float*) q)[3]);
+       return new NetTypes.NetQuat(((float*) q)[0], ((float*) q)[1], ((float*) q)[2], ((float*) q)[3]);
    }
 
    /// <summary>
@@ -164,22 +164,22 @@ internal unsafe partial class Module1
    /// the pointer fhh returns. Whatever the constructor put in those entries does not survive. The
    /// copy keeps native memory order with no transposition: native float 4 lands in result.X[4].
    /// </summary>
-   internal static TordaLor.NetMtx4 ToNetMtx4(LMatrix4* m)
+   internal static NetTypes.NetMtx4 ToNetMtx4(LMatrix4* m)
    {
-       TordaLor.NetMtx4 result = new TordaLor.NetMtx4(1f);
+       NetTypes.NetMtx4 result = new NetTypes.NetMtx4(1f);
        for (var i = 0; i < 16; ++i)
            result.X[i] = ((float*) fhh(m))[i];
        return result;
    }
 
    /// <summary>
-   /// Same pattern as ToNetMtx4, copying 16 floats in memory order from the pointer fhf returns
+   /// Same pattern as ToNetMtx4, copying the 9 floats in memory order from the pointer fhf returns
    /// into result.X.
    /// </summary>
-   internal static TordaLor.NetMtx3 ToNetMtx3(LMatrix3* m)
+   internal static NetTypes.NetMtx3 ToNetMtx3(LMatrix3* m)
    {
-       TordaLor.NetMtx3 result = new TordaLor.NetMtx3(1f);
-       for (var i = 0; i < 16; ++i)
+       NetTypes.NetMtx3 result = new NetTypes.NetMtx3(1f);
+       for (var i = 0; i < 9; ++i)
            result.X[i] = ((float*) fhf(m))[i];
        return result;
    }
@@ -188,9 +188,9 @@ internal unsafe partial class Module1
    /// Builds the managed sphere from two native reads. fil supplies a vector pointer, which is
    /// converted through ToNetVec3, and fim supplies the second constructor argument.
    /// </summary>
-   internal static TordaLor.NetSphere ToNetSphere(LSphere* s)
+   internal static NetTypes.NetSphere ToNetSphere(LSphere* s)
    {
-       return new TordaLor.NetSphere(ToNetVec3(fil(s)), fim(s));
+       return new NetTypes.NetSphere(ToNetVec3(fil(s)), fim(s));
    }
 
    /// <summary>
@@ -198,9 +198,9 @@ internal unsafe partial class Module1
    /// first because each vector spans 3 floats of 4 bytes. For b at address A, the first vector
    /// uses A, A+4 and A+8, and the second uses A+12, A+16 and A+20.
    /// </summary>
-   internal static TordaLor.NetAABoundingBox ToNetAABoundingBox(LAABoundingBox* b)
+   internal static NetTypes.NetAABoundingBox ToNetAABoundingBox(LAABoundingBox* b)
    {
-       return new TordaLor.NetAABoundingBox(ToNetVec3((LVector3*) b), ToNetVec3((LVector3*) ((byte*) b + 12)));
+       return new NetTypes.NetAABoundingBox(ToNetVec3((LVector3*) b), ToNetVec3((LVector3*) ((byte*) b + 12)));
    }
 
    /// <summary>
