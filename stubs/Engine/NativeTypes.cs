@@ -1,0 +1,268 @@
+/*
+ * Stand-in for the native engine: the native types that the wrapper points at. They carry no
+ * fields; a native object is a block of memory that NativeHeap hands out (see Engine.cs).
+ */
+
+public struct Box2DBody { }
+public struct Box2DJoint { }
+public struct Box2DScene { }
+public struct LAxisList { }
+public enum LBitmapFormat { }
+public struct LCollider { }
+public struct LCollisionShape { }
+public struct LCollisionShape_Box { }
+public struct LCollisionShape_Plane { }
+public struct LCollisionShape_Sphere { }
+public struct LFeedbackLoop { }
+public struct LInterval { }
+public enum LLogLevel { }
+public struct LMatrix3 { }
+public struct LMatrix4 { }
+public enum LPrimitiveType { }
+public struct LProportionalFeedbackLoop { }
+public struct LQuaternion { }
+public struct LQuaternionFeedbackLoop { }
+public enum LTextureType { }
+public struct LTransformFeedbackLoop { }
+public struct LVector2 { }
+public struct LVector3 { }
+public struct LVector4 { }
+public struct NetDeviceClient { }
+public struct NetDeviceServer { }
+public struct Particles { }
+public struct RigidBodyController { }
+public struct RigidBodyController_MoveTo { }
+public struct RigidBodyController_Walk { }
+public struct SimplePhysics { }
+public struct clASSAOPostprocessor { }
+public struct clAnimation { }
+public struct clArchiveReader { }
+public struct clBehaviour { }
+public struct clBitmap { }
+public struct clBitmapAxis { }
+public struct clBitmapButton { }
+public struct clBlob { }
+public struct clCLBuffer { }
+public struct clCLContext { }
+public struct clCLKernel { }
+public struct clCLProgram { }
+public struct clCVar { }
+public struct clCanvas { }
+public struct clCodePatch { }
+public struct clCompositeBehaviour { }
+public struct clCompositeConstraint { }
+public struct clConsole { }
+public struct clCoordinateFrame { }
+public struct clDampingPositioner { }
+public struct clEditor { }
+public struct clFeedbackScreenPostprocessor { }
+public struct clFightingChessPositioner { }
+public struct clFileSystem { }
+public struct clFilterPostprocessor { }
+public struct clFixedFontProperties { }
+public struct clFontFace { }
+public struct clFreeTypeFontProperties { }
+public struct clGUIDesktop { }
+public struct clGUIManager { }
+public struct clGUIStaticRect { }
+public struct clGUIStaticWidget { }
+public struct clGUIStdConsole { }
+public struct clGeom { }
+public struct clGeomServ { }
+public struct clGizmo { }
+public struct clGraph { }
+public struct clHDRPostprocessor { }
+public struct clHighScores { }
+public struct clHyperbolicParaboloid { }
+public struct clImage { }
+public struct clImageList { }
+public struct clKleinBottle { }
+public struct clKleinBottle2 { }
+public struct clLVLibVolume { }
+public struct clLinearSurface { }
+public struct clLinker { }
+public struct clLocalizer { }
+public struct clLogger { }
+public struct clMLAAPostprocessor { }
+public struct clMaterial { }
+public struct clMesh { }
+public struct clMetricScrewGenerator { }
+public struct clMoebiusBand { }
+public struct clMonkeySaddle { }
+public struct clPanOrbitPositioner { }
+public struct clParallel { }
+public struct clPicker { }
+public struct clPrefab { }
+public struct clPrefabCollection { }
+public struct clRailPositioner { }
+public struct clRenderState { }
+public struct clRenderingTechnique { }
+public struct clRigidBody { }
+public struct clScriptedParam { }
+public struct clSelectionGroup { }
+public struct clSelectionPositioner { }
+public struct clSelector { }
+public struct clSequence { }
+public struct clSimplePlane { }
+public struct clSpatialTool { }
+public struct clSplineKB { }
+public struct clStandartPositioner { }
+public struct clStdCameraPositioner { }
+public struct clSuperShapeGenerator { }
+public struct clTerrain { }
+public struct clTextRenderer { }
+public struct clTorusKnot { }
+public struct clTrajectoryNode { }
+public struct clTrajectoryPositioner { }
+public struct clTranslateGizmo { }
+public struct clTubularNeighbourhood { }
+public struct clUVSurfaceGenerator { }
+public struct clVAMender { }
+public struct clVertexAttribs { }
+public struct clViewport { }
+public struct clVirtualTrackball { }
+public struct clVisualCSMDirectionalLight { }
+public struct clVisualCamera { }
+public struct clVisualCurve { }
+public struct clVisualDebugBox { }
+public struct clVisualDebugItem { }
+public struct clVisualDebugPlane { }
+public struct clVisualDirectionalLight { }
+public struct clVisualGenerator { }
+public struct clVisualGeom { }
+public struct clVisualGraph { }
+public struct clVisualLight { }
+public struct clVisualMesh { }
+public struct clVisualModifier { }
+public struct clVisualObject { }
+public struct clVisualParticles { }
+public struct clVisualPointLight { }
+public struct clVisualProjector { }
+public struct clVisualRenderable { }
+public struct iCameraPositioner { }
+public struct iFontProperties { }
+public struct iGPGPUContext { }
+public struct iGPUBuffer { }
+public struct iGUIRegion { }
+public struct iGUIView { }
+public struct iInputDevice { }
+public struct iMethod { }
+public struct iObject { }
+public struct iPlacementConstraint { }
+public struct iPostprocessor { }
+public struct iRenderTarget { }
+public struct iResource { }
+public struct iTexture { }
+public struct iTool { }
+public struct iVertexArray { }
+
+namespace std
+{
+   public struct NativeString { }
+   public struct _Iterator_base { }
+   public struct bt { }
+   public struct gw { public struct const_iterator { } public struct iterator { } }
+   public struct gx { }
+   public struct gy { }
+   public struct he { }
+   public struct hf { }
+   public struct hg { }
+   public struct hi { }
+   public struct hj { }
+   public struct hk { }
+   public struct hl { }
+   public struct hm { }
+   public struct hn { }
+   public struct ho { }
+   public struct hp { }
+   public struct hq { }
+   public struct hr { }
+   public struct hs { }
+   public struct ht { }
+   public struct hu { }
+   public struct hv { }
+   public struct hw { }
+   public struct hx { }
+   public struct hy { }
+   public struct hz { }
+   public struct ia { }
+   public struct ib { }
+   public struct jf { public struct const_iterator { } public struct iterator { } }
+   public struct jh { public struct const_iterator { } public struct iterator { } }
+   public struct ji { public struct const_iterator { } public struct iterator { } }
+   public struct jj { public struct const_iterator { } public struct iterator { } }
+   public struct jk { public struct const_iterator { } public struct iterator { } }
+   public struct kn { public struct const_iterator { } public struct iterator { } }
+   public struct lb { public struct const_iterator { } public struct iterator { } }
+   public struct md { }
+   public struct me { }
+   public struct mt { }
+   public struct nv { }
+   public struct nw { }
+   public struct nz { }
+   public struct oa { }
+   public struct ou { }
+   public struct oz { }
+   public struct pd { }
+   public struct pe { }
+   public struct pm { }
+   public struct pn { }
+   public struct qe { }
+   public struct qf { }
+   public struct qj { }
+   public struct qk { }
+   public struct qo { }
+   public struct qq { }
+   public struct qw { }
+   public struct ra { }
+   public struct rb { }
+   public struct rc { }
+   public struct rd { }
+   public struct rf { }
+   public struct rg { }
+   public struct ri { }
+   public struct ro { }
+   public struct rq { }
+   public struct rr { }
+   public struct rs { }
+   public struct rt { }
+   public struct rv { }
+   public struct rw { }
+   public struct wd { }
+   public struct we { }
+   public struct wf { }
+   public struct wh { }
+   public struct wl { }
+   public struct wm { }
+   public struct wn { }
+   public struct wo { }
+   public struct wp { }
+   public struct wq { }
+   public struct wx { }
+   public struct wy { }
+   public struct wz { }
+   public struct xa { }
+   public struct xb { }
+   public struct xc { }
+   public struct xd { }
+   public struct xe { }
+   public struct xf { }
+   public struct xg { }
+   public struct xh { }
+   public struct xi { }
+   public struct xj { }
+   public struct xk { }
+   public struct xl { }
+   public struct xm { }
+   public struct xn { }
+   public struct xo { }
+   public struct xp { }
+   public struct xq { }
+   public struct xr { }
+   public struct xs { }
+   public struct xt { }
+   public struct xu { }
+   public struct xv { }
+   public struct xw { }
+   public struct xx { }
+}
