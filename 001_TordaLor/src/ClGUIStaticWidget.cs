@@ -7,7 +7,7 @@
 using std;
 namespace TordaLor
 {
-  public unsafe class clGUIStaticWidget : iGUIView
+  public unsafe partial class clGUIStaticWidget : iGUIView
   {
     #region Structures: Vertices, Strings, Conversions
     #endregion
@@ -22,16 +22,6 @@ namespace TordaLor
     {
 
       FNativeObject = (global::iObject*)0;
-    }
-
-    
-    
-    public clGUIStaticWidget(global::clGUIStaticWidget* NativeObj) :
-      base((global::iGUIView*)NativeObj)
-    {
-      FNativeObject = (global::iObject*)NativeObj;
-      FNativeObject_clGUIStaticWidget = (global::clGUIStaticWidget*)0;
-      InitInternal();
     }
     #endregion
 

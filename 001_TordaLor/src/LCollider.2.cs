@@ -5,7 +5,6 @@ namespace TordaLor {
 		/// back from iObject.
 		/// </summary>
 		public unsafe global::LCollider* FNativeObject_LCollider;
-		public PropertyIndexer< int, LAxisList > AxisLists_TMPIndexer;
 		public PropertyIndexer< int, LCollisionShape > Shapes_TMPIndexer;
 		/// <summary>
 		/// Leaves the wrapper unbound and skips InitInternal, so AxisLists and Shapes stay null
@@ -39,15 +38,6 @@ namespace TordaLor {
 			LAxisList Res;
 			var Ptr = Module1.gfr( GetNativeObject(), i );
 			if ( Ptr == null ) { Res = null; } else { Res = new LAxisList( Ptr ); }
-			return Res;
-		}
-		/// <summary>
-		/// Same null and new-wrapper rule as GetAxisList.
-		/// </summary>
-		public virtual unsafe   LCollisionShape 	GetShape( int i ) {
-			LCollisionShape Res;
-			var Ptr = Module1.gft( GetNativeObject(), i );
-			if ( Ptr == null ) { Res = null; } else { Res = new LCollisionShape( Ptr ); }
 			return Res;
 		}
 	}

@@ -8,20 +8,8 @@ namespace TordaLor
 {
 	public partial class LCollider : iObject
 	{
-		public unsafe global::LCollider *FNativeObject_LCollider;
 
-		#region Constructor(s) / Destructor
-		public unsafe LCollider()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe LCollider(global::LCollider *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LCollider = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields
@@ -33,31 +21,10 @@ namespace TordaLor
 		#region Wrapping properties
 		#region . Indexed properties .
 		public PropertyIndexer<int, LAxisList> AxisLists_TMPIndexer;
-		public PropertyIndexer<int, LAxisList> AxisLists 
-		{
-			get {return AxisLists_TMPIndexer;}
-		}
-		public PropertyIndexer<int, LCollisionShape> Shapes_TMPIndexer;
-		public PropertyIndexer<int, LCollisionShape> Shapes 
-		{
-			get {return Shapes_TMPIndexer;}
-		}
-		#endregion
-	
-		#endregion
 
-		#region Wrapping functions
-		public void InitInternal()
-		{
-			AxisLists_TMPIndexer = new PropertyIndexer<int, LAxisList>(GetAxisList, SetAxisList);
-			Shapes_TMPIndexer = new PropertyIndexer<int, LCollisionShape>(GetShape, SetShape);
-		}
-		public virtual unsafe LAxisList GetAxisList(int i)
-		{
-			int TMP_i = i;
-			var Result = Module1.fpf(GetNativeObject(),TMP_i);
-			return Result == null ? null : new LAxisList(Result);
-		}
+#endregion
+#endregion
+#region Wrapping functions
 		/// <summary>
 		/// The result is typed as the base LCollisionShape wrapper, so members that only the box,
 		/// plane or sphere wrappers declare can't be reached from it.

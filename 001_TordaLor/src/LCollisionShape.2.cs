@@ -3,7 +3,7 @@ namespace TordaLor {
 	/// Base wrapper for collision shapes; subclasses only add a typed pointer to the same native
 	/// object.
 	/// </summary>
-	public class LCollisionShape : iObject {
+	public partial class LCollisionShape : iObject {
 		public unsafe global::LCollisionShape* FNativeObject_LCollisionShape;
 		/// <summary>
 		/// The unbound form: no native object, and InitInternal is not run.
@@ -15,8 +15,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_LCollisionShape = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 		/// <summary>
 		/// A null owner maps to null. Otherwise the result is a plain iObject wrapper, whatever the

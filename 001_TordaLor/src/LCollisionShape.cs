@@ -6,20 +6,8 @@ namespace TordaLor
 {
 	public partial class LCollisionShape : iObject
 	{
-		public unsafe global::LCollisionShape *FNativeObject_LCollisionShape;
 
-		#region Constructor(s) / Destructor
-		public unsafe LCollisionShape()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe LCollisionShape(global::LCollisionShape *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LCollisionShape = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields
@@ -34,15 +22,6 @@ namespace TordaLor
 		#region Wrapping functions
 		public void InitInternal()
 		{
-		}
-		/// <summary>
-		/// Returns a plain iObject wrapper for the owner, or null when the native call yields null.
-		/// The wrapper is not typed to the owner's own class.
-		/// </summary>
-		public virtual unsafe iObject GetOwner()
-		{
-			var Result = Module1.gmg(GetNativeObject());
-			return Result == null ? null : new iObject(Result);
 		}
 		#endregion
 	}

@@ -4,15 +4,10 @@
  */
 namespace TordaLor 
 {
-	public class LCollisionShape_Box : LCollisionShape
+	public partial class LCollisionShape_Box : LCollisionShape
 	{
-		public unsafe global::LCollisionShape_Box *FNativeObject_LCollisionShape_Box;
 
-		#region Constructor(s) / Destructor
-		public unsafe LCollisionShape_Box()
-		{
-			FNativeObject = null;
-		}
+#region Constructor(s) / Destructor
 
 		/// <summary>
 		/// Stores the pointer only in the base field; the typed field stays null.

@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// Plane shape wrapper; it adds only its typed pointer to what LCollisionShape offers.
 	/// </summary>
-	public class LCollisionShape_Plane : LCollisionShape {
+	public partial class LCollisionShape_Plane : LCollisionShape {
 		public unsafe global::LCollisionShape_Plane* FNativeObject_LCollisionShape_Plane;
 		/// <summary>
 		/// Leaves FNativeObject null; bind through the pointer constructor instead.
@@ -14,8 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_LCollisionShape_Plane = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

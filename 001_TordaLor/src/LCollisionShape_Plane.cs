@@ -8,20 +8,8 @@ namespace TordaLor
 {
 	public partial class LCollisionShape_Plane : LCollisionShape
 	{
-		public unsafe global::LCollisionShape_Plane *FNativeObject_LCollisionShape_Plane;
 
-		#region Constructor(s) / Destructor
-		public unsafe LCollisionShape_Plane()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe LCollisionShape_Plane(global::LCollisionShape_Plane *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LCollisionShape_Plane = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields

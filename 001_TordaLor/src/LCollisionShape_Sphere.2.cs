@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// Sphere shape wrapper; it adds only its typed pointer to what LCollisionShape offers.
 	/// </summary>
-	public class LCollisionShape_Sphere : LCollisionShape {
+	public partial class LCollisionShape_Sphere : LCollisionShape {
 		public unsafe global::LCollisionShape_Sphere* FNativeObject_LCollisionShape_Sphere;
 		/// <summary>
 		/// Leaves FNativeObject null; bind through the pointer constructor instead.
@@ -14,8 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_LCollisionShape_Sphere = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

@@ -8,20 +8,8 @@ namespace TordaLor
 {
 	public partial class LCollisionShape_Sphere : LCollisionShape
 	{
-		public unsafe global::LCollisionShape_Sphere *FNativeObject_LCollisionShape_Sphere;
 
-		#region Constructor(s) / Destructor
-		public unsafe LCollisionShape_Sphere()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe LCollisionShape_Sphere(global::LCollisionShape_Sphere *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LCollisionShape_Sphere = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields

@@ -2,17 +2,12 @@ namespace TordaLor {
 	/// <summary>
 	/// Common base for the proportional, quaternion and transform feedback loops.
 	/// </summary>
-	public class LFeedbackLoop : iObject {
+	public partial class LFeedbackLoop : iObject {
 		public unsafe global::LFeedbackLoop* FNativeObject_LFeedbackLoop;
-		public unsafe LFeedbackLoop() {
-			FNativeObject = null;
-		}
 		public unsafe LFeedbackLoop( global::LFeedbackLoop* NativeObj ) {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_LFeedbackLoop = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 		/// <summary>
 		/// Reads the native flag on each call; nothing is cached on the managed side.

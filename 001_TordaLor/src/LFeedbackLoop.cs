@@ -9,19 +9,11 @@ namespace TordaLor
 {
 	public partial class LFeedbackLoop : iObject
 	{
-		public unsafe global::LFeedbackLoop *FNativeObject_LFeedbackLoop;
 
 		#region Constructor(s) / Destructor
 		public unsafe LFeedbackLoop()
 		{
 			FNativeObject = null;
-		}
-
-		public unsafe LFeedbackLoop(global::LFeedbackLoop *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LFeedbackLoop = null;
-			InitInternal();
 		}
 		#endregion
 
@@ -53,11 +45,6 @@ namespace TordaLor
 		#region Wrapping functions
 		public void InitInternal()
 		{
-		}
-		public virtual unsafe bool GoalReached()
-		{
-			var Result = Module1.fpn(GetNativeObject());
-			return System.Convert.ToBoolean(Result);
 		}
 		#endregion
 	}

@@ -8,19 +8,11 @@ namespace TordaLor
 {
 	public partial class LInterval : iObject
 	{
-		public unsafe global::LInterval *FNativeObject_LInterval;
 
 		#region Constructor(s) / Destructor
 		public unsafe LInterval()
 		{
 			FNativeObject = null;
-		}
-
-		public unsafe LInterval(global::LInterval *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LInterval = null;
-			InitInternal();
 		}
 		#endregion
 

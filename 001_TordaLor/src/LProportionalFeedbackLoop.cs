@@ -9,50 +9,13 @@ namespace TordaLor
 {
 	public partial class LProportionalFeedbackLoop : LFeedbackLoop
 	{
-		public unsafe global::LProportionalFeedbackLoop *FNativeObject_LProportionalFeedbackLoop;
 
-		#region Constructor(s) / Destructor
-		public unsafe LProportionalFeedbackLoop()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe LProportionalFeedbackLoop(global::LProportionalFeedbackLoop *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LProportionalFeedbackLoop = null;
-			InitInternal();
-		}
-		#endregion
-
-		#region Wrappers for protected/inline functions and fields
-
-
-
-		#endregion
-
-		#region Wrapping properties
-		#region . Indexed properties .
-		public PropertyIndexer<int, float> Goal_TMPIndexer;
-		public PropertyIndexer<int, float> Goal 
-		{
-			get {return Goal_TMPIndexer;}
-		}
-		public PropertyIndexer<int, float> Gain_TMPIndexer;
-		public PropertyIndexer<int, float> Gain 
-		{
-			get {return Gain_TMPIndexer;}
-		}
-		public PropertyIndexer<int, float> State_TMPIndexer;
-		public PropertyIndexer<int, float> State 
-		{
-			get {return State_TMPIndexer;}
-		}
-		public PropertyIndexer<int, bool> Angle_TMPIndexer;
-		public PropertyIndexer<int, bool> Angle 
-		{
-			get {return Angle_TMPIndexer;}
-		}
+#region Constructor(s) / Destructor
+#endregion
+#region Wrappers for protected/inline functions and fields
+#endregion
+#region Wrapping properties
+#region . Indexed properties .
 		#endregion
 	
 		#endregion
@@ -68,22 +31,6 @@ namespace TordaLor
 			Gain_TMPIndexer = new PropertyIndexer<int, float>(GetGain, SetGain);
 			State_TMPIndexer = new PropertyIndexer<int, float>(GetState, SetState);
 			Angle_TMPIndexer = new PropertyIndexer<int, bool>(GetAngle, SetAngle);
-		}
-		/// <summary>
-		/// Returns int, unlike the scene's ulong counts. The accessors below don't check their
-		/// index against this count.
-		/// </summary>
-		public virtual unsafe int GetNumGoals()
-		{
-			var Result = Module1.fpo(GetNativeObject());
-			return Result;
-		}
-
-		public virtual unsafe void SetGain(int i , float g)
-		{
-			int TMP_i = i;
-			float TMP_g = g;
-			Module1.fpp(GetNativeObject(),TMP_i,TMP_g);
 		}
 		public virtual unsafe float GetGain(int i)
 		{
@@ -116,13 +63,6 @@ namespace TordaLor
 			int TMP_i = i;
 			var Result = Module1.fpu(GetNativeObject(),TMP_i);
 			return Result;
-		}
-
-		public virtual unsafe void SetAngle(int i , bool B)
-		{
-			int TMP_i = i;
-			bool TMP_B = B;
-			Module1.fpv(GetNativeObject(),TMP_i,TMP_B);
 		}
 		/// <summary>
 		/// Convert.ToBoolean turns a nonzero numeric native result into true and leaves a bool

@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// A single-gain loop; unlike the proportional loop it has no per-channel index.
 	/// </summary>
-	public class LQuaternionFeedbackLoop : LFeedbackLoop {
+	public partial class LQuaternionFeedbackLoop : LFeedbackLoop {
 		public unsafe global::LQuaternionFeedbackLoop* FNativeObject_LQuaternionFeedbackLoop;
 		/// <summary>
 		/// Leaves the wrapper unbound; calling any member needs the pointer constructor.
@@ -14,8 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_LQuaternionFeedbackLoop = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 		/// <summary>
 		/// The value is passed through unchanged; no range check is made here.

@@ -8,20 +8,8 @@ namespace TordaLor
 {
 	public partial class LQuaternionFeedbackLoop : LFeedbackLoop
 	{
-		public unsafe global::LQuaternionFeedbackLoop *FNativeObject_LQuaternionFeedbackLoop;
 
-		#region Constructor(s) / Destructor
-		public unsafe LQuaternionFeedbackLoop()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe LQuaternionFeedbackLoop(global::LQuaternionFeedbackLoop *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LQuaternionFeedbackLoop = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields
@@ -58,16 +46,6 @@ namespace TordaLor
 		#region Wrapping functions
 		public void InitInternal()
 		{
-		}
-		public virtual unsafe void SetGain(float G)
-		{
-			float TMP_G = G;
-			Module1.fpz(GetNativeObject(),TMP_G);
-		}
-		public virtual unsafe float GetGain()
-		{
-			var Result = Module1.fqa(GetNativeObject());
-			return Result;
 		}
 		#endregion
 	}

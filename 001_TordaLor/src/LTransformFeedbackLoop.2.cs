@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// Keeps separate gains for orientation and position. Each setter changes only its own gain.
 	/// </summary>
-	public class LTransformFeedbackLoop : LFeedbackLoop {
+	public partial class LTransformFeedbackLoop : LFeedbackLoop {
 		public unsafe global::LTransformFeedbackLoop* FNativeObject_LTransformFeedbackLoop;
 		/// <summary>
 		/// Leaves the wrapper unbound; calling any member needs the pointer constructor.
@@ -14,14 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_LTransformFeedbackLoop = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
-		}
-		/// <summary>
-		/// Only the orientation gain changes; the position gain keeps its value.
-		/// </summary>
-		public virtual unsafe   void 	SetOrientationGain( float G ) {
-			Module1.ggp( GetNativeObject(), G );
 		}
 		/// <summary>
 		/// Only the position gain changes; the orientation gain keeps its value.

@@ -7,20 +7,8 @@ namespace TordaLor
 {
 	public partial class LTransformFeedbackLoop : LFeedbackLoop
 	{
-		public unsafe global::LTransformFeedbackLoop *FNativeObject_LTransformFeedbackLoop;
 
-		#region Constructor(s) / Destructor
-		public unsafe LTransformFeedbackLoop()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe LTransformFeedbackLoop(global::LTransformFeedbackLoop *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_LTransformFeedbackLoop = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields
@@ -44,23 +32,6 @@ namespace TordaLor
 		{
 			float TMP_G = G;
 			Module1.fqd(GetNativeObject(),TMP_G);
-		}
-
-		public virtual unsafe void SetPositionGain(float G)
-		{
-			float TMP_G = G;
-			Module1.fqe(GetNativeObject(),TMP_G);
-		}
-		public virtual unsafe float GetOrientationGain()
-		{
-			var Result = Module1.fqf(GetNativeObject());
-			return Result;
-		}
-
-		public virtual unsafe float GetPositionGain()
-		{
-			var Result = Module1.fqg(GetNativeObject());
-			return Result;
 		}
 		#endregion
 	}

@@ -4,14 +4,6 @@ using System.Security;
 
     internal partial class Module1 
     {
-        /// <summary>
-        /// Derives from Pi, so Pi must already be set when this runs; if Pi is still 0 at that
-        /// point, TwoPi stays 0. The math is done in double and narrowed to float only once.
-        /// </summary>
-        internal static void InitTwoPi()
-        {
-            TwoPi = (float)(2d * Pi);
-        }
 
         /// <summary>
         /// Copies TwoPi, so InitTwoPi must run first or FullCircle takes whatever TwoPi holds at
@@ -20,23 +12,6 @@ using System.Security;
         internal static void InitFullCircle()
         {
             FullCircle = TwoPi;
-        }
-
-        internal static void InitHalfPi()
-        {
-            HalfPi = (float)(Pi / 2d);
-        }
-
-        internal static void InitDegToRad()
-        {
-            // Multiplying degrees by this gives radians, for example 180 * DegToRad is about
-            // 3.14159.
-            DegToRad = (float)(Pi / 180d);
-        }
-
-        internal static void InitRadToDeg()
-        {
-            RadToDeg = (float)(180d / Pi);
         }
 
         internal unsafe static String ToManagedString(std.NativeString* NativeStr)
@@ -59,44 +34,6 @@ using System.Security;
             clString_Assign(os, marshal_os);
             temp = new IntPtr((void*)marshal_os);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(temp);
-        }
-
-        /// <summary>
-        /// The caller owns target's storage, and the same pointer is returned so the call can be
-        /// used inline as an argument.
-        /// </summary>
-        internal unsafe static LVector2* ToLVector2(LVector2* target, NetTypes.NetVec2 v)
-        {
-            LVector2_Construct(target, v.X, v.Y);
-            LVector2* result = target;
-            return result;
-        }
-
-        internal unsafe static LVector3* ToLVector3(LVector3* target, NetTypes.NetVec3 v)
-        {
-            LVector3_Construct(target, v.X, v.Y, v.Z);
-            LVector3* result = target;
-            return result;
-        }
-
-        internal unsafe static LVector4* ToLVector4(LVector4* target, NetTypes.NetVec4 v)
-        {
-            LVector4_Construct(target, v.X, v.Y, v.Z, v.W);
-            LVector4* result = target;
-            return result;
-        }
-
-        internal unsafe static LQuaternion* ToLQuaternion(LQuaternion* target, NetTypes.NetQuat q)
-        {
-            LQuaternion_Construct(target, q.X, q.Y, q.Z, q.W);
-            LQuaternion* result = target;
-            return result;
-        }
-
-        internal unsafe static NetTypes.NetSphere ToNetSphere(LSphere* s)
-        {
-            NetTypes.NetSphere result = new NetTypes.NetSphere(ToNetVec3(LSphere_GetCenter(s)), LSphere_GetRadius(s));
-            return result;
         }
 
         internal static float Marshal(float Val)
@@ -159,15 +96,6 @@ using System.Security;
             return result;
         }
 
-        /// <summary>
-        /// Same derivation as InitTwoPi but from Pi2, so Pi2 must be set first. The 3 variants
-        /// follow the same pattern with Pi3.
-        /// </summary>
-        internal static void InitTwoPi2()
-        {
-            TwoPi2 = (float)(2d * Pi2);
-        }
-
         internal static void InitFullCircle2()
         {
             FullCircle2 = TwoPi2;
@@ -178,19 +106,9 @@ using System.Security;
             HalfPi2 = (float)(Pi2 / 2d);
         }
 
-        internal static void InitDegToRad2()
-        {
-            DegToRad2 = (float)(Pi2 / 180d);
-        }
-
         internal static void InitRadToDeg2()
         {
             RadToDeg2 = (float)(180d / Pi2);
-        }
-
-        internal static void InitTwoPi3()
-        {
-            TwoPi3 = (float)(2d * Pi3);
         }
 
         internal static void InitFullCircle3()
@@ -206,10 +124,5 @@ using System.Security;
         internal static void InitDegToRad3()
         {
             DegToRad3 = (float)(Pi3 / 180d);
-        }
-
-        internal static void InitRadToDeg3()
-        {
-            RadToDeg3 = (float)(180d / Pi3);
         }
     }

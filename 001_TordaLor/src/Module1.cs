@@ -76,11 +76,11 @@ internal unsafe partial class Module1
    internal static void ToNativeString(string s, std.bt* os)
    {
        // Convert strings from managed to unmanaged
-       sbyte* value = (sbyte*) Marshal.StringToHGlobalAnsi(s).ToPointer();
+       sbyte* value = (sbyte*) System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(s).ToPointer();
        fwr(os, value);
        // The buffer is released as soon as fwr returns, so fwr must take its own copy of the text.
        // Any pointer fwr kept to value would point at freed memory.
-       Marshal.FreeHGlobal((IntPtr) value);
+       System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr) value);
    }
 
    /// <summary>
@@ -1292,22 +1292,12 @@ internal unsafe partial class Module1
        crn = crm;
    }
 
-   internal static void InitHalfPi2()
-   {
-       crl = (float) (crs / 2.0);
-   }
-
    /// <summary>
    /// With crs at 3.6, crr is about 0.02f and crt from InitRadToDeg2 is 50f.
    /// </summary>
    internal static void InitDegToRad2()
    {
        crr = (float) (crs / 180.0);
-   }
-
-   internal static void InitRadToDeg2()
-   {
-       crt = (float) (180.0 / crs);
    }
 
    /// <summary>
@@ -1324,16 +1314,6 @@ internal unsafe partial class Module1
    internal static void InitTwoPiAlias3()
    {
        dpa = doz;
-   }
-
-   internal static void InitHalfPi3()
-   {
-       doy = (float) (dpf / 2.0);
-   }
-
-   internal static void InitDegToRad3()
-   {
-       dpe = (float) (dpf / 180.0);
    }
 
    /// <summary>

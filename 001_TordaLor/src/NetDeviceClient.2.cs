@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// Client device wrapper; it derives from iInputDevice and adds only its typed pointer.
 	/// </summary>
-	public class NetDeviceClient : iInputDevice {
+	public partial class NetDeviceClient : iInputDevice {
 		public unsafe global::NetDeviceClient* FNativeObject_NetDeviceClient;
 		/// <summary>
 		/// Unbound form with a null native pointer.
@@ -14,8 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_NetDeviceClient = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

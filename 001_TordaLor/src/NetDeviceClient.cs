@@ -4,22 +4,10 @@
  */
 namespace TordaLor 
 {
-	public class NetDeviceClient : iInputDevice
+	public partial class NetDeviceClient : iInputDevice
 	{
-		public unsafe global::NetDeviceClient *FNativeObject_NetDeviceClient;
 
-		#region Constructor(s) / Destructor
-		public unsafe NetDeviceClient()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe NetDeviceClient(global::NetDeviceClient *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_NetDeviceClient = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields

@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// Derives from iObject directly, not from iInputDevice, unlike NetDeviceClient.
 	/// </summary>
-	public class NetDeviceServer : iObject {
+	public partial class NetDeviceServer : iObject {
 		public unsafe global::NetDeviceServer* FNativeObject_NetDeviceServer;
 		/// <summary>
 		/// Unbound form with a null native pointer.
@@ -14,8 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_NetDeviceServer = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

@@ -4,22 +4,10 @@
  */
 namespace TordaLor 
 {
-	public class NetDeviceServer : iObject
+	public partial class NetDeviceServer : iObject
 	{
-		public unsafe global::NetDeviceServer *FNativeObject_NetDeviceServer;
 
-		#region Constructor(s) / Destructor
-		public unsafe NetDeviceServer()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe NetDeviceServer(global::NetDeviceServer *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_NetDeviceServer = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields

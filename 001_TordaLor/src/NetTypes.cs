@@ -2,7 +2,10 @@
  * The managed math value types that the wrappers hand out and Module1's conversions copy to and
  * from native memory: vectors, a quaternion, 3x3 and 4x4 matrices (entries in native memory order
  * in X) and the sphere and axis-aligned box.
+ * Fifteen wrapper files use them without a using directive, so the namespace is imported globally.
  */
+global using NetTypes;
+
 namespace NetTypes
 {
 	public struct NetVec2

@@ -3,23 +3,12 @@ namespace TordaLor {
 	/// Particle system wrapper. Buffers and shaders are created and destroyed by explicit calls,
 	/// not by the constructor.
 	/// </summary>
-	public class Particles : iObject {
+	public partial class Particles : iObject {
 		public unsafe global::Particles* FNativeObject_Particles;
-		public unsafe Particles() {
-			FNativeObject = null;
-		}
 		public unsafe Particles( global::Particles* NativeObj ) {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_Particles = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
-		}
-		/// <summary>
-		/// Sizes the buffers for NumParticles particles.
-		/// </summary>
-		public virtual unsafe   void 	InitBuffersAndShaders( int NumParticles ) {
-			Module1.gzl( GetNativeObject(), NumParticles );
 		}
 		/// <summary>
 		/// Counterpart of InitBuffersAndShaders.

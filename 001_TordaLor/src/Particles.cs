@@ -11,19 +11,11 @@ namespace TordaLor
 {
 	public partial class Particles : iObject
 	{
-		public unsafe global::Particles *FNativeObject_Particles;
 
 		#region Constructor(s) / Destructor
 		public unsafe Particles()
 		{
 			FNativeObject = null;
-		}
-
-		public unsafe Particles(global::Particles *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_Particles = null;
-			InitInternal();
 		}
 		#endregion
 
@@ -113,32 +105,6 @@ namespace TordaLor
 		{
 			int TMP_NumParticles = NumParticles;
 			Module1.gjb(GetNativeObject(),TMP_NumParticles);
-		}
-		public virtual unsafe void DestroyBuffersAndShaders()
-		{
-			Module1.gjc(GetNativeObject());
-		}
-		public virtual unsafe void UpdateDynamics(float dt)
-		{
-			float TMP_dt = dt;
-			Module1.gjd(GetNativeObject(),TMP_dt);
-		}
-		public virtual unsafe void ResetDynamics()
-		{
-			Module1.gje(GetNativeObject());
-		}
-		public virtual unsafe void UpdateUniforms()
-		{
-			Module1.gjf(GetNativeObject());
-		}
-		/// <summary>
-		/// Each call wraps the native render state in a new clRenderState, or returns null when the
-		/// native call yields null.
-		/// </summary>
-		public virtual unsafe clRenderState GetColorShader()
-		{
-			var Result = Module1.fqp(GetNativeObject());
-			return Result == null ? null : new clRenderState(Result);
 		}
 		#endregion
 	}

@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// Base wrapper for rigid body controllers; it holds only the native pointer.
 	/// </summary>
-	public class RigidBodyController : iObject {
+	public partial class RigidBodyController : iObject {
 		public unsafe global::RigidBodyController* FNativeObject_RigidBodyController;
 		/// <summary>
 		/// Unbound form with a null native pointer.
@@ -14,8 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_RigidBodyController = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

@@ -4,22 +4,10 @@
  */
 namespace TordaLor 
 {
-	public class RigidBodyController : iObject
+	public partial class RigidBodyController : iObject
 	{
-		public unsafe global::RigidBodyController *FNativeObject_RigidBodyController;
 
-		#region Constructor(s) / Destructor
-		public unsafe RigidBodyController()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe RigidBodyController(global::RigidBodyController *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_RigidBodyController = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields

@@ -2,7 +2,7 @@ namespace TordaLor {
 	/// <summary>
 	/// MoveTo controller wrapper; it adds only its typed pointer to RigidBodyController.
 	/// </summary>
-	public class RigidBodyController_MoveTo : RigidBodyController {
+	public partial class RigidBodyController_MoveTo : RigidBodyController {
 		public unsafe global::RigidBodyController_MoveTo* FNativeObject_RigidBodyController_MoveTo;
 		/// <summary>
 		/// Leaves FNativeObject null and skips InitInternal.
@@ -14,8 +14,6 @@ namespace TordaLor {
 			FNativeObject = ( global::iObject* ) NativeObj;
 			FNativeObject_RigidBodyController_MoveTo = NativeObj;
 			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

@@ -4,22 +4,10 @@
  */
 namespace TordaLor 
 {
-	public class RigidBodyController_MoveTo : RigidBodyController
+	public partial class RigidBodyController_MoveTo : RigidBodyController
 	{
-		public unsafe global::RigidBodyController_MoveTo *FNativeObject_RigidBodyController_MoveTo;
 
-		#region Constructor(s) / Destructor
-		public unsafe RigidBodyController_MoveTo()
-		{
-			FNativeObject = null;
-		}
-
-		public unsafe RigidBodyController_MoveTo(global::RigidBodyController_MoveTo *NativeObj)
-		{
-			FNativeObject = (global::iObject *)NativeObj;
-			FNativeObject_RigidBodyController_MoveTo = null;
-			InitInternal();
-		}
+#region Constructor(s) / Destructor
 		#endregion
 
 		#region Wrappers for protected/inline functions and fields

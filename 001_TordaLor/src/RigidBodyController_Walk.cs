@@ -12,8 +12,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class RigidBodyController_Walk : RigidBodyController {
-  unsafe public global::RigidBodyController_Walk* FNativeObject_RigidBodyController_Walk;
+public unsafe partial class RigidBodyController_Walk : RigidBodyController {
   /// <summary>
   /// Leaves the object empty: there is no native pointer, and InitInternal is not run.
   /// </summary>

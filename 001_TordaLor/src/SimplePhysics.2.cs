@@ -1,21 +1,11 @@
 namespace TordaLor {
 	public partial class SimplePhysics : iObject {
 		public unsafe global::SimplePhysics* FNativeObject_SimplePhysics;
-		public PropertyIndexer< int, clRigidBody > Bodies_TMPIndexer;
 		/// <summary>
 		/// Unbound form; Bodies stays null because InitInternal is not run.
 		/// </summary>
 		public unsafe SimplePhysics() {
 			FNativeObject = null;
-		}
-		public unsafe SimplePhysics( global::SimplePhysics* NativeObj ) {
-			FNativeObject = ( global::iObject* ) NativeObj;
-			FNativeObject_SimplePhysics = NativeObj;
-			InitInternal();
-		}
-		public PropertyIndexer< int, clRigidBody > Bodies		{ get { return Bodies_TMPIndexer; } }
-		public void InitInternal() {
-			Bodies_TMPIndexer = new PropertyIndexer< int, clRigidBody >( GetBody, SetBody);
 		}
 		/// <summary>
 		/// Full step with time DT. UpdateOnlyBodies, CheckForCollisions and ResolveCollisions are
@@ -80,21 +70,6 @@ namespace TordaLor {
 		public virtual unsafe   clRigidBody 	CreateSolidSphere( float Mass, float Radius ) {
 			clRigidBody Res;
 			var Ptr = Module1.gri( GetNativeObject(), Mass, Radius );
-			if ( Ptr == null ) { Res = null; } else { Res = new clRigidBody( Ptr ); }
-			return Res;
-		}
-		public virtual unsafe   clRigidBody 	CreateHollowSphere( float Mass, float Radius ) {
-			clRigidBody Res;
-			var Ptr = Module1.grj( GetNativeObject(), Mass, Radius );
-			if ( Ptr == null ) { Res = null; } else { Res = new clRigidBody( Ptr ); }
-			return Res;
-		}
-		/// <summary>
-		/// The cylinder is named for the XY plane; Radius and Height are passed unchanged.
-		/// </summary>
-		public virtual unsafe   clRigidBody 	CreateCylinderXY( float Mass, float Radius, float Height ) {
-			clRigidBody Res;
-			var Ptr = Module1.grl( GetNativeObject(), Mass, Radius, Height );
 			if ( Ptr == null ) { Res = null; } else { Res = new clRigidBody( Ptr ); }
 			return Res;
 		}

@@ -17,10 +17,6 @@ using NetTypes;
 
 namespace TordaLor {
 public unsafe partial class SimplePhysics : iObject {
-  unsafe public global::SimplePhysics* FNativeObject_SimplePhysics;
-  public SimplePhysics() { // default constructor
-    FNativeObject = null;
-  }
 
   // constructor to wrap existing native instance of SimplePhysics
   unsafe public SimplePhysics ( global::SimplePhysics* NativeObj ) { // do not spawn object, just wrap existing!
@@ -48,60 +44,6 @@ public unsafe partial class SimplePhysics : iObject {
                                                                new _setter<int, clRigidBody>( this.SetBody ) );
 
   } // InitInternal
-
-  public virtual void Update( float DT ) {
-		float arg1 = DT;
-		Module1.gap(this.GetNativeObject(),arg1);
-  }
-  
-  public virtual void UpdateOnlyBodies( float DT ) {
-		float arg1 = DT;
-		Module1.gaq(this.GetNativeObject(),arg1);
-  }
-  
-  public virtual void CheckForCollisions() {
-		Module1.gar(this.GetNativeObject());
-  }
-
-  public virtual void ResolveCollisions() {
-    Module1.gas(this.GetNativeObject());
-  }
-
-  public virtual void RemoveBody( int idx) {
-		int arg1 = idx;
-		Module1.gav(this.GetNativeObject(),arg1);
-  }
-  
-  public virtual void Clear([MarshalAs(UnmanagedType.U1)] bool ToDelete) {
-		bool arg1 = ToDelete;
-		Module1.gaw(this.GetNativeObject(),arg1);
-  }
-
-  public virtual clRigidBody GetBody( int idx) {
-    clRigidBody ret;
-    int arg0 = idx;
-    global::clRigidBody* __ret = Module1.fqh(this.GetNativeObject(), arg0);
-    // A new clRigidBody is built on each call, so two reads of the same index give two distinct
-    // managed objects.
-    ret = (__ret == null) ? null : new clRigidBody( __ret );
-    return ret;
-  }
-
-  public virtual int GetNumBodies() {
-    int ret;
-    int __ret = Module1.fqj(this.GetNativeObject());
-    ret = __ret;
-    return ret;
-  }
-  
-  public virtual clRigidBody CreateSolidSphere(float Mass, float Radius) {
-    clRigidBody ret;
-    float arg0 = Mass;
-		float arg1 = Radius;
-    global::clRigidBody* __ret = Module1.gax(this.GetNativeObject(), arg0, arg1);
-    ret = (__ret == null) ? null : new clRigidBody( __ret );
-    return ret;  
-  }
   public virtual clRigidBody CreateHollowSphere(float Mass, float Radius) {
     clRigidBody ret;
     float arg0 = Mass;

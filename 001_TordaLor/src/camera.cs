@@ -14,10 +14,8 @@ namespace TordaLor
     /// 288 and 300 in steps of 12, and MinDistance is at 312. Moving any native field shifts every
     /// offset after it.
     /// </summary>
-    public class clPanOrbitPositioner : iCameraPositioner
+    public partial class clPanOrbitPositioner : iCameraPositioner
     {
-        //! Native object pointer
-        public unsafe global::clPanOrbitPositioner* FNativeObject_clPanOrbitPositioner;  //RTTI typed
 
         /// <summary>
         /// Leaves the native pointer null and skips InitInternal, so a native object must be

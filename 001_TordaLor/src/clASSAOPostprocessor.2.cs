@@ -2,20 +2,13 @@ namespace TordaLor {
 	/// <summary>
 	/// Adds only the typed pointer; everything it exposes comes from iPostprocessor.
 	/// </summary>
-	public class clASSAOPostprocessor : iPostprocessor {
+	public partial class clASSAOPostprocessor : iPostprocessor {
 		public unsafe global::clASSAOPostprocessor* FNativeObject_clASSAOPostprocessor;
 		/// <summary>
 		/// Unbound form with a null native pointer.
 		/// </summary>
 		public unsafe clASSAOPostprocessor() {
 			FNativeObject = null;
-		}
-		public unsafe clASSAOPostprocessor( global::clASSAOPostprocessor* NativeObj ) {
-			FNativeObject = ( global::iObject* ) NativeObj;
-			FNativeObject_clASSAOPostprocessor = NativeObj;
-			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

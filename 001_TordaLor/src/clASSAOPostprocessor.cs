@@ -13,11 +13,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class clASSAOPostprocessor : iPostprocessor {
-  unsafe public global::clASSAOPostprocessor* FNativeObject_clASSAOPostprocessor;
-  public clASSAOPostprocessor() { // default constructor
-    FNativeObject = null;
-  }
+public unsafe partial class clASSAOPostprocessor : iPostprocessor {
 
   // constructor to wrap existing native instance of clASSAOPostprocessor
   unsafe public clASSAOPostprocessor ( global::clASSAOPostprocessor* NativeObj ) { // do not spawn object, just wrap existing!

@@ -2,20 +2,13 @@ namespace TordaLor {
 	/// <summary>
 	/// Animation resource wrapper; it derives from iResource and adds no members.
 	/// </summary>
-	public class clAnimation : iResource {
+	public partial class clAnimation : iResource {
 		public unsafe global::clAnimation* FNativeObject_clAnimation;
 		/// <summary>
 		/// Unbound form with a null native pointer.
 		/// </summary>
 		public unsafe clAnimation() {
 			FNativeObject = null;
-		}
-		public unsafe clAnimation( global::clAnimation* NativeObj ) {
-			FNativeObject = ( global::iObject* ) NativeObj;
-			FNativeObject_clAnimation = NativeObj;
-			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

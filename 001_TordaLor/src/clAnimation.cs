@@ -13,11 +13,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class clAnimation : iResource {
-  unsafe public global::clAnimation* FNativeObject_clAnimation;
-  public clAnimation() { // default constructor
-    FNativeObject = null;
-  }
+public unsafe partial class clAnimation : iResource {
 
   // constructor to wrap existing native instance of clAnimation
   unsafe public clAnimation ( global::clAnimation* NativeObj ) { // do not spawn object, just wrap existing!

@@ -13,8 +13,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class clArchiveReader : iObject {
-  unsafe public global::clArchiveReader* FNativeObject_clArchiveReader;
+public unsafe partial class clArchiveReader : iObject {
   public clArchiveReader() { // default constructor
     FNativeObject = null;
   }
@@ -28,14 +27,6 @@ public unsafe class clArchiveReader : iObject {
   public void InitInternal() {
   
   } // InitInternal
-
-  /// <summary>
-  /// The result is marshalled as a one-byte (U1) boolean.
-  /// </summary>
-  [return: MarshalAs(UnmanagedType.U1)]
-  public virtual bool CloseArchive() {
-		return Module1.grv(this.GetNativeObject());
-  }
   
   public virtual ulong GetNumFiles() {
     ulong ret;

@@ -2,18 +2,8 @@ namespace TordaLor {
 	/// <summary>
 	/// Behaviour wrapper with a weight and an optional parent.
 	/// </summary>
-	public class clBehaviour : iObject {
+	public partial class clBehaviour : iObject {
 		public unsafe global::clBehaviour* FNativeObject_clBehaviour;
-		public unsafe clBehaviour() {
-			FNativeObject = null;
-		}
-		public unsafe clBehaviour( global::clBehaviour* NativeObj ) {
-			FNativeObject = ( global::iObject* ) NativeObj;
-			FNativeObject_clBehaviour = NativeObj;
-			InitInternal();
-		}
-		public void InitInternal() {
-		}
 		/// <summary>
 		/// The getter and setter pass the value through Module1.fen, while SetWeight and GetWeight
 		/// call the native accessors directly.
@@ -37,15 +27,6 @@ namespace TordaLor {
 			clBehaviour Res;
 			var Ptr = Module1.gmu( GetNativeObject() );
 			if ( Ptr == null ) { Res = null; } else { Res = new clBehaviour( Ptr ); }
-			return Res;
-		}
-		public virtual unsafe   void 	SetWeight( float W ) {
-			Module1.gmv( GetNativeObject(), W );
-		}
-		public virtual unsafe   float 	GetWeight() {
-			float Res;
-			var Ptr = Module1.gmw( GetNativeObject() );
-			Res = Ptr;
 			return Res;
 		}
 	}

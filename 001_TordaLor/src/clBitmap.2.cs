@@ -3,42 +3,8 @@ namespace TordaLor {
 	/// Bitmap wrapper. Methods named Render, Make, Convert, Extract, Tile or Alloc that return
 	/// clBitmap give a new bitmap; the void methods change this one.
 	/// </summary>
-	public class clBitmap : iObject {
+	public partial class clBitmap : iObject {
 		public unsafe global::clBitmap* FNativeObject_clBitmap;
-		public unsafe clBitmap() {
-			FNativeObject = null;
-		}
-		public unsafe clBitmap( global::clBitmap* NativeObj ) {
-			FNativeObject = ( global::iObject* ) NativeObj;
-			FNativeObject_clBitmap = NativeObj;
-			InitInternal();
-		}
-		public void InitInternal() {
-		}
-		/// <summary>
-		/// Returns a Width by Height image; this bitmap is not modified. Null is passed on as null.
-		/// </summary>
-		public virtual unsafe   clBitmap 	RenderIntensityHistogram( int Width, int Height ) {
-			clBitmap Res;
-			var Ptr = Module1.grr( GetNativeObject(), Width, Height );
-			if ( Ptr == null ) { Res = null; } else { Res = new clBitmap( Ptr ); }
-			return Res;
-		}
-		/// <summary>
-		/// Like RenderIntensityHistogram, but for the single channel chosen by Channel.
-		/// </summary>
-		public virtual unsafe   clBitmap 	RenderChannelHistogram( int Width, int Height, int Channel ) {
-			clBitmap Res;
-			var Ptr = Module1.grs( GetNativeObject(), Width, Height, Channel );
-			if ( Ptr == null ) { Res = null; } else { Res = new clBitmap( Ptr ); }
-			return Res;
-		}
-		/// <summary>
-		/// Changes this bitmap itself; nothing is returned.
-		/// </summary>
-		public virtual unsafe   void 	MakeGlow2( float ExposureFactor, float DiscSize ) {
-			Module1.grt( GetNativeObject(), ExposureFactor, DiscSize );
-		}
 		/// <summary>
 		/// Makes a new bitmap and leaves the source unchanged.
 		/// </summary>
@@ -54,9 +20,6 @@ namespace TordaLor {
 		/// </summary>
 		public virtual unsafe   void 	NoiseFill2( int nSeed ) {
 			Module1.grv( GetNativeObject(), nSeed );
-		}
-		public virtual unsafe   void 	NoiseFill3( int nSeed ) {
-			Module1.grw( GetNativeObject(), nSeed );
 		}
 		/// <summary>
 		/// NumPoints is passed unchecked to the native generator.
@@ -76,12 +39,6 @@ namespace TordaLor {
 		public virtual unsafe   clBitmap 	NormalizeImageAlloc() {
 			clBitmap Res;
 			var Ptr = Module1.gsh( GetNativeObject() );
-			if ( Ptr == null ) { Res = null; } else { Res = new clBitmap( Ptr ); }
-			return Res;
-		}
-		public virtual unsafe   clBitmap 	LogNormalizeAlloc() {
-			clBitmap Res;
-			var Ptr = Module1.gsj( GetNativeObject() );
 			if ( Ptr == null ) { Res = null; } else { Res = new clBitmap( Ptr ); }
 			return Res;
 		}
@@ -123,12 +80,6 @@ namespace TordaLor {
 			if ( Ptr == null ) { Res = null; } else { Res = new clBitmap( Ptr ); }
 			return Res;
 		}
-		public virtual unsafe   clBitmap 	ToColorFromGrayscale() {
-			clBitmap Res;
-			var Ptr = Module1.gsx( GetNativeObject() );
-			if ( Ptr == null ) { Res = null; } else { Res = new clBitmap( Ptr ); }
-			return Res;
-		}
 		/// <summary>
 		/// Makes a new bitmap and leaves the float source unchanged.
 		/// </summary>
@@ -157,12 +108,6 @@ namespace TordaLor {
 			Module1.gte( GetNativeObject() );
 		}
 		/// <summary>
-		/// Resizes this bitmap in place; cached width and height values become stale.
-		/// </summary>
-		public virtual unsafe   void 	RescaleBitmap( int NewWidth, int NewHeight ) {
-			Module1.gtf( GetNativeObject(), NewWidth, NewHeight );
-		}
-		/// <summary>
 		/// Packs the depth slices into an AtlasW by AtlasH grid in a new bitmap.
 		/// </summary>
 		public virtual unsafe   clBitmap 	Tile3DImage( int AtlasW, int AtlasH ) {
@@ -172,67 +117,12 @@ namespace TordaLor {
 			return Res;
 		}
 		/// <summary>
-		/// Z addresses the depth slice and Idx the component within the pixel. No bounds check is
-		/// made before the native call.
-		/// </summary>
-		public virtual unsafe   void 	SetPixelComponent( int X, int Y, int Z, int Idx, float Val ) {
-			Module1.gtj( GetNativeObject(), X, Y, Z, Idx, Val );
-		}
-		/// <summary>
 		/// Same addressing and bounds rule as SetPixelComponent.
 		/// </summary>
 		public virtual unsafe   float 	GetPixelComponent( int X, int Y, int Z, int Idx ) {
 			float Res;
 			var Ptr = Module1.gtk( GetNativeObject(), X, Y, Z, Idx );
 			Res = Ptr;
-			return Res;
-		}
-		public virtual unsafe   int 	GetWidth() {
-			int Res;
-			var Ptr = Module1.fzd( GetNativeObject() );
-			Res = Ptr;
-			return Res;
-		}
-		public virtual unsafe   int 	GetHeight() {
-			int Res;
-			var Ptr = Module1.fze( GetNativeObject() );
-			Res = Ptr;
-			return Res;
-		}
-		public virtual unsafe   int 	GetDepth() {
-			int Res;
-			var Ptr = Module1.fzf( GetNativeObject() );
-			Res = Ptr;
-			return Res;
-		}
-		public virtual unsafe   int 	GetBitsPerPixel() {
-			int Res;
-			var Ptr = Module1.fzg( GetNativeObject() );
-			Res = Ptr;
-			return Res;
-		}
-		public virtual unsafe   bool 	IsCompressed() {
-			bool Res;
-			var Ptr = Module1.gts( GetNativeObject() );
-			Res = Ptr;
-			return Res;
-		}
-		/// <summary>
-		/// The native value is cast to int, so callers see only its numeric code.
-		/// </summary>
-		public virtual unsafe   int 	GetTextureType() {
-			int Res;
-			var Ptr = Module1.fzh( GetNativeObject() );
-			Res = (int)Ptr;
-			return Res;
-		}
-		/// <summary>
-		/// The native value is cast to int, like GetTextureType.
-		/// </summary>
-		public virtual unsafe   int 	GetBitmapFormat() {
-			int Res;
-			var Ptr = Module1.fzi( GetNativeObject() );
-			Res = (int)Ptr;
 			return Res;
 		}
 	}

@@ -18,8 +18,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class clBitmap : iObject {
-  unsafe public global::clBitmap* FNativeObject_clBitmap;
+public unsafe partial class clBitmap : iObject {
   public clBitmap() { // default constructor
     FNativeObject = null;
   }
@@ -66,18 +65,6 @@ public unsafe class clBitmap : iObject {
     Module1.gbi(this.GetNativeObject(), arg1, arg2);
   }
 
-  public virtual clBitmap MakeNormalMap() {
-    clBitmap ret;
-    global::clBitmap* __ret = Module1.gbj(this.GetNativeObject());
-    ret = (__ret == null) ? null : new clBitmap( __ret );
-    return ret;
-  }
-
-  public virtual void NoiseFill2(int nSeed) {
-    int arg1 = nSeed;
-    Module1.gbk(this.GetNativeObject(), arg1);
-  }
-
   /// <summary>
   /// Has the same shape as NoiseFill2 and differs only in the Module1 function called; the seed is
   /// passed on unchanged.
@@ -87,63 +74,9 @@ public unsafe class clBitmap : iObject {
     Module1.gbl(this.GetNativeObject(), arg1);
   }
 
-  public virtual void GenerateRandomVoronoiDiagram(int NumPoints) {
-    int arg1 = NumPoints;
-    Module1.gbm(this.GetNativeObject(), arg1);
-  }
-
-  public virtual void MakeXorPattern() {
-    Module1.gbn(this.GetNativeObject());
-  }
-
-  public virtual void FillColorSquare() {
-    Module1.gbq(this.GetNativeObject());
-  }
-
-  public virtual clBitmap NormalizeImageAlloc() {
-    clBitmap ret;
-    global::clBitmap* __ret = Module1.gbw(this.GetNativeObject());
-    ret = (__ret == null) ? null : new clBitmap( __ret );
-    return ret;
-  }
-
   public virtual clBitmap LogNormalizeAlloc() {
     clBitmap ret;
     global::clBitmap* __ret = Module1.gby(this.GetNativeObject());
-    ret = (__ret == null) ? null : new clBitmap( __ret );
-    return ret;
-  }
-
-  // This function handles floating point frame depth buffers (as frag.z / frag.w)
-  public virtual void Linearize32BitZBuffer(float zNear, float zFar) {
-    float arg1 = zNear;
-    float arg2 = zFar;
-    Module1.gbz(this.GetNativeObject(), arg1, arg2);
-  }
-
-  public virtual void FlipVertical() {
-    Module1.gcg(this.GetNativeObject());
-  }
-
-  public virtual void Rotate90CW() {
-    Module1.gch(this.GetNativeObject());
-  }
-
-  public virtual void Rotate90CCW() {
-    Module1.gci(this.GetNativeObject());
-  }
-
-  public virtual void Rotate180() {
-    Module1.gcj(this.GetNativeObject());
-  }
-
-  public virtual void Convert_BGRAToRGBA() {
-    Module1.gck(this.GetNativeObject());
-  }
-
-  public virtual clBitmap ConvertToGrayscale8bit() {
-    clBitmap ret;
-    global::clBitmap* __ret = Module1.gcl(this.GetNativeObject());
     ret = (__ret == null) ? null : new clBitmap( __ret );
     return ret;
   }
@@ -155,30 +88,6 @@ public unsafe class clBitmap : iObject {
     return ret;
   }
 
-  public virtual clBitmap FloatToRGBA8() {
-    clBitmap ret;
-    global::clBitmap* __ret = Module1.gcn(this.GetNativeObject());
-    ret = (__ret == null) ? null : new clBitmap( __ret );
-    return ret;
-  }
-
-  public virtual clBitmap ExtractColorPlane8bit(int Idx) {
-    clBitmap ret;
-    int arg0 = Idx;
-    // Idx picks the plane and goes to the native call with no managed bounds check.
-    global::clBitmap* __ret = Module1.gco(this.GetNativeObject(), arg0);
-    ret = (__ret == null) ? null : new clBitmap( __ret );
-    return ret;
-  }
-
-  public virtual void CalculateComplexMagnitude() {
-    Module1.gcs(this.GetNativeObject());
-  }
-
-  public virtual void CalculateComplexPhase() {
-    Module1.gct(this.GetNativeObject());
-  }
-
   public virtual void RescaleBitmap(int NewWidth, int NewHeight) {
     int arg1 = NewWidth;
     int arg2 = NewHeight;
@@ -187,29 +96,12 @@ public unsafe class clBitmap : iObject {
     Module1.gcu(this.GetNativeObject(), arg1, arg2);
   }
 
-  public virtual clBitmap Tile3DImage(int AtlasW, int AtlasH) {
-    clBitmap ret;
-    int arg0 = AtlasW;
-    int arg1 = AtlasH;
-    global::clBitmap* __ret = Module1.gcv(this.GetNativeObject(), arg0, arg1);
-    ret = (__ret == null) ? null : new clBitmap( __ret );
-    return ret;
-  }
-
   public virtual void SetPixelComponent(int X, int Y, int Z, int Idx, float Val) {
     int arg1 = X, arg2 = Y, arg3 = Z, arg4 = Idx;
     float arg5 = Val;
     // X, Y, Z and Idx pass through unchecked, in the same order GetPixelComponent uses for its
     // lookup.
     Module1.gcy(this.GetNativeObject(), arg1, arg2, arg3, arg4, arg5);
-  }
-
-  public virtual float GetPixelComponent(int X, int Y, int Z, int Idx) {
-    float ret;
-    int arg0 = X, arg1 = Y, arg2 = Z, arg3 = Idx;
-    float __ret = Module1.gcz(this.GetNativeObject(), arg0, arg1, arg2, arg3);
-    ret = __ret;
-    return ret;
   }
 
   public virtual int GetWidth() {

@@ -17,8 +17,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class clBitmapAxis : iObject {
-  unsafe public global::clBitmapAxis* FNativeObject_clBitmapAxis;
+public unsafe partial class clBitmapAxis : iObject {
   public clBitmapAxis() { // default constructor
     FNativeObject = null;
   }

@@ -15,11 +15,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class clBitmapButton : iObject {
-  unsafe public global::clBitmapButton* FNativeObject_clBitmapButton;
-  public clBitmapButton() { // default constructor
-    FNativeObject = null;
-  }
+public unsafe partial class clBitmapButton : iObject {
 
   // constructor to wrap existing native instance of clBitmapButton
   unsafe public clBitmapButton ( global::clBitmapButton* NativeObj ) { // do not spawn object, just wrap existing!

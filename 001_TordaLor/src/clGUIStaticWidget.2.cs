@@ -7,14 +7,8 @@ namespace TordaLor
   /// Managed view of a native static widget; it adds no members beyond those it inherits from
   /// iGUIView.
   /// </summary>
-  public class clGUIStaticWidget : iGUIView
+  public partial class clGUIStaticWidget : iGUIView
   {
-    public unsafe global::clGUIStaticWidget* FNativeObject_clGUIStaticWidget;
-
-    public unsafe clGUIStaticWidget()
-    {
-      FNativeObject = null;
-    }
 
     public unsafe clGUIStaticWidget( global::clGUIStaticWidget* NativeObj )
     {
@@ -24,10 +18,6 @@ namespace TordaLor
       FNativeObject_clGUIStaticWidget = null;
 
       InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
   } //< clGUIStaticWidget
 } //< namespace TordaLor

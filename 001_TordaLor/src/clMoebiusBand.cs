@@ -6,14 +6,8 @@ namespace TordaLor
   /// <summary>
   /// Managed view of a native Moebius band generator.
   /// </summary>
-  public class clMoebiusBand : clUVSurfaceGenerator
+  public partial class clMoebiusBand : clUVSurfaceGenerator
   {
-    public unsafe global::clMoebiusBand* FNativeObject_clMoebiusBand;
-
-    public unsafe clMoebiusBand()
-    {
-      FNativeObject = null;
-    }
 
     public unsafe clMoebiusBand( global::clMoebiusBand* NativeObj )
     {

@@ -6,14 +6,8 @@ namespace TordaLor
   /// <summary>
   /// Managed view of a native monkey saddle generator.
   /// </summary>
-  public class clMonkeySaddle : clUVSurfaceGenerator
+  public partial class clMonkeySaddle : clUVSurfaceGenerator
   {
-    public unsafe global::clMonkeySaddle* FNativeObject_clMonkeySaddle;
-
-    public unsafe clMonkeySaddle()
-    {
-      FNativeObject = null;
-    }
 
     public unsafe clMonkeySaddle( global::clMonkeySaddle* NativeObj )
     {

@@ -6,14 +6,8 @@ namespace TordaLor
   /// <summary>
   /// Managed view of a native parallel composite behaviour.
   /// </summary>
-  public class clParallel : clCompositeBehaviour
+  public partial class clParallel : clCompositeBehaviour
   {
-    public unsafe global::clParallel* FNativeObject_clParallel;
-
-    public unsafe clParallel()
-    {
-      FNativeObject = null;
-    }
 
     public unsafe clParallel( global::clParallel* NativeObj )
     {

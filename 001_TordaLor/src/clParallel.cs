@@ -4,7 +4,7 @@
  */
 namespace TordaLor
 {
-    public class clParallel : clCompositeBehaviour
+    public partial class clParallel : clCompositeBehaviour
     {
         //! Native object pointer
         public unsafe global::clParallel* FNativeObject_clParallel;  //RTTI typed
@@ -12,17 +12,6 @@ namespace TordaLor
         public unsafe clParallel()
         {
             this.FNativeObject = null;
-        }
-
-        public unsafe clParallel(global::clParallel* NativeObj)
-        {
-            this.FNativeObject = ((global::iObject*)(NativeObj));
-            this.FNativeObject_clParallel = null;
-            this.InitInternal();
-        }
-
-        public void InitInternal()
-        {
         }
     }
 }

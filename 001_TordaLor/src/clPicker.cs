@@ -3,26 +3,12 @@ using TordaLor;
 
 namespace TordaLor
 {
-  public class clPicker : iTool
+  public partial class clPicker : iTool
   {
     /// <summary>
     /// This field hides iTool.FNativeObject, so the base field stays null when a clPicker is built.
     /// </summary>
     public unsafe global::clPicker* FNativeObject;
-
-    public unsafe global::clPicker* FNativeObject_clPicker;
-
-    public unsafe clPicker()
-    {
-      FNativeObject = null;
-    }
-
-    public unsafe clPicker( global::clPicker* NativeObj )
-    {
-      FNativeObject = NativeObj;
-
-      InitInternal();
-    }
 
     /// <summary>
     /// Hides the iTool version; code that holds the object as an iTool gets the base field, which
@@ -37,11 +23,6 @@ namespace TordaLor
 
     public void InitInternal()
     {
-    }
-
-    public virtual unsafe void CancelSelection()
-    {
-      Module1.hij( GetNativeObject() );
     }
   } //< clPicker
 } //< namespace TordaLor

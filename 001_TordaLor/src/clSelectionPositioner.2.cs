@@ -41,11 +41,6 @@ namespace TordaLor
                 FL_clSelectionPositionerfLcLdLSetMode(GetNativeObject(), lenum_trans(value));
             }
         }
-
-        /// <summary>
-        /// Created in InitInternal, so it stays null when the parameterless constructor is used.
-        /// </summary>
-        public PropertyIndexer<int, iCameraPositioner> Positioners_TMPIndexer = null;
         /// <summary>
         /// Indexing reads through GetPositioner and writes through SetPositioner.
         /// </summary>
@@ -63,12 +58,6 @@ namespace TordaLor
         public unsafe clSelectionPositioner()
         {
             FNativeObject = null;
-        }
-        public unsafe clSelectionPositioner(global::clSelectionPositioner* NativeObj)
-        {
-            FNativeObject = (global::iObject*)NativeObj;
-            FNativeObject_clSelectionPositioner = null;
-            InitInternal();
         }
         public void InitInternal()
         {

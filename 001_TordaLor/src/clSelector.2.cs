@@ -40,17 +40,6 @@ namespace TordaLor
                 FL_clSelectorfLcLdLSetCurrentBehaviour(GetNativeObject(), lenum_trans(value));
             }
         }
-
-        public unsafe clSelector()
-        {
-            FNativeObject = null;
-        }
-        public unsafe clSelector(global::clSelector* NativeObj)
-        {
-            FNativeObject = (global::iObject*)NativeObj;
-            FNativeObject_clSelector = null;
-            InitInternal();
-        }
         public void InitInternal()
         {
         }

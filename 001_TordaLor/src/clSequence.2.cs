@@ -16,17 +16,12 @@ namespace TordaLor
     // clSequence
     //
 
-    public class clSequence : clSelector
+    public partial class clSequence : clSelector
     {
         /// <summary>
         /// Left null; behaviour is inherited from clSelector.
         /// </summary>
         public unsafe global::clSequence* FNativeObject_clSequence = null;
-
-        public unsafe clSequence()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Wraps an existing native sequence without allocating.
         /// </summary>

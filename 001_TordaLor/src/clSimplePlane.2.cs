@@ -16,17 +16,12 @@ namespace TordaLor
     // clSimplePlane
     //
 
-    public class clSimplePlane : clUVSurfaceGenerator
+    public partial class clSimplePlane : clUVSurfaceGenerator
     {
         /// <summary>
         /// Left null; all surface behaviour comes from clUVSurfaceGenerator.
         /// </summary>
         public unsafe global::clSimplePlane* FNativeObject_clSimplePlane = null;
-
-        public unsafe clSimplePlane()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Stores the upcast pointer; the native object is not created here.
         /// </summary>

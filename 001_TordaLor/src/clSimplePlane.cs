@@ -7,25 +7,13 @@ using System.ComponentModel;
 
 namespace TordaLor
 {
-  public class clSimplePlane : clUVSurfaceGenerator
+  public partial class clSimplePlane : clUVSurfaceGenerator
   {
-    public unsafe global::clSimplePlane* FNativeObject_clSimplePlane;
 
     public unsafe clSimplePlane()
       : base()
     {
       this.FNativeObject = (global::iObject*)null;
-    }
-    public unsafe clSimplePlane(global::clSimplePlane* NativeObj)
-      : base()
-    {
-      this.FNativeObject = (global::iObject*)NativeObj;
-      FNativeObject_clSimplePlane = (global::clSimplePlane*)0;
-      InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
     [Description("")]
     [Category("")]

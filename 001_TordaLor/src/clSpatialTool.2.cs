@@ -16,7 +16,7 @@ namespace TordaLor
     // clSpatialTool
     //
 
-    public class clSpatialTool : iTool
+    public partial class clSpatialTool : iTool
     {
         /// <summary>
         /// This field hides the base FNativeObject with a typed pointer, so the base field stays
@@ -24,11 +24,6 @@ namespace TordaLor
         /// </summary>
         public unsafe global::clSpatialTool* FNativeObject;
         public unsafe global::clSpatialTool* FNativeObject_clSpatialTool = null;
-
-        public unsafe clSpatialTool()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Only the hiding field is set; FNativeObject_clSpatialTool is filled lazily by
         /// GetNativeObject.

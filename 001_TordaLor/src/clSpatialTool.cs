@@ -6,31 +6,13 @@
  */
 namespace TordaLor
 {
-  public class clSpatialTool : iTool
+  public partial class clSpatialTool : iTool
   {
-    public unsafe global::clSpatialTool* FNativeObject;
-    public unsafe global::clSpatialTool* FNativeObject_clSpatialTool;
 
     public unsafe clSpatialTool()
       : base()
     {
       this.FNativeObject = (global::clSpatialTool*)null;
-    }
-    public unsafe clSpatialTool(global::clSpatialTool* NativeObj)
-      : base()
-    {
-      this.FNativeObject = NativeObj;
-      InitInternal();
-    }
-    public unsafe global::clSpatialTool* GetNativeObject()
-    {
-      if (FNativeObject_clSpatialTool != FNativeObject) FNativeObject_clSpatialTool = FNativeObject;
-      global::clSpatialTool* ret = FNativeObject_clSpatialTool;
-      return ret;
-    }
-
-    public void InitInternal()
-    {
     }
   }
 }

@@ -16,17 +16,12 @@ namespace TordaLor
     // clSplineKB
     //
 
-    public class clSplineKB : iObject
+    public partial class clSplineKB : iObject
     {
         /// <summary>
         /// Left null by both constructors.
         /// </summary>
         public unsafe global::clSplineKB* FNativeObject_clSplineKB = null;
-
-        public unsafe clSplineKB()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Wraps an existing native object; nothing is allocated.
         /// </summary>

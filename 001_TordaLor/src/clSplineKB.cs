@@ -8,25 +8,13 @@ using System.ComponentModel;
 
 namespace TordaLor
 {
-  public class clSplineKB : iObject
+  public partial class clSplineKB : iObject
   {
-    public unsafe global::clSplineKB* FNativeObject_clSplineKB;
 
     public unsafe clSplineKB()
       : base()
     {
       this.FNativeObject = (global::iObject*)null;
-    }
-    public unsafe clSplineKB(global::clSplineKB* NativeObj)
-      : base()
-    {
-      this.FNativeObject = (global::iObject*)NativeObj;
-      FNativeObject_clSplineKB = (global::clSplineKB*)0;
-      InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
     [Description("")]
     [Category("")]

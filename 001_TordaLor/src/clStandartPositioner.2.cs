@@ -23,35 +23,6 @@ namespace TordaLor
         /// </summary>
         public unsafe global::clStandartPositioner* FNativeObject_clStandartPositioner = null;
 
-        public unsafe clStandartPositioner()
-        {
-            FNativeObject = null;
-        }
-        public unsafe clStandartPositioner(global::clStandartPositioner* NativeObj)
-        {
-            FNativeObject = (global::iObject*)NativeObj;
-            FNativeObject_clStandartPositioner = null;
-            InitInternal();
-        }
-        public void InitInternal()
-        {
-        }
-
-        //
-        // Virtual functions from this level
-        //
-        public virtual unsafe clRailPositioner GetRail()
-        {
-            global::clRailPositioner* _ptr_result;
-            clRailPositioner _result;
-
-            
-            _ptr_result = FL_clStandartPositionerfLcLdLGetRail(GetNativeObject());
-            _result = (_ptr_result == null) ? null : new clRailPositioner(_ptr_result);
-
-            return _result;
-        }
-
         /// <summary>
         /// Returns a pan-orbit wrapper, or null if the native side returns none.
         /// </summary>

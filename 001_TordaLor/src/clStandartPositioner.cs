@@ -6,9 +6,8 @@
  */
 namespace TordaLor
 {
-  public class clStandartPositioner : clSelectionPositioner
+  public partial class clStandartPositioner : clSelectionPositioner
   {
-    public unsafe global::clStandartPositioner* FNativeObject_clStandartPositioner;
 
     public unsafe clStandartPositioner()
       : base()
@@ -34,24 +33,6 @@ namespace TordaLor
       // The wrapper is created anew on each call, so repeated calls never return the same managed
       // instance.
       result = (((tmpresult) == null) ? null : (new clRailPositioner(tmpresult)));
-      return result;
-    }
-    public virtual unsafe clPanOrbitPositioner GetMaxLike()
-    {
-      global::clPanOrbitPositioner* tmpresult;
-      clPanOrbitPositioner result;
-      // GetMaxLike hands back the pan-orbit child, so the method name and the returned type
-      // differ.
-      tmpresult = Module1.fsj(this.GetNativeObject());
-      result = (((tmpresult) == null) ? null : (new clPanOrbitPositioner(tmpresult)));
-      return result;
-    }
-    public virtual unsafe clTrajectoryPositioner GetTrajectoryPositioner()
-    {
-      global::clTrajectoryPositioner* tmpresult;
-      clTrajectoryPositioner result;
-      tmpresult = Module1.fsk(this.GetNativeObject());
-      result = (((tmpresult) == null) ? null : (new clTrajectoryPositioner(tmpresult)));
       return result;
     }
   }

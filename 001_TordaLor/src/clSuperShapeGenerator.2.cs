@@ -16,17 +16,12 @@ namespace TordaLor
     // clSuperShapeGenerator
     //
 
-    public class clSuperShapeGenerator : clUVSurfaceGenerator
+    public partial class clSuperShapeGenerator : clUVSurfaceGenerator
     {
         /// <summary>
         /// Left null; parameters live on the base generator.
         /// </summary>
         public unsafe global::clSuperShapeGenerator* FNativeObject_clSuperShapeGenerator = null;
-
-        public unsafe clSuperShapeGenerator()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Wraps an existing native generator.
         /// </summary>

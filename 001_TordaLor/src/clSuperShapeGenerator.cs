@@ -10,25 +10,13 @@ using System.ComponentModel;
 
 namespace TordaLor
 {
-  public class clSuperShapeGenerator : clUVSurfaceGenerator
+  public partial class clSuperShapeGenerator : clUVSurfaceGenerator
   {
-    public unsafe global::clSuperShapeGenerator* FNativeObject_clSuperShapeGenerator;
 
     public unsafe clSuperShapeGenerator()
       : base()
     {
       this.FNativeObject = (global::iObject*)null;
-    }
-    public unsafe clSuperShapeGenerator(global::clSuperShapeGenerator* NativeObj)
-      : base()
-    {
-      this.FNativeObject = (global::iObject*)NativeObj;
-      FNativeObject_clSuperShapeGenerator = (global::clSuperShapeGenerator*)0;
-      InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
     /// <summary>
     /// Category and Description feed the designer grid, which groups these properties under one

@@ -16,17 +16,12 @@ namespace TordaLor
     // clTerrain
     //
 
-    public class clTerrain : iObject
+    public partial class clTerrain : iObject
     {
         /// <summary>
         /// Left null by both constructors.
         /// </summary>
         public unsafe global::clTerrain* FNativeObject_clTerrain = null;
-
-        public unsafe clTerrain()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Stores the upcast pointer only.
         /// </summary>

@@ -23,17 +23,6 @@ namespace TordaLor
         /// Stays null; calls go through GetNativeObject.
         /// </summary>
         public unsafe global::clTextRenderer* FNativeObject_clTextRenderer = null;
-
-        public unsafe clTextRenderer()
-        {
-            FNativeObject = null;
-        }
-        public unsafe clTextRenderer(global::clTextRenderer* NativeObj)
-        {
-            FNativeObject = (global::iObject*)NativeObj;
-            FNativeObject_clTextRenderer = null;
-            InitInternal();
-        }
         public void InitInternal()
         {
         }

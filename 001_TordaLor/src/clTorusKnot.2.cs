@@ -16,17 +16,12 @@ namespace TordaLor
     // clTorusKnot
     //
 
-    public class clTorusKnot : clUVSurfaceGenerator
+    public partial class clTorusKnot : clUVSurfaceGenerator
     {
         /// <summary>
         /// Left null; surface behaviour comes from the base generator.
         /// </summary>
         public unsafe global::clTorusKnot* FNativeObject_clTorusKnot = null;
-
-        public unsafe clTorusKnot()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Wraps an existing native object.
         /// </summary>

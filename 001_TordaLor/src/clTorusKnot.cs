@@ -8,25 +8,13 @@ using System.ComponentModel;
 
 namespace TordaLor
 {
-  public class clTorusKnot : clUVSurfaceGenerator
+  public partial class clTorusKnot : clUVSurfaceGenerator
   {
-    public unsafe global::clTorusKnot* FNativeObject_clTorusKnot;
 
     public unsafe clTorusKnot()
       : base()
     {
       this.FNativeObject = (global::iObject*)null;
-    }
-    public unsafe clTorusKnot(global::clTorusKnot* NativeObj)
-      : base()
-    {
-      this.FNativeObject = (global::iObject*)NativeObj;
-      FNativeObject_clTorusKnot = (global::clTorusKnot*)0;
-      InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
     [Description("Base radius")]
     [Category("Torus knot parameters")]

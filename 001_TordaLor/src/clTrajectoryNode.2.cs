@@ -16,17 +16,12 @@ namespace TordaLor
     // clTrajectoryNode
     //
 
-    public class clTrajectoryNode : iObject
+    public partial class clTrajectoryNode : iObject
     {
         /// <summary>
         /// Left null by both constructors.
         /// </summary>
         public unsafe global::clTrajectoryNode* FNativeObject_clTrajectoryNode = null;
-
-        public unsafe clTrajectoryNode()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Stores the upcast pointer; nothing is allocated.
         /// </summary>

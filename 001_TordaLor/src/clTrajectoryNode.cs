@@ -7,25 +7,13 @@ using System.ComponentModel;
 
 namespace TordaLor
 {
-  public class clTrajectoryNode : iObject
+  public partial class clTrajectoryNode : iObject
   {
-    public unsafe global::clTrajectoryNode* FNativeObject_clTrajectoryNode;
 
     public unsafe clTrajectoryNode()
       : base()
     {
       this.FNativeObject = (global::iObject*)null;
-    }
-    public unsafe clTrajectoryNode(global::clTrajectoryNode* NativeObj)
-      : base()
-    {
-      this.FNativeObject = (global::iObject*)NativeObj;
-      FNativeObject_clTrajectoryNode = (global::clTrajectoryNode*)0;
-      InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
     [Category("")]
     [Description("")]

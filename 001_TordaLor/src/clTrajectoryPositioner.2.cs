@@ -23,17 +23,6 @@ namespace TordaLor
         /// Stays null; calls go through GetNativeObject.
         /// </summary>
         public unsafe global::clTrajectoryPositioner* FNativeObject_clTrajectoryPositioner = null;
-
-        public unsafe clTrajectoryPositioner()
-        {
-            FNativeObject = null;
-        }
-        public unsafe clTrajectoryPositioner(global::clTrajectoryPositioner* NativeObj)
-        {
-            FNativeObject = (global::iObject*)NativeObj;
-            FNativeObject_clTrajectoryPositioner = null;
-            InitInternal();
-        }
         public void InitInternal()
         {
         }
@@ -79,16 +68,6 @@ namespace TordaLor
         {
             
             FL_clTrajectoryPositionerfLcLdLResetTime(GetNativeObject());
-            
-        }
-
-        /// <summary>
-        /// RemoveControlUI undoes this.
-        /// </summary>
-        public virtual unsafe void AddControlUI()
-        {
-            
-            FL_clTrajectoryPositionerfLcLdLAddControlUI(GetNativeObject());
             
         }
 

@@ -10,9 +10,8 @@ using System.ComponentModel;
 
 namespace TordaLor
 {
-  public class clTrajectoryPositioner : iCameraPositioner
+  public partial class clTrajectoryPositioner : iCameraPositioner
   {
-    public unsafe global::clTrajectoryPositioner* FNativeObject_clTrajectoryPositioner;
 
     public unsafe clTrajectoryPositioner()
       : base()
@@ -25,10 +24,6 @@ namespace TordaLor
       this.FNativeObject = (global::iObject*)NativeObj;
       FNativeObject_clTrajectoryPositioner = (global::clTrajectoryPositioner*)0;
       InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
     [Category("")]
     [Description("")]
@@ -121,29 +116,6 @@ namespace TordaLor
         return ret;
       }
     }
-    public virtual unsafe void ToggleTimeLine([MarshalAs(UnmanagedType.U1)]  bool Visible)
-    {
-      bool p_Visible = Visible;
-      Module1.gex(this.GetNativeObject(), p_Visible);
-    }
-    public virtual unsafe float GetMinTime()
-    {
-      float result;
-      float tmpResultCallResult = Module1.gez(this.GetNativeObject());
-      result = tmpResultCallResult;
-      return result;
-    }
-    public virtual unsafe float GetMaxTime()
-    {
-      float result;
-      float tmpResultCallResult = Module1.gfa(this.GetNativeObject());
-      result = tmpResultCallResult;
-      return result;
-    }
-    public virtual unsafe void ResetTime()
-    {
-      Module1.fsg(this.GetNativeObject());
-    }
     /// <summary>
     /// AddControlUI and RemoveControlUI each make one native call with no arguments. ToggleTimeLine
     /// passes its visibility flag through unchanged.
@@ -151,10 +123,6 @@ namespace TordaLor
     public virtual unsafe void AddControlUI()
     {
       Module1.gfb(this.GetNativeObject());
-    }
-    public virtual unsafe void RemoveControlUI()
-    {
-      Module1.gfc(this.GetNativeObject());
     }
   }
 }

@@ -16,17 +16,12 @@ namespace TordaLor
     // clTranslateGizmo
     //
 
-    public class clTranslateGizmo : clGizmo
+    public partial class clTranslateGizmo : clGizmo
     {
         /// <summary>
         /// Left null; behaviour is inherited from clGizmo.
         /// </summary>
         public unsafe global::clTranslateGizmo* FNativeObject_clTranslateGizmo = null;
-
-        public unsafe clTranslateGizmo()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Wraps an existing native gizmo.
         /// </summary>

@@ -16,17 +16,12 @@ namespace TordaLor
     // clTubularNeighbourhood
     //
 
-    public class clTubularNeighbourhood : clUVSurfaceGenerator
+    public partial class clTubularNeighbourhood : clUVSurfaceGenerator
     {
         /// <summary>
         /// Left null; parameters live on the base generator.
         /// </summary>
         public unsafe global::clTubularNeighbourhood* FNativeObject_clTubularNeighbourhood = null;
-
-        public unsafe clTubularNeighbourhood()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// Wraps an existing native generator.
         /// </summary>

@@ -6,25 +6,13 @@ using System.ComponentModel;
 
 namespace TordaLor
 {
-  public class clTubularNeighbourhood : clUVSurfaceGenerator
+  public partial class clTubularNeighbourhood : clUVSurfaceGenerator
   {
-    public unsafe global::clTubularNeighbourhood* FNativeObject_clTubularNeighbourhood;
 
     public unsafe clTubularNeighbourhood()
       : base()
     {
       this.FNativeObject = (global::iObject*)null;
-    }
-    public unsafe clTubularNeighbourhood(global::clTubularNeighbourhood* NativeObj)
-      : base()
-    {
-      this.FNativeObject = (global::iObject*)NativeObj;
-      FNativeObject_clTubularNeighbourhood = (global::clTubularNeighbourhood*)0;
-      InitInternal();
-    }
-
-    public void InitInternal()
-    {
     }
     [Category("")]
     [Description("Tubes radius")]

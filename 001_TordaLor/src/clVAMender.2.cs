@@ -23,11 +23,6 @@ namespace TordaLor
         /// </summary>
         public unsafe global::clVAMender* FNativeObject;
         public unsafe global::clVAMender* FNativeObject_clVAMender = null;
-
-        public unsafe clVAMender()
-        {
-            FNativeObject = null;
-        }
         /// <summary>
         /// The cached pointer is filled lazily by GetNativeObject, not here.
         /// </summary>
@@ -35,19 +30,6 @@ namespace TordaLor
         {
             FNativeObject = NativeObj;
             InitInternal();
-        }
-        /// <summary>
-        /// Copies FNativeObject into the cache when they differ, so reassigning FNativeObject takes
-        /// effect on the next call.
-        /// </summary>
-        public unsafe global::clVAMender* GetNativeObject()
-        {
-            if(FNativeObject_clVAMender != FNativeObject)
-            {
-                FNativeObject_clVAMender = FNativeObject;
-                
-            }
-            return FNativeObject_clVAMender;
         }
         public void InitInternal()
         {

@@ -23,31 +23,10 @@ namespace TordaLor
         /// A standalone typed pointer; this class does not derive from iObject.
         /// </summary>
         public unsafe global::clVertexAttribs* FNativeObject;
-        public unsafe global::clVertexAttribs* FNativeObject_clVertexAttribs = null;
 
         public unsafe clVertexAttribs()
         {
             FNativeObject = null;
-        }
-        public unsafe clVertexAttribs(global::clVertexAttribs* NativeObj)
-        {
-            FNativeObject = NativeObj;
-            InitInternal();
-        }
-        /// <summary>
-        /// Refreshes the cache from FNativeObject whenever the two differ.
-        /// </summary>
-        public unsafe global::clVertexAttribs* GetNativeObject()
-        {
-            if(FNativeObject_clVertexAttribs != FNativeObject)
-            {
-                FNativeObject_clVertexAttribs = FNativeObject;
-                
-            }
-            return FNativeObject_clVertexAttribs;
-        }
-        public void InitInternal()
-        {
         }
 
         //
@@ -137,21 +116,6 @@ namespace TordaLor
             
             FL_clVertexAttribsfLcLdLSplitTriangles(GetNativeObject());
             
-        }
-
-        /// <summary>
-        /// A null native result becomes null; otherwise the copy gets its own wrapper.
-        /// </summary>
-        public virtual unsafe clVertexAttribs CloneVA()
-        {
-            global::clVertexAttribs* _ptr_result;
-            clVertexAttribs _result;
-
-            
-            _ptr_result = FL_clVertexAttribsfLcLdLCloneVA(GetNativeObject());
-            _result = (_ptr_result == null) ? null : new clVertexAttribs(_ptr_result);
-
-            return _result;
         }
 
         /// <summary>
@@ -275,21 +239,6 @@ namespace TordaLor
             
             int _tmp_result = FL_clVertexAttribsfLcLdLGetNumVertices(GetNativeObject());
             _result = _tmp_result;
-
-            return _result;
-        }
-
-        /// <summary>
-        /// Static factory; returns null if native allocation gives no object.
-        /// </summary>
-        public static unsafe clVertexAttribs CreateEmpty()
-        {
-            global::clVertexAttribs* _ptr_result;
-            clVertexAttribs _result;
-
-            
-            _ptr_result = FL_clVertexAttribsfLcLdLCreateEmpty();
-            _result = (_ptr_result == null) ? null : new clVertexAttribs(_ptr_result);
 
             return _result;
         }

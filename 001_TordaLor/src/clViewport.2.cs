@@ -16,7 +16,7 @@ namespace TordaLor
     // clViewport
     //
 
-    public class clViewport : iObject
+    public partial class clViewport : iObject
     {
         /// <summary>
         /// Left null by both constructors.
@@ -35,9 +35,6 @@ namespace TordaLor
             FNativeObject = (global::iObject*)NativeObj;
             FNativeObject_clViewport = null;
             InitInternal();
-        }
-        public void InitInternal()
-        {
         }
 
 

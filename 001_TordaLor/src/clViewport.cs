@@ -5,31 +5,7 @@
 using System.Windows.Forms;
 namespace TordaLor {
 public unsafe 
-class clViewport : iObject {
-	/// <summary>
-
-	/// Constructors
-
-	/// </summary>
-	
-
-	public  global::clViewport* FNativeObject_clViewport;
-
-	public clViewport() {
-
-		FNativeObject = null;
-	}
-
-
-	public clViewport(global::clViewport * NativeObj) : this() {
-
-		FNativeObject = ((global::iObject*)NativeObj);
-
-		FNativeObject_clViewport = null;
-
-
-		InitInternal();
-	}
+partial class clViewport : iObject {
 
 
 

@@ -28,26 +28,6 @@ namespace TordaLor
         {
             FNativeObject = null;
         }
-        public unsafe clVirtualTrackball(global::clVirtualTrackball* NativeObj)
-        {
-            FNativeObject = NativeObj;
-            InitInternal();
-        }
-        /// <summary>
-        /// Syncs the cached pointer with FNativeObject on each call.
-        /// </summary>
-        public unsafe global::clVirtualTrackball* GetNativeObject()
-        {
-            if(FNativeObject_clVirtualTrackball != FNativeObject)
-            {
-                FNativeObject_clVirtualTrackball = FNativeObject;
-                
-            }
-            return FNativeObject_clVirtualTrackball;
-        }
-        public void InitInternal()
-        {
-        }
 
         /// <summary>
         /// Static factory; returns null when native creation gives no object, so callers must check

@@ -5,19 +5,7 @@
 using System.Windows.Forms;
 namespace TordaLor {
 public unsafe 
-class clVirtualTrackball {
-	/// <summary>
-	/// Constructors
-	/// </summary>
-	
-
-	public global::clVirtualTrackball* FNativeObject;
-	public global::clVirtualTrackball* FNativeObject_clVirtualTrackball;
-	
-
-	public clVirtualTrackball(){
-		FNativeObject = null;
-	}
+partial class clVirtualTrackball {
 	
 
 	public clVirtualTrackball(global::clVirtualTrackball *NativeObj) : this() {
@@ -45,26 +33,4 @@ class clVirtualTrackball {
 public void InitInternal() {
 		;
 	}
-
-/// Methods
-
-public static clVirtualTrackball Create()
-{
-	global::clVirtualTrackball * VT;
-	clVirtualTrackball tmp10;
-
-	global::clVirtualTrackball * tmp11 = Module1.flt();
-	VT = tmp11;
-
-	if (VT == null) {
-		tmp10 = null;
-	}
-	else {
-		tmp10 = new clVirtualTrackball(VT);
-	}
-
-	clVirtualTrackball tmp12 = tmp10;
-
-	return tmp12;
-
-}}}
+}}

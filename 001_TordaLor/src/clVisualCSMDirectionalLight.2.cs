@@ -16,7 +16,7 @@ namespace TordaLor
     // clVisualCSMDirectionalLight
     //
 
-    public class clVisualCSMDirectionalLight : clVisualDirectionalLight
+    public partial class clVisualCSMDirectionalLight : clVisualDirectionalLight
     {
         /// <summary>
         /// Left null; everything is inherited from clVisualDirectionalLight.
@@ -35,9 +35,6 @@ namespace TordaLor
             FNativeObject = (global::iObject*)NativeObj;
             FNativeObject_clVisualCSMDirectionalLight = null;
             InitInternal();
-        }
-        public void InitInternal()
-        {
         }
 
 

@@ -6,31 +6,7 @@
 using System.Windows.Forms;
 namespace TordaLor {
 public unsafe 
-class clVisualCSMDirectionalLight : clVisualDirectionalLight {
-	/// <summary>
-
-	/// Constructors
-
-	/// </summary>
-	
-
-	public  global::clVisualCSMDirectionalLight* FNativeObject_clVisualCSMDirectionalLight;
-
-	public clVisualCSMDirectionalLight() {
-
-		FNativeObject = null;
-	}
-
-
-	public clVisualCSMDirectionalLight(global::clVisualCSMDirectionalLight * NativeObj) : this() {
-
-		FNativeObject = ((global::iObject*)NativeObj);
-
-		FNativeObject_clVisualCSMDirectionalLight = null;
-
-
-		InitInternal();
-	}
+partial class clVisualCSMDirectionalLight : clVisualDirectionalLight {
 
 
 

@@ -16,7 +16,7 @@ namespace TordaLor
     // clVisualCamera
     //
 
-    public class clVisualCamera : clVisualProjector
+    public partial class clVisualCamera : clVisualProjector
     {
         /// <summary>
         /// Left null; projection properties come from clVisualProjector.
@@ -35,9 +35,6 @@ namespace TordaLor
             FNativeObject = (global::iObject*)NativeObj;
             FNativeObject_clVisualCamera = null;
             InitInternal();
-        }
-        public void InitInternal()
-        {
         }
 
 

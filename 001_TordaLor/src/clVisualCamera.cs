@@ -5,27 +5,7 @@
 using System.Windows.Forms;
 namespace TordaLor {
 public unsafe 
-class clVisualCamera : clVisualProjector {
-	/// <summary>
-
-	/// Constructors
-
-	/// </summary>
-	
-
-	public global::clVisualCamera* FNativeObject_clVisualCamera;
-
-
-	public clVisualCamera() {
-		FNativeObject = null;
-	}
-
-
-	public clVisualCamera(global::clVisualCamera * NativeObj) : this() {
-		FNativeObject = ((global::iObject*)NativeObj);
-		FNativeObject_clVisualCamera = null;
-		InitInternal();
-	}
+partial class clVisualCamera : clVisualProjector {
 
 /// Initialization
 

@@ -16,7 +16,7 @@ namespace TordaLor
     // clVisualDirectionalLight
     //
 
-    public class clVisualDirectionalLight : clVisualLight
+    public partial class clVisualDirectionalLight : clVisualLight
     {
         /// <summary>
         /// Left null; behaviour is inherited from clVisualLight.
@@ -35,9 +35,6 @@ namespace TordaLor
             FNativeObject = (global::iObject*)NativeObj;
             FNativeObject_clVisualDirectionalLight = null;
             InitInternal();
-        }
-        public void InitInternal()
-        {
         }
 
 

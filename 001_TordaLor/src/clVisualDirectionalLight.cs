@@ -5,31 +5,7 @@
 using System.Windows.Forms;
 namespace TordaLor {
 public unsafe 
-class clVisualDirectionalLight : clVisualLight {
-	/// <summary>
-
-	/// Constructors
-
-	/// </summary>
-	
-
-	public  global::clVisualDirectionalLight* FNativeObject_clVisualDirectionalLight;
-
-	public clVisualDirectionalLight() {
-
-		FNativeObject = null;
-	}
-
-
-	public clVisualDirectionalLight(global::clVisualDirectionalLight * NativeObj) : this() {
-
-		FNativeObject = ((global::iObject*)NativeObj);
-
-		FNativeObject_clVisualDirectionalLight = null;
-
-
-		InitInternal();
-	}
+partial class clVisualDirectionalLight : clVisualLight {
 
 
 

@@ -48,15 +48,6 @@ namespace TordaLor
         {
             FNativeObject = null;
         }
-        public unsafe clVisualLight(global::clVisualLight* NativeObj)
-        {
-            FNativeObject = (global::iObject*)NativeObj;
-            FNativeObject_clVisualLight = null;
-            InitInternal();
-        }
-        public void InitInternal()
-        {
-        }
 
         //
         // Virtual functions from this level

@@ -8,20 +8,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 namespace TordaLor {
 public unsafe 
-class clVisualLight : clVisualProjector {
-	/// <summary>
-
-	/// Constructors
-
-	/// </summary>
-	
-
-	public  global::clVisualLight* FNativeObject_clVisualLight;
-
-	public clVisualLight() {
-
-		FNativeObject = null;
-	}
+partial class clVisualLight : clVisualProjector {
 
 
 	public clVisualLight(global::clVisualLight * NativeObj) : this() {
@@ -45,66 +32,4 @@ public void InitInternal() {
 		;
 
 	}
-
-/// <summary>
-
-	/// LightEnabled
-
-	/// </summary>
-[Description("")]
-	[Category("")]
-	
-	public bool LightEnabled {
-		
-
-		[return: MarshalAs(UnmanagedType.U1)]
-	get {
-
-		// Unlike GetEnabled and SetEnabled, the property passes the value through Module1.eps in
-		// both directions.
-		bool TempValue = Module1.eps(Module1.fug((global::clVisualLight *)GetNativeObject()));
-		return TempValue;
-	}
-
-		
-
-		[param: MarshalAs(UnmanagedType.U1)]
-	set {
-
-		Module1.ful((global::clVisualLight *)GetNativeObject(), Module1.eps(value));
-
-	}
-	
-	}
-
-
-
-/// Methods
-
-/// <summary>
-
-	/// GetEnabled
-
-	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
-	public virtual bool GetEnabled()
-{
-	bool tmp0;
-
-	bool tmp1 = Module1.fug((global::clVisualLight *)GetNativeObject());
-	tmp0 = tmp1;
-
-	return tmp0;
-
-}/// <summary>
-
-	/// SetEnabled
-
-	/// </summary>
-	public virtual void SetEnabled([MarshalAs(UnmanagedType.U1)] bool flag)
-{
-	bool tmp2 = flag;
-
-	Module1.ful((global::clVisualLight *)GetNativeObject(), tmp2);
-
-}}}
+}}

@@ -9,20 +9,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 namespace TordaLor {
 public unsafe 
-class clVisualProjector : clVisualObject {
-	/// <summary>
-
-	/// Constructors
-
-	/// </summary>
-	
-
-	public  global::clVisualProjector* FNativeObject_clVisualProjector;
-
-	public clVisualProjector() {
-
-		FNativeObject = null;
-	}
+partial class clVisualProjector : clVisualObject {
 
 
 	/// <summary>
@@ -262,32 +249,6 @@ public void InitInternal() {
 
 /// <summary>
 
-	/// Far clip plane
-
-	/// </summary>
-	[Description("Far clip plane")]
-	[Category("Projection parameters")]
-	
-	public float Far {
-		
-	get {
-
-		float TempValue = Module1.epr(Module1.fue((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
-	}
-
-	set {
-
-		Module1.ftu((global::clVisualProjector *)GetNativeObject(), Module1.epr(value));
-
-	}
-	
-	}
-
-
-
-/// <summary>
-
 	/// Near clip plane
 
 	/// </summary>
@@ -305,32 +266,6 @@ public void InitInternal() {
 	set {
 
 		Module1.ftv((global::clVisualProjector *)GetNativeObject(), Module1.epr(value));
-
-	}
-	
-	}
-
-
-
-/// <summary>
-
-	/// Aspect ratio
-
-	/// </summary>
-	[Description("Aspect ratio")]
-	[Category("Perspective projection parameters")]
-	
-	public float Aspect {
-		
-	get {
-
-		float TempValue = Module1.epr(Module1.fuc((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
-	}
-
-	set {
-
-		Module1.ftw((global::clVisualProjector *)GetNativeObject(), Module1.epr(value));
 
 	}
 	

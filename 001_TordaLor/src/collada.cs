@@ -16,7 +16,7 @@ namespace TordaLor
     /// offsets follow the native memory layout, so moving or resizing a native field means changing
     /// each offset that lies after it.
     /// </summary>
-    public class clMaterial : iResource
+    public partial class clMaterial : iResource
     {
         //! Native object pointer
         public unsafe global::clMaterial* FNativeObject_clMaterial;  //RTTI typed
@@ -331,7 +331,7 @@ namespace TordaLor
     /// Unlike the material, the mesh wrapper exposes no offset-based properties; every member is a
     /// method that forwards to a Module1 function.
     /// </summary>
-    public class clMesh : iObject
+    public partial class clMesh : iObject
     {
         //! Native object pointer
         public unsafe global::clMesh* FNativeObject_clMesh;  //RTTI typed
@@ -350,10 +350,6 @@ namespace TordaLor
             this.FNativeObject = ((global::iObject*)(NativeObj));
             this.FNativeObject_clMesh = null;
             this.InitInternal();
-        }
-
-        public void InitInternal()
-        {
         }
 
         /// <summary>

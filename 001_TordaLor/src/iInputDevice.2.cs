@@ -2,20 +2,13 @@ namespace TordaLor {
 	/// <summary>
 	/// Base for device wrappers such as NetDeviceClient.
 	/// </summary>
-	public class iInputDevice : iObject {
+	public partial class iInputDevice : iObject {
 		public unsafe global::iInputDevice* FNativeObject_iInputDevice;
 		/// <summary>
 		/// Unbound form with a null native pointer.
 		/// </summary>
 		public unsafe iInputDevice() {
 			FNativeObject = null;
-		}
-		public unsafe iInputDevice( global::iInputDevice* NativeObj ) {
-			FNativeObject = ( global::iObject* ) NativeObj;
-			FNativeObject_iInputDevice = NativeObj;
-			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

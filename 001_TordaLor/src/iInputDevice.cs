@@ -4,15 +4,10 @@
  */
 namespace TordaLor 
 {
-	public class iInputDevice : iObject
+	public partial class iInputDevice : iObject
 	{
-		public unsafe global::iInputDevice *FNativeObject_iInputDevice;
 
-		#region Constructor(s) / Destructor
-		public unsafe iInputDevice()
-		{
-			FNativeObject = null;
-		}
+#region Constructor(s) / Destructor
 
 		/// <summary>
 		/// Keeps the pointer only in the base field, and InitInternal is empty.

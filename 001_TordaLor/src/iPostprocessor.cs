@@ -12,11 +12,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class iPostprocessor : iObject {
-  unsafe public global::iPostprocessor* FNativeObject_iPostprocessor;
-  public iPostprocessor() { // default constructor
-    FNativeObject = null;
-  }
+public unsafe partial class iPostprocessor : iObject {
 
   // constructor to wrap existing native instance of iPostprocessor
   unsafe public iPostprocessor ( global::iPostprocessor* NativeObj ) { // do not spawn object, just wrap existing!

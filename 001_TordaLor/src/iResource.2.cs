@@ -2,20 +2,13 @@ namespace TordaLor {
 	/// <summary>
 	/// Base wrapper for resources such as clAnimation.
 	/// </summary>
-	public class iResource : iObject {
+	public partial class iResource : iObject {
 		public unsafe global::iResource* FNativeObject_iResource;
 		/// <summary>
 		/// Unbound form with a null native pointer.
 		/// </summary>
 		public unsafe iResource() {
 			FNativeObject = null;
-		}
-		public unsafe iResource( global::iResource* NativeObj ) {
-			FNativeObject = ( global::iObject* ) NativeObj;
-			FNativeObject_iResource = NativeObj;
-			InitInternal();
-		}
-		public void InitInternal() {
 		}
 	}
 }

@@ -12,11 +12,7 @@ using std_CBString = System.IntPtr;
 using NetTypes;
 
 namespace TordaLor {
-public unsafe class iResource : iObject {
-  unsafe public global::iResource* FNativeObject_iResource;
-  public iResource() { // default constructor
-    FNativeObject = null;
-  }
+public unsafe partial class iResource : iObject {
 
   // constructor to wrap existing native instance of iResource
   unsafe public iResource ( global::iResource* NativeObj ) { // do not spawn object, just wrap existing!

@@ -6,10 +6,8 @@
  */
 namespace TordaLor
 {
-    public class clPrefab : iObject
+    public partial class clPrefab : iObject
     {
-        //! Native object pointer
-        public unsafe global::clPrefab* FNativeObject_clPrefab;  //RTTI typed
 
         public unsafe clPrefab()
         {
@@ -21,10 +19,6 @@ namespace TordaLor
             this.FNativeObject = ((global::iObject*)(NativeObj));
             this.FNativeObject_clPrefab = null;
             this.InitInternal();
-        }
-
-        public void InitInternal()
-        {
         }
 
         /// <summary>
@@ -55,7 +49,7 @@ namespace TordaLor
     }
 
 
-    public class clPrefabCollection : iObject
+    public partial class clPrefabCollection : iObject
     {
         //! Native object pointer
         public unsafe global::clPrefabCollection* FNativeObject_clPrefabCollection;  //RTTI typed
@@ -70,10 +64,6 @@ namespace TordaLor
             this.FNativeObject = ((global::iObject*)(NativeObj));
             this.FNativeObject_clPrefabCollection = null;
             this.InitInternal();
-        }
-
-        public void InitInternal()
-        {
         }
 
         /// <summary>

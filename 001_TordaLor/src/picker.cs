@@ -5,10 +5,8 @@
  */
 namespace TordaLor
 {
-    public class iTool
+    public partial class iTool
     {
-        public unsafe global::iTool* FNativeObject;
-        public unsafe global::iTool* FNativeObject_iTool;
 
         public unsafe iTool()
         {
@@ -31,20 +29,14 @@ namespace TordaLor
                 this.FNativeObject_iTool = FNativeObject;
             return FNativeObject_iTool;
         }
-
-        public void InitInternal()
-        {
-        }
     }
 
     /// <summary>
     /// Declares its own FNativeObject with the same name as the iTool field. Inside clPicker that
     /// name means the typed field, and these constructors and GetNativeObject use only that field.
     /// </summary>
-    public class clPicker : iTool
+    public partial class clPicker : iTool
     {
-        //! Native object pointer
-        public unsafe global::clPicker* FNativeObject;
         public unsafe global::clPicker* FNativeObject_clPicker;  //RTTI typed
 
         public unsafe clPicker()
@@ -56,17 +48,6 @@ namespace TordaLor
         {
             this.FNativeObject = NativeObj;
             this.InitInternal();
-        }
-
-        public unsafe global::clPicker* GetNativeObject()
-        {
-            if(this.FNativeObject_clPicker != this.FNativeObject)
-                this.FNativeObject_clPicker = FNativeObject;
-            return FNativeObject_clPicker;
-        }
-
-        public void InitInternal()
-        {
         }
 
         public virtual unsafe void CancelSelection()

@@ -11,7 +11,7 @@ namespace TordaLor
     /// The three parameters are consecutive floats: D at 156, R at 160 and H at 164. The properties
     /// are declared in a different order from the one they have in memory.
     /// </summary>
-    public class clMetricScrewGenerator : clUVSurfaceGenerator
+    public partial class clMetricScrewGenerator : clUVSurfaceGenerator
     {
         //! Native object pointer
         public unsafe global::clMetricScrewGenerator* FNativeObject_clMetricScrewGenerator;  //RTTI typed
@@ -30,10 +30,6 @@ namespace TordaLor
             this.FNativeObject = ((global::iObject*)(NativeObj));
             this.FNativeObject_clMetricScrewGenerator = null;
             this.InitInternal();
-        }
-
-        public void InitInternal()
-        {
         }
 
 
@@ -88,7 +84,7 @@ namespace TordaLor
     /// <summary>
     /// Binds a native pointer and adds no members.
     /// </summary>
-    public class clMoebiusBand : clUVSurfaceGenerator
+    public partial class clMoebiusBand : clUVSurfaceGenerator
     {
         //! Native object pointer
         public unsafe global::clMoebiusBand* FNativeObject_clMoebiusBand;  //RTTI typed
@@ -97,20 +93,9 @@ namespace TordaLor
         {
             this.FNativeObject = null;
         }
-
-        public unsafe clMoebiusBand(global::clMoebiusBand* NativeObj)
-        {
-            this.FNativeObject = ((global::iObject*)(NativeObj));
-            this.FNativeObject_clMoebiusBand = null;
-            this.InitInternal();
-        }
-
-        public void InitInternal()
-        {
-        }
     }
 
-    public class clMonkeySaddle : clUVSurfaceGenerator
+    public partial class clMonkeySaddle : clUVSurfaceGenerator
     {
         //! Native object pointer
         public unsafe global::clMonkeySaddle* FNativeObject_clMonkeySaddle;  //RTTI typed
@@ -118,17 +103,6 @@ namespace TordaLor
         public unsafe clMonkeySaddle()
         {
             this.FNativeObject = null;
-        }
-
-        public unsafe clMonkeySaddle(global::clMonkeySaddle* NativeObj)
-        {
-            this.FNativeObject = ((global::iObject*)(NativeObj));
-            this.FNativeObject_clMonkeySaddle = null;
-            this.InitInternal();
-        }
-
-        public void InitInternal()
-        {
         }
     }
 }

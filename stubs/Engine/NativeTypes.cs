@@ -6,6 +6,7 @@
 public struct Box2DBody { }
 public struct Box2DJoint { }
 public struct Box2DScene { }
+public struct LAABoundingBox { }
 public struct LAxisList { }
 public enum LBitmapFormat { }
 public struct LCollider { }
@@ -19,8 +20,11 @@ public enum LLogLevel { }
 public struct LMatrix3 { }
 public struct LMatrix4 { }
 public enum LPrimitiveType { }
+public enum LProjectionType { }
 public struct LProportionalFeedbackLoop { }
 public struct LQuaternion { }
+public struct LSphere { }
+public struct LStringBuffer { }
 public struct LQuaternionFeedbackLoop { }
 public enum LTextureType { }
 public struct LTransformFeedbackLoop { }

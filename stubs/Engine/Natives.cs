@@ -1,0 +1,1490 @@
+internal unsafe partial class Module1
+{
+   // ToNativeString
+   internal static void clString_Assign(global::std.NativeString* p0, sbyte* p1)
+   {
+   }
+   // ToManagedString
+   internal static char* clString_GetChars(global::std.NativeString* p0)
+   {
+      return null;
+   }
+   // MaterialName.get, MaterialClass.get
+   internal static string ehs(global::LStringBuffer* p0)
+   {
+      return default;
+   }
+   // ShaderName.get, Name.get, DefaultFontName.get, FileName.get, Family.get
+   internal static string ehu(global::std.bt* p0)
+   {
+      return default;
+   }
+   // GetVector2, Position.get
+   internal static global::NetTypes.NetVec2 eib(global::LVector2* p0)
+   {
+      return default;
+   }
+   // StaticTarget.get, UpVector.get, Axis.get, V1.get, V2.get, Origin.get, Up.get, Side.get, ViewerPosition.get, Target.get, Position.get, MinPosition.get, MaxPosition.get, MinVelocity.get, MaxVelocity.get, Vec3.get, GetVector3
+   internal static global::NetTypes.NetVec3 eic(global::LVector3* p0)
+   {
+      return default;
+   }
+   // AmbientColor.get, DiffuseColor.get, SpecularColor.get, Shine.get, Color.get, ParticleColor.get, Vec4.get, GetVector4, UnitHitColor1.get, UnitHitColor2.get, PowerUpColor1.get, PowerUpColor2.get, PerkColor1.get, PerkColor2.get, ShotColor1.get, ShotColor2.get, Equation.get
+   internal static global::NetTypes.NetVec4 eid(global::LVector4* p0)
+   {
+      return default;
+   }
+   // Goal.get, State.get, Orientation.get
+   internal static global::NetTypes.NetQuat eie(global::LQuaternion* p0)
+   {
+      return default;
+   }
+   // GetLocalTransform, GetCurrentTransform, Mtx4.get, GetMatrix4
+   internal static global::NetTypes.NetMtx4 eif(global::LMatrix4* p0)
+   {
+      return default;
+   }
+   // Mtx3.get, GetMatrix3
+   internal static global::NetTypes.NetMtx3 eih(global::LMatrix3* p0)
+   {
+      return default;
+   }
+   // CopyConstruct
+   internal static void ein(global::std.me* p0, global::std.me* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void eir(global::std.jh.const_iterator* p0, global::std.jh.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void eiv(global::std.gw.const_iterator* p0, global::std.gw.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void eiy(global::std.nw* p0, global::std.nw* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void ejj(global::std.pe* p0, global::std.pe* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void ejl(global::std.pn* p0, global::std.pn* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void ekg(global::std.he* p0, global::std.he* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void elo(global::std.we* p0, global::std.we* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void elq(global::std.jf.const_iterator* p0, global::std.jf.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void elu(global::std.ji.const_iterator* p0, global::std.ji.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void elw(global::std.jj.const_iterator* p0, global::std.jj.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void ely(global::std.jk.const_iterator* p0, global::std.jk.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void emc(global::std.wm* p0, global::std.wm* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void emf(global::std.wo* p0, global::std.wo* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void emi(global::std.wq* p0, global::std.wq* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void emk(global::std.kn.const_iterator* p0, global::std.kn.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void emm(global::std.wy* p0, global::std.wy* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void emo(global::std.lb.const_iterator* p0, global::std.lb.const_iterator* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void eom(global::std.xe* p0, global::std.xe* p1)
+   {
+   }
+   // Transparency.get, Transparency.set, ShineStrength.get, ShineStrength.set, Roughness.get, Roughness.set, ScaleCoef.get, ScaleCoef.set, Tesselation.get, Tesselation.set, Reflectivity.get, Reflectivity.set, SpeedFactor.get, SpeedFactor.set, LocalTime.get, LocalTime.set, Min.get, Min.set, Max.get, Max.set, GlyphSizeX.get, GlyphSizeX.set, GlyphSizeY.get, GlyphSizeY.set, FontWidth.get, FontWidth.set, FontHeight.get, FontHeight.set, Size.get, Size.set, A1.get, A1.set, A2.get, A2.set, B1.get, B1.set, B2.get, B2.set, R.get, R.set, D.get, D.set, H.get, H.set, LinearDamping.get, LinearDamping.set, AngularDamping.get, AngularDamping.set, Gain.get, Gain.set, DistanceToTarget.get, DistanceToTarget.set, Left.get, Left.set, Right.get, Right.set, Bottom.get, Bottom.set, Top.get, Top.set, Near.get, Near.set, FOV.get, FOV.set, Tension.get, Tension.set, Bias.get, Bias.set, Continuity.get, Continuity.set, Friction.get, Friction.set, Mass.get, Mass.set, Angle.get, Angle.set, AngVelocity.get, AngVelocity.set, Torque.get, Torque.set, DefaultOrbitingVelocity.get, DefaultOrbitingVelocity.set, DefaultPanningVelocity.get, DefaultPanningVelocity.set, DefaultZoomVelocity.get, DefaultZoomVelocity.set, MinPanningVelocity.get, MinPanningVelocity.set, MinZoomingVelocity.get, MinZoomingVelocity.set, MinDistance.get, MinDistance.set, Timestamp.get, Timestamp.set, MinimalOpacity.get, MinimalOpacity.set, MaximalOpacity.get, MaximalOpacity.set, OpacityDeltaPlus.get, OpacityDeltaPlus.set, OpacityDeltaMinus.get, OpacityDeltaMinus.set, OpacityDeltaDissolve.get, OpacityDeltaDissolve.set, Gravity.get, Gravity.set, TimeStep.get, TimeStep.set, MaxLifeTime.get, MaxLifeTime.set, ParticleSize.get, ParticleSize.set, Flt.get, Flt.set, BaseRadius.get, BaseRadius.set, SegmentRadius.get, SegmentRadius.set, TubeRadius.get, TubeRadius.set, BeadRadius.get, BeadRadius.set, StickRadius.get, StickRadius.set, ArrowSize.get, ArrowSize.set, Softness.get, Softness.set, Radius.get, Radius.set, UnitHitDuration.get, UnitHitDuration.set, UnitHitShrinkCoef.get, UnitHitShrinkCoef.set, PowerUpDuration.get, PowerUpDuration.set, PowerUpShrinkCoef.get, PowerUpShrinkCoef.set, PerkDuration.get, PerkDuration.set, PerkShrinkCoef.get, PerkShrinkCoef.set, ShotDuration.get, ShotDuration.set, ShotShrinkCoef.get, ShotShrinkCoef.set, StepSize.get, StepSize.set, MaxStepSize.get, MaxStepSize.set
+   internal static float epr(float p0)
+   {
+      return default;
+   }
+   // AlphaTransparency.get, AlphaTransparency.set, CastShadow.get, CastShadow.set, ReceiveShadow.get, ReceiveShadow.set, UseAmbientOnly.get, UseAmbientOnly.set, Wireframe.get, Wireframe.set, UpdateTime.get, UpdateTime.set, TrackTarget.get, TrackTarget.set, DepthTest.get, DepthTest.set, DepthWrites.get, DepthWrites.set, ColorWrites.get, ColorWrites.set, BackfaceCulling.get, BackfaceCulling.set, Backfacing.get, Backfacing.set, IsToroidal.get, IsToroidal.set, UseDamping.get, UseDamping.set, UseTarget.get, UseTarget.set, KeyboardSelectable.get, KeyboardSelectable.set, Pause.set, AccumulateImpulses.set, PositionCorrection.set, WarmStarting.set, UseCubes.get, UseCubes.set
+   internal static bool eps(bool p0)
+   {
+      return default;
+   }
+   // RenderingOrder.get, RenderingOrder.set, ShapeID.get, ShapeID.set, NumImages.get, NumUniforms.get, NumDefines.get, M_1.get, M_1.set, N1_1.get, N1_1.set, N2_1.get, N2_1.set, N3_1.get, N3_1.set, M_2.get, M_2.set, N1_2.get, N1_2.set, N2_2.get, N2_2.set, N3_2.get, N3_2.set, Iterations.get, Iterations.set, Int.get, Int.set, p.get, p.set, q.get, q.set, Index.get, Index.set, Axis1.get, Axis1.set, Axis2.get, Axis2.set, Style.set
+   internal static int ept(int p0)
+   {
+      return default;
+   }
+   // Dbl.get, Dbl.set
+   internal static double epu(double p0)
+   {
+      return default;
+   }
+   // Style.get
+   internal static int epv(uint p0)
+   {
+      return default;
+   }
+   // Weight.get, Weight.set
+   internal static float fen(void* p0)
+   {
+      return default;
+   }
+   // Weight.get, Weight.set
+   internal static float fen(float p0)
+   {
+      return default;
+   }
+   // CopyConstruct, Construct
+   internal static void fex(global::std._Iterator_base* p0, global::std._Iterator_base* p1)
+   {
+   }
+   // CopyConstruct, Construct
+   internal static void fex(global::std._Iterator_base* p0)
+   {
+   }
+   // Assign
+   internal static void fey(global::std._Iterator_base* p0, global::std._Iterator_base* p1)
+   {
+   }
+   // Destroy
+   internal static void fgm(global::std._Iterator_base* p0)
+   {
+   }
+   // ToLVector2
+   internal static void fgo(global::LVector2* p0, float p1, float p2)
+   {
+   }
+   // ToLVector3
+   internal static void fgp(global::LVector3* p0, float p1, float p2, float p3)
+   {
+   }
+   // ToLVector4
+   internal static void fgq(global::LVector4* p0, float p1, float p2, float p3, float p4)
+   {
+   }
+   // ToNetMtx3
+   internal static float* fhf(global::LMatrix3* p0)
+   {
+      return null;
+   }
+   // ToNetMtx4
+   internal static float* fhh(global::LMatrix4* p0)
+   {
+      return null;
+   }
+   // Int.get, GetInt
+   internal static int fhj(global::iObject* p0)
+   {
+      return default;
+   }
+   // Dbl.get, GetDouble
+   internal static double fhk(global::iObject* p0)
+   {
+      return default;
+   }
+   // Flt.get, GetFloat
+   internal static float fhl(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetBool
+   internal static bool fhm(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetNumMountPoints
+   internal static uint fhn(global::iObject* p0)
+   {
+      return default;
+   }
+   // SetUseVirtualFileNames
+   internal static void fho(global::iObject* p0, bool p1)
+   {
+   }
+   // GetUseVirtualFileNames
+   internal static bool fhp(global::iObject* p0)
+   {
+      return default;
+   }
+   // UnpressAllKeys
+   internal static void fhq(global::iObject* p0)
+   {
+   }
+   // IsKeyPressed
+   internal static bool fhr(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // SetHUDVisibility
+   internal static void fht(global::iObject* p0, bool p1)
+   {
+   }
+   // GetTimeVisible
+   internal static float fhu(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetNumFiles
+   internal static uint fie(global::iObject* p0)
+   {
+      return default;
+   }
+   // ToNetSphere
+   internal static global::LVector3* fil(global::LSphere* p0)
+   {
+      return null;
+   }
+   // ToNetSphere
+   internal static float fim(global::LSphere* p0)
+   {
+      return default;
+   }
+   // GetWidth
+   internal static int fir(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetHeight
+   internal static int fis(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetDepth
+   internal static int fit(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetBitsPerPixel
+   internal static int fiu(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetTextureType
+   internal static global::LTextureType fiv(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetBitmapFormat
+   internal static global::LBitmapFormat fiw(global::iObject* p0)
+   {
+      return default;
+   }
+   // NumImages.get, GetNumImages
+   internal static int fjg(global::iObject* p0)
+   {
+      return default;
+   }
+   // NumDefines.get, GetNumDefines
+   internal static int fjj(global::iObject* p0)
+   {
+      return default;
+   }
+   // NumUniforms.get, GetNumUniforms
+   internal static int fjm(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetRenderStateMask
+   internal static uint fjn(global::iObject* p0)
+   {
+      return default;
+   }
+   // ToLQuaternion
+   internal static void fjo(global::LQuaternion* p0, float p1, float p2, float p3, float p4)
+   {
+   }
+   // GetAnimation
+   internal static global::clAnimation* fkf(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetMaterialsCount
+   internal static uint fkg(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetRigidsCount
+   internal static uint fkh(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetRigid
+   internal static global::clVertexAttribs* fki(global::iObject* p0, uint p1)
+   {
+      return null;
+   }
+   // GetParentRef
+   internal static int fkk(global::iObject* p0, uint p1)
+   {
+      return default;
+   }
+   // GetRigidMaterial
+   internal static int fkl(global::iObject* p0, uint p1)
+   {
+      return default;
+   }
+   // GetLocalTransform
+   internal static global::LMatrix4* fkm(global::iObject* p0, uint p1)
+   {
+      return null;
+   }
+   // HasAxis
+   internal static bool fkz(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // Destroy
+   internal static void fle(global::std.he* p0)
+   {
+   }
+   // Angle.set, SetAngle
+   internal static void fmc(global::iObject* p0, float p1)
+   {
+   }
+   // Angle.get, GetAngle
+   internal static float fmd(global::iObject* p0)
+   {
+      return default;
+   }
+   // AngVelocity.set, SetAngVelocity
+   internal static void fmg(global::iObject* p0, float p1)
+   {
+   }
+   // AngVelocity.get, GetAngVelocity
+   internal static float fmh(global::iObject* p0)
+   {
+      return default;
+   }
+   // Torque.set, SetTorque
+   internal static void fmk(global::iObject* p0, float p1)
+   {
+   }
+   // Torque.get, GetTorque
+   internal static float fml(global::iObject* p0)
+   {
+      return default;
+   }
+   // Friction.get, GetFriction
+   internal static float fmm(global::iObject* p0)
+   {
+      return default;
+   }
+   // Friction.set, SetFriction
+   internal static void fmn(global::iObject* p0, float p1)
+   {
+   }
+   // Mass.get, GetMass
+   internal static float fmo(global::iObject* p0)
+   {
+      return default;
+   }
+   // Mass.set, SetMass
+   internal static void fmp(global::iObject* p0, float p1)
+   {
+   }
+   // GetI
+   internal static float fms(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetBody1
+   internal static global::Box2DBody* fmw(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetBody2
+   internal static global::Box2DBody* fmx(global::iObject* p0)
+   {
+      return null;
+   }
+   // Bias.set, SetBias
+   internal static void fnc(global::iObject* p0, float p1)
+   {
+   }
+   // Bias.get, GetBias
+   internal static float fnd(global::iObject* p0)
+   {
+      return default;
+   }
+   // Softness.set, SetSoftness
+   internal static void fne(global::iObject* p0, float p1)
+   {
+   }
+   // Softness.get, GetSoftness
+   internal static float fnf(global::iObject* p0)
+   {
+      return default;
+   }
+   // Pause.get, IsPaused
+   internal static object fni(global::iObject* p0)
+   {
+      return default;
+   }
+   // Pause.set, SetPause
+   internal static void fnj(global::iObject* p0, bool p1)
+   {
+   }
+   // Update
+   internal static void fnk(global::iObject* p0, float p1)
+   {
+   }
+   // TimeStep.set, SetTimeStep
+   internal static void fnl(global::iObject* p0, float p1)
+   {
+   }
+   // TimeStep.get, GetTimeStep
+   internal static float fnm(global::iObject* p0)
+   {
+      return default;
+   }
+   // Iterations.set, SetIterations
+   internal static void fnn(global::iObject* p0, int p1)
+   {
+   }
+   // Iterations.get, GetIterations
+   internal static int fno(global::iObject* p0)
+   {
+      return default;
+   }
+   // WarmStarting.get, GetWarmStarting
+   internal static object fnr(global::iObject* p0)
+   {
+      return default;
+   }
+   // AccumulateImpulses.get, GetAccumulateImpulses
+   internal static object fns(global::iObject* p0)
+   {
+      return default;
+   }
+   // PositionCorrection.get, GetPositionCorrection
+   internal static object fnt(global::iObject* p0)
+   {
+      return default;
+   }
+   // AccumulateImpulses.set, SetAccumulateImpulses
+   internal static void fnu(global::iObject* p0, bool p1)
+   {
+   }
+   // PositionCorrection.set, SetPositionCorrection
+   internal static void fnv(global::iObject* p0, bool p1)
+   {
+   }
+   // WarmStarting.set, SetWarmStarting
+   internal static void fnw(global::iObject* p0, bool p1)
+   {
+   }
+   // ClearBodies
+   internal static void fod(global::iObject* p0, bool p1)
+   {
+   }
+   // ClearJoints
+   internal static void foe(global::iObject* p0, bool p1)
+   {
+   }
+   // GetBody
+   internal static global::Box2DBody* fof(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetJoint
+   internal static global::Box2DJoint* foh(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetNumBodies
+   internal static ulong foj(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetNumJoints
+   internal static ulong fok(global::iObject* p0)
+   {
+      return default;
+   }
+   // RemoveBody
+   internal static void fon(global::iObject* p0, uint p1)
+   {
+   }
+   // RemoveBodyIdx
+   internal static void foo(global::iObject* p0, int p1)
+   {
+   }
+   // RemoveJointIdx
+   internal static void fop(global::iObject* p0, int p1)
+   {
+   }
+   // CopyConstruct
+   internal static void fow(global::std.hk* p0, global::std.hk* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void foy(global::std.hl* p0, global::std.hl* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void fpa(global::std.ho* p0, global::std.ho* p1)
+   {
+   }
+   // CopyConstruct
+   internal static void fpc(global::std.hp* p0, global::std.hp* p1)
+   {
+   }
+   // GetShape
+   internal static global::LCollisionShape* fph(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetInterval
+   internal static global::LInterval* fpi(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetGain
+   internal static float fpq(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // SetGoal
+   internal static void fpr(global::iObject* p0, int p1, float p2)
+   {
+   }
+   // GetGoal
+   internal static float fps(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // SetState
+   internal static void fpt(global::iObject* p0, int p1, float p2)
+   {
+   }
+   // GetState
+   internal static float fpu(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // GetAngle
+   internal static object fpw(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // SetOrientationGain
+   internal static void fqd(global::iObject* p0, float p1)
+   {
+   }
+   // GetPostprocessor
+   internal static global::iPostprocessor* fqq(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetPostprocessorsCount
+   internal static int fqs(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetRenderTarget
+   internal static global::iRenderTarget* fqu(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // SetSize
+   internal static void frs(global::iObject* p0, uint p1)
+   {
+   }
+   // GetSize
+   internal static uint frt(global::iObject* p0)
+   {
+      return default;
+   }
+   // OwnsData
+   internal static bool fru(global::iObject* p0)
+   {
+      return default;
+   }
+   // SetOwnership
+   internal static void frv(global::iObject* p0, bool p1)
+   {
+   }
+   // HasData
+   internal static bool frx(global::iObject* p0)
+   {
+      return default;
+   }
+   // SafeResize
+   internal static bool fsa(global::iObject* p0, uint p1)
+   {
+      return default;
+   }
+   // GetCurrentTransform
+   internal static global::LMatrix4* fsb(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetRail
+   internal static global::clRailPositioner* fsi(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetSelection
+   internal static global::iObject* fsl(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetTool
+   internal static global::iTool* fsm(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetCurrentTransaction
+   internal static int fsn(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetTransactionCount
+   internal static uint fso(global::iObject* p0)
+   {
+      return default;
+   }
+   // ClearConstraints
+   internal static void fsu(global::iObject* p0)
+   {
+   }
+   // ConstraintCount
+   internal static uint fsv(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetCollisionGeom
+   internal static global::clGeom* fsz(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetGeom
+   internal static global::clGeom* fta(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetCount
+   internal static uint ftb(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetItem
+   internal static global::clPrefab* ftc(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // Clear
+   internal static void ftd(global::iObject* p0, bool p1)
+   {
+   }
+   // CopyConstruct
+   internal static void ftk(global::std.hz* p0, global::std.hz* p1)
+   {
+   }
+   // DistanceToTarget.get
+   internal static float ftp(global::clVisualProjector* p0)
+   {
+      return default;
+   }
+   // Left.set
+   internal static void ftq(global::clVisualProjector* p0, float p1)
+   {
+   }
+   // Right.set
+   internal static void ftr(global::clVisualProjector* p0, float p1)
+   {
+   }
+   // Bottom.set
+   internal static void fts(global::clVisualProjector* p0, float p1)
+   {
+   }
+   // Top.set
+   internal static void ftt(global::clVisualProjector* p0, float p1)
+   {
+   }
+   // Near.set
+   internal static void ftv(global::clVisualProjector* p0, float p1)
+   {
+   }
+   // FOV.set
+   internal static void ftx(global::clVisualProjector* p0, float p1)
+   {
+   }
+   // Left.get
+   internal static float fty(global::clVisualProjector* p0)
+   {
+      return default;
+   }
+   // Right.get
+   internal static float ftz(global::clVisualProjector* p0)
+   {
+      return default;
+   }
+   // Top.get
+   internal static float fua(global::clVisualProjector* p0)
+   {
+      return default;
+   }
+   // Bottom.get
+   internal static float fub(global::clVisualProjector* p0)
+   {
+      return default;
+   }
+   // FOV.get
+   internal static float fud(global::clVisualProjector* p0)
+   {
+      return default;
+   }
+   // Near.get
+   internal static float fuf(global::clVisualProjector* p0)
+   {
+      return default;
+   }
+   // GetGraph
+   internal static global::clGraph* fuw(global::clVisualGraph* p0)
+   {
+      return null;
+   }
+   // SetWeight
+   internal static void fwi(global::iObject* p0, float p1)
+   {
+   }
+   // GetWeight
+   internal static float fwj(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetNumBehaviours
+   internal static uint fwk(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetBehaviour
+   internal static global::clBehaviour* fwl(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // Destroy
+   internal static void fwq(global::std.bt* p0)
+   {
+   }
+   // ToNativeString
+   internal static void fwr(global::std.bt* p0, sbyte* p1)
+   {
+   }
+   // ToManagedString
+   internal static char* fws(global::std.bt* p0)
+   {
+      return null;
+   }
+   // SetLogLevel
+   internal static void fxg(global::iObject* p0, global::LLogLevel p1)
+   {
+   }
+   // GetLogLevel
+   internal static global::LLogLevel fxh(global::iObject* p0)
+   {
+      return default;
+   }
+   // CancelDownload
+   internal static bool fze(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // OpenImageDialog
+   internal static void fzr(global::iObject* p0)
+   {
+   }
+   // Reassemble
+   internal static bool fzs(global::iObject* p0)
+   {
+      return default;
+   }
+   // Disassemble
+   internal static bool fzt(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetStringsCount
+   internal static int fzy(global::iObject* p0)
+   {
+      return default;
+   }
+   // Register
+   internal static void gan(global::iObject* p0)
+   {
+   }
+   // Unregister
+   internal static void gao(global::iObject* p0)
+   {
+   }
+   // CreateHollowSphere
+   internal static global::clRigidBody* gay(global::iObject* p0, float p1, float p2)
+   {
+      return null;
+   }
+   // CreateCylinderXY
+   internal static global::clRigidBody* gba(global::iObject* p0, float p1, float p2, float p3)
+   {
+      return null;
+   }
+   // RenderIntensityHistogram
+   internal static global::clBitmap* gbg(global::iObject* p0, int p1, int p2)
+   {
+      return null;
+   }
+   // GetNumImages, RenderChannelHistogram
+   internal static ulong gbh(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetNumImages, RenderChannelHistogram
+   internal static ulong gbh(global::iObject* p0, int p1, int p2, int p3)
+   {
+      return default;
+   }
+   // GetImage, MakeGlow2
+   internal static global::clImage* gbi(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetImage, MakeGlow2
+   internal static global::clImage* gbi(global::iObject* p0, float p1, float p2)
+   {
+      return null;
+   }
+   // NoiseFill3
+   internal static void gbl(global::iObject* p0, int p1)
+   {
+   }
+   // GetEdgeItem
+   internal static global::iObject* gbt(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetVertexItem
+   internal static global::iObject* gbv(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // SetEdge0, LogNormalizeAlloc
+   internal static global::clBitmap* gby(global::iObject* p0, int p1, int p2)
+   {
+      return null;
+   }
+   // SetEdge0, LogNormalizeAlloc
+   internal static global::clBitmap* gby(global::iObject* p0)
+   {
+      return null;
+   }
+   // GetEdge0
+   internal static int gbz(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // SetEdge1
+   internal static void gca(global::iObject* p0, int p1, int p2)
+   {
+   }
+   // GetEdge1
+   internal static int gcb(global::iObject* p0, int p1)
+   {
+      return default;
+   }
+   // AddEdge
+   internal static void gce(global::iObject* p0, int p1, int p2)
+   {
+   }
+   // ToColorFromGrayscale
+   internal static global::clBitmap* gcm(global::iObject* p0)
+   {
+      return null;
+   }
+   // RescaleBitmap
+   internal static void gcu(global::iObject* p0, int p1, int p2)
+   {
+   }
+   // SetPixelComponent
+   internal static void gcy(global::iObject* p0, int p1, int p2, int p3, int p4, float p5)
+   {
+   }
+   // CreateBitmapFromNET
+   internal static global::clBitmap* gdg(void* p0, int p1, int p2, int p3, global::LBitmapFormat p4, global::LTextureType p5)
+   {
+      return null;
+   }
+   // IsCompressed
+   internal static bool gdh(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetVector2
+   internal static global::LVector2* gdy(global::iObject* p0)
+   {
+      return null;
+   }
+   // Vec3.get, GetVector3
+   internal static global::LVector3* gdz(global::iObject* p0)
+   {
+      return null;
+   }
+   // Vec4.get, GetVector4
+   internal static global::LVector4* gea(global::iObject* p0)
+   {
+      return null;
+   }
+   // Mtx3.get, GetMatrix3
+   internal static global::LMatrix3* geb(global::iObject* p0)
+   {
+      return null;
+   }
+   // Mtx4.get, GetMatrix4
+   internal static global::LMatrix4* gec(global::iObject* p0)
+   {
+      return null;
+   }
+   // Int.set, SetInt
+   internal static void gee(global::iObject* p0, int p1)
+   {
+   }
+   // Dbl.set, SetDouble
+   internal static void gef(global::iObject* p0, double p1)
+   {
+   }
+   // Flt.set, SetFloat
+   internal static void geg(global::iObject* p0, float p1)
+   {
+   }
+   // SetBool
+   internal static void geh(global::iObject* p0, bool p1)
+   {
+   }
+   // AddInt
+   internal static void gen(global::iObject* p0, int p1)
+   {
+   }
+   // AddControlUI
+   internal static void gfb(global::iObject* p0)
+   {
+   }
+   // UpdateRenderStateMask
+   internal static void gfi(global::iObject* p0)
+   {
+   }
+   // GetAxisList
+   internal static global::LAxisList* gfr(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GoalReached
+   internal static bool gfz(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetNumGoals
+   internal static int gga(global::iObject* p0)
+   {
+      return default;
+   }
+   // SetGain
+   internal static void ggb(global::iObject* p0, int p1, float p2)
+   {
+   }
+   // SetAngle
+   internal static void ggh(global::iObject* p0, int p1, bool p2)
+   {
+   }
+   // SetGain
+   internal static void ggl(global::iObject* p0, float p1)
+   {
+   }
+   // GetGain
+   internal static float ggm(global::iObject* p0)
+   {
+      return default;
+   }
+   // SetPositionGain
+   internal static void ggq(global::iObject* p0, float p1)
+   {
+   }
+   // GetOrientationGain
+   internal static float ggr(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetPositionGain
+   internal static float ggs(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetBody
+   internal static void* ggt(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // GetNumBodies
+   internal static int ggv(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetColorShader
+   internal static global::clRenderState* ghb(global::iObject* p0)
+   {
+      return null;
+   }
+   // CloneMesh
+   internal static global::clMesh* ght(global::iObject* p0)
+   {
+      return null;
+   }
+   // MergeRigids
+   internal static void ghu(global::iObject* p0, int p1, int p2)
+   {
+   }
+   // MergeSimilarRigids
+   internal static void ghv(global::iObject* p0)
+   {
+   }
+   // FlattenMesh
+   internal static void ghy(global::iObject* p0)
+   {
+   }
+   // GetNumAnimSequences
+   internal static uint gif(global::iObject* p0)
+   {
+      return default;
+   }
+   // RemoveVertexAttribs
+   internal static void gii(global::iObject* p0, int p1)
+   {
+   }
+   // RecalculateLocalFromGlobal
+   internal static void gik(global::iObject* p0)
+   {
+   }
+   // PrecalculateBoundingBoxes
+   internal static void gin(global::iObject* p0)
+   {
+   }
+   // GetVertexArray
+   internal static global::iVertexArray* gio(global::iObject* p0, uint p1)
+   {
+      return null;
+   }
+   // GetPackedSkeleton
+   internal static global::iTexture* gip(global::iObject* p0, uint p1)
+   {
+      return null;
+   }
+   // InitBuffersAndShaders
+   internal static void gjb(global::iObject* p0, int p1)
+   {
+   }
+   // Cleanup
+   internal static void gjq(global::iObject* p0)
+   {
+   }
+   // TextStrFreeType_Flush
+   internal static void gkl(global::iObject* p0)
+   {
+   }
+   // BeginTextPacket
+   internal static void gkn(global::iObject* p0)
+   {
+   }
+   // EndTextPacket
+   internal static void gko(global::iObject* p0)
+   {
+   }
+   // TurnOnLineClipping
+   internal static void gkp(global::iObject* p0)
+   {
+   }
+   // TurnOffLineClipping
+   internal static void gkq(global::iObject* p0)
+   {
+   }
+   // Flush
+   internal static void gks(global::iObject* p0)
+   {
+   }
+   // GetDefaultFont
+   internal static global::clFixedFontProperties* gku(global::iObject* p0)
+   {
+      return null;
+   }
+   // CloneVA
+   internal static global::clVertexAttribs* glg(global::clVertexAttribs* p0)
+   {
+      return null;
+   }
+   // CreateEmpty
+   internal static global::clVertexAttribs* gma()
+   {
+      return null;
+   }
+   // GetParent
+   internal static global::clBehaviour* gmu(global::iObject* p0)
+   {
+      return null;
+   }
+   // Weight.set
+   internal static void gmv(global::iObject* p0, float p1)
+   {
+   }
+   // Weight.get
+   internal static void* gmw(global::iObject* p0)
+   {
+      return null;
+   }
+   // IsTouchScreen
+   internal static bool gob(global::iObject* p0)
+   {
+      return default;
+   }
+   // Unselect
+   internal static void goe(global::iObject* p0)
+   {
+   }
+   // GetEditableObject
+   internal static global::iObject* gof(global::iObject* p0)
+   {
+      return null;
+   }
+   // CreateSelectionGroup
+   internal static global::clSelectionGroup* gog(global::iObject* p0)
+   {
+      return null;
+   }
+   // CanUndo
+   internal static bool gok(global::iObject* p0)
+   {
+      return default;
+   }
+   // CanRedo
+   internal static bool gol(global::iObject* p0)
+   {
+      return default;
+   }
+   // Undo
+   internal static void gom(global::iObject* p0)
+   {
+   }
+   // Redo
+   internal static void gon(global::iObject* p0)
+   {
+   }
+   // UpdateProjection
+   internal static void gpa(global::clVisualProjector* p0)
+   {
+   }
+   // DistanceToTarget.set
+   internal static void gpc(global::clVisualProjector* p0, float p1)
+   {
+   }
+   // IsKeyPressedAny
+   internal static bool gpe(global::iObject* p0)
+   {
+      return default;
+   }
+   // ExecuteBinding
+   internal static void gpf(global::iObject* p0, int p1, bool p2)
+   {
+   }
+   // UnbindAll
+   internal static void gpg(global::iObject* p0)
+   {
+   }
+   // UnBind
+   internal static void gpi(global::iObject* p0, int p1)
+   {
+   }
+   // ShowConsole
+   internal static void gpl(global::iObject* p0)
+   {
+   }
+   // UnlockConsoleHistory
+   internal static void gpm(global::iObject* p0)
+   {
+   }
+   // InitializeScript
+   internal static void gpw(global::iObject* p0)
+   {
+   }
+   // UpdateHighScores, Reset
+   internal static ulong gqn(global::iObject* p0, int p1, int p2)
+   {
+      return default;
+   }
+   // UpdateHighScores, Reset
+   internal static ulong gqn(global::iObject* p0)
+   {
+      return default;
+   }
+   // GetNumEntries
+   internal static ulong gqo(global::iObject* p0)
+   {
+      return default;
+   }
+   // Clear
+   internal static void gqp(global::iObject* p0, ulong p1)
+   {
+   }
+   // Update
+   internal static void gra(global::iObject* p0, float p1)
+   {
+   }
+   // UpdateOnlyBodies
+   internal static void grb(global::iObject* p0, float p1)
+   {
+   }
+   // CheckForCollisions
+   internal static void grc(global::iObject* p0)
+   {
+   }
+   // ResolveCollisions
+   internal static void grd(global::iObject* p0)
+   {
+   }
+   // RemoveBody
+   internal static void grg(global::iObject* p0, int p1)
+   {
+   }
+   // Clear
+   internal static void grh(global::iObject* p0, bool p1)
+   {
+   }
+   // CreateSolidSphere
+   internal static void* gri(global::iObject* p0, float p1, float p2)
+   {
+      return null;
+   }
+   // MakeNormalMap
+   internal static global::clBitmap* gru(global::iObject* p0)
+   {
+      return null;
+   }
+   // NoiseFill2
+   internal static void grv(global::iObject* p0, int p1)
+   {
+   }
+   // GenerateRandomVoronoiDiagram
+   internal static void grx(global::iObject* p0, int p1)
+   {
+   }
+   // MakeXorPattern
+   internal static void gry(global::iObject* p0)
+   {
+   }
+   // CancelSelection
+   internal static void grz(global::clPicker* p0)
+   {
+   }
+   // FillColorSquare
+   internal static void gsb(global::iObject* p0)
+   {
+   }
+   // ClearPostprocessingPipeline
+   internal static void gse(global::iObject* p0)
+   {
+   }
+   // Reset
+   internal static void gsf(global::iObject* p0)
+   {
+   }
+   // Debug_ShowDepth, NormalizeImageAlloc
+   internal static global::clBitmap* gsh(global::iObject* p0, bool p1)
+   {
+      return null;
+   }
+   // Debug_ShowDepth, NormalizeImageAlloc
+   internal static global::clBitmap* gsh(global::iObject* p0)
+   {
+      return null;
+   }
+   // Linearize32BitZBuffer
+   internal static void gsk(global::iObject* p0, float p1, float p2)
+   {
+   }
+   // ClearBehaviours
+   internal static void gsp(global::iObject* p0, bool p1)
+   {
+   }
+   // FlipVertical
+   internal static void gsr(global::iObject* p0)
+   {
+   }
+   // Rotate90CW
+   internal static void gss(global::iObject* p0)
+   {
+   }
+   // Rotate90CCW
+   internal static void gst(global::iObject* p0)
+   {
+   }
+   // Rotate180
+   internal static void gsu(global::iObject* p0)
+   {
+   }
+   // Convert_BGRAToRGBA
+   internal static void gsv(global::iObject* p0)
+   {
+   }
+   // ConvertToGrayscale8bit
+   internal static global::clBitmap* gsw(global::iObject* p0)
+   {
+      return null;
+   }
+   // FloatToRGBA8
+   internal static global::clBitmap* gsy(global::iObject* p0)
+   {
+      return null;
+   }
+   // ExtractColorPlane8bit
+   internal static global::clBitmap* gsz(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // CalculateComplexMagnitude
+   internal static void gtd(global::iObject* p0)
+   {
+   }
+   // CalculateComplexPhase
+   internal static void gte(global::iObject* p0)
+   {
+   }
+   // Tile3DImage
+   internal static global::clBitmap* gtg(global::iObject* p0, int p1, int p2)
+   {
+      return null;
+   }
+   // GetPixelComponent
+   internal static float gtk(global::iObject* p0, int p1, int p2, int p3, int p4)
+   {
+      return default;
+   }
+   // Unbind
+   internal static void gtz(global::iObject* p0)
+   {
+   }
+   // Register
+   internal static void gua(global::iObject* p0)
+   {
+   }
+   // Unregister
+   internal static void gub(global::iObject* p0)
+   {
+   }
+   // ClearGraph
+   internal static void gxe(global::iObject* p0)
+   {
+   }
+   // RemoveEdge
+   internal static void gxf(global::iObject* p0, ulong p1)
+   {
+   }
+   // RemoveVertex
+   internal static void gxg(global::iObject* p0, int p1)
+   {
+   }
+   // PathExists
+   internal static bool gxh(global::iObject* p0, int p1, int p2)
+   {
+      return default;
+   }
+   // PopProc
+   internal static void gya(global::iObject* p0)
+   {
+   }
+   // DestroyBuffersAndShaders
+   internal static void gzm(global::iObject* p0)
+   {
+   }
+   // UpdateDynamics
+   internal static void gzn(global::iObject* p0, float p1)
+   {
+   }
+   // ResetDynamics
+   internal static void gzo(global::iObject* p0)
+   {
+   }
+   // UpdateUniforms
+   internal static void gzp(global::iObject* p0)
+   {
+   }
+   // GetOwner
+   internal static global::iObject* hcq(global::iObject* p0)
+   {
+      return null;
+   }
+   // RebuildVirtualTables
+   internal static void hhb(global::iObject* p0)
+   {
+   }
+   // GetStaticMethod
+   internal static global::iMethod* hhh(global::iObject* p0, int p1)
+   {
+      return null;
+   }
+   // CreateTriangle2D
+   internal static global::clVertexAttribs* hho(float p0, float p1, float p2, float p3, float p4)
+   {
+      return null;
+   }
+   // CreateRect2D
+   internal static global::clVertexAttribs* hhp(float p0, float p1, float p2, float p3, float p4, bool p5, int p6)
+   {
+      return null;
+   }
+   // CreateBevelRect2D
+   internal static global::clVertexAttribs* hhq(float p0, float p1, float p2, float p3, float p4, float p5)
+   {
+      return null;
+   }
+   // CreatePlane
+   internal static global::clVertexAttribs* hhy(float p0, float p1, int p2, int p3, float p4)
+   {
+      return null;
+   }
+   // CreateGear
+   internal static global::clVertexAttribs* hic(float p0, float p1, float p2, float p3, int p4, int p5)
+   {
+      return null;
+   }
+   // CreateISOGear
+   internal static global::clVertexAttribs* hid(float p0, int p1, float p2, float p3)
+   {
+      return null;
+   }
+   // CloseArchive
+   internal static bool hif(global::iObject* p0)
+   {
+      return default;
+   }
+}
