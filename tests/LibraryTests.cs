@@ -15,3 +15,14 @@ public class LibraryTests
         Assert.Equal("other", indexer[4]);
     }
 }
+
+public class EngineStandInTests
+{
+    [Fact]
+    public unsafe void AVariableReadsBackTheIntegerItsSetterStored()
+    {
+        var variable = new TordaLor.clCVar((global::clCVar*) System.Runtime.InteropServices.Marshal.AllocHGlobal(4096));
+        variable.SetInt(7);
+        Assert.Equal(7, variable.Int);
+    }
+}

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native engine: the native types that the wrapper points at. They carry no
- * fields; a native object is a block of memory that NativeHeap hands out (see Engine.cs).
+ * fields; a native object is a block of memory that Engine.New hands out (see Engine.cs).
  */
 
 public struct Box2DBody { }

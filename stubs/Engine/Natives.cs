@@ -1,3 +1,10 @@
+/*
+ * Stand-in for the native engine: the Module1 natives that the wrapper calls, with the signatures
+ * their call sites need. Setters store into Engine's per-object state, getters read it back,
+ * converters pass values through; rendering and device calls do nothing.
+ */
+using System;
+
 internal unsafe partial class Module1
 {
    // ToNativeString
@@ -128,22 +135,22 @@ internal unsafe partial class Module1
    // Transparency.get, Transparency.set, ShineStrength.get, ShineStrength.set, Roughness.get, Roughness.set, ScaleCoef.get, ScaleCoef.set, Tesselation.get, Tesselation.set, Reflectivity.get, Reflectivity.set, SpeedFactor.get, SpeedFactor.set, LocalTime.get, LocalTime.set, Min.get, Min.set, Max.get, Max.set, GlyphSizeX.get, GlyphSizeX.set, GlyphSizeY.get, GlyphSizeY.set, FontWidth.get, FontWidth.set, FontHeight.get, FontHeight.set, Size.get, Size.set, A1.get, A1.set, A2.get, A2.set, B1.get, B1.set, B2.get, B2.set, R.get, R.set, D.get, D.set, H.get, H.set, LinearDamping.get, LinearDamping.set, AngularDamping.get, AngularDamping.set, Gain.get, Gain.set, DistanceToTarget.get, DistanceToTarget.set, Left.get, Left.set, Right.get, Right.set, Bottom.get, Bottom.set, Top.get, Top.set, Near.get, Near.set, FOV.get, FOV.set, Tension.get, Tension.set, Bias.get, Bias.set, Continuity.get, Continuity.set, Friction.get, Friction.set, Mass.get, Mass.set, Angle.get, Angle.set, AngVelocity.get, AngVelocity.set, Torque.get, Torque.set, DefaultOrbitingVelocity.get, DefaultOrbitingVelocity.set, DefaultPanningVelocity.get, DefaultPanningVelocity.set, DefaultZoomVelocity.get, DefaultZoomVelocity.set, MinPanningVelocity.get, MinPanningVelocity.set, MinZoomingVelocity.get, MinZoomingVelocity.set, MinDistance.get, MinDistance.set, Timestamp.get, Timestamp.set, MinimalOpacity.get, MinimalOpacity.set, MaximalOpacity.get, MaximalOpacity.set, OpacityDeltaPlus.get, OpacityDeltaPlus.set, OpacityDeltaMinus.get, OpacityDeltaMinus.set, OpacityDeltaDissolve.get, OpacityDeltaDissolve.set, Gravity.get, Gravity.set, TimeStep.get, TimeStep.set, MaxLifeTime.get, MaxLifeTime.set, ParticleSize.get, ParticleSize.set, Flt.get, Flt.set, BaseRadius.get, BaseRadius.set, SegmentRadius.get, SegmentRadius.set, TubeRadius.get, TubeRadius.set, BeadRadius.get, BeadRadius.set, StickRadius.get, StickRadius.set, ArrowSize.get, ArrowSize.set, Softness.get, Softness.set, Radius.get, Radius.set, UnitHitDuration.get, UnitHitDuration.set, UnitHitShrinkCoef.get, UnitHitShrinkCoef.set, PowerUpDuration.get, PowerUpDuration.set, PowerUpShrinkCoef.get, PowerUpShrinkCoef.set, PerkDuration.get, PerkDuration.set, PerkShrinkCoef.get, PerkShrinkCoef.set, ShotDuration.get, ShotDuration.set, ShotShrinkCoef.get, ShotShrinkCoef.set, StepSize.get, StepSize.set, MaxStepSize.get, MaxStepSize.set
    internal static float epr(float p0)
    {
-      return default;
+      return p0;
    }
    // AlphaTransparency.get, AlphaTransparency.set, CastShadow.get, CastShadow.set, ReceiveShadow.get, ReceiveShadow.set, UseAmbientOnly.get, UseAmbientOnly.set, Wireframe.get, Wireframe.set, UpdateTime.get, UpdateTime.set, TrackTarget.get, TrackTarget.set, DepthTest.get, DepthTest.set, DepthWrites.get, DepthWrites.set, ColorWrites.get, ColorWrites.set, BackfaceCulling.get, BackfaceCulling.set, Backfacing.get, Backfacing.set, IsToroidal.get, IsToroidal.set, UseDamping.get, UseDamping.set, UseTarget.get, UseTarget.set, KeyboardSelectable.get, KeyboardSelectable.set, Pause.set, AccumulateImpulses.set, PositionCorrection.set, WarmStarting.set, UseCubes.get, UseCubes.set
    internal static bool eps(bool p0)
    {
-      return default;
+      return p0;
    }
    // RenderingOrder.get, RenderingOrder.set, ShapeID.get, ShapeID.set, NumImages.get, NumUniforms.get, NumDefines.get, M_1.get, M_1.set, N1_1.get, N1_1.set, N2_1.get, N2_1.set, N3_1.get, N3_1.set, M_2.get, M_2.set, N1_2.get, N1_2.set, N2_2.get, N2_2.set, N3_2.get, N3_2.set, Iterations.get, Iterations.set, Int.get, Int.set, p.get, p.set, q.get, q.set, Index.get, Index.set, Axis1.get, Axis1.set, Axis2.get, Axis2.set, Style.set
    internal static int ept(int p0)
    {
-      return default;
+      return p0;
    }
    // Dbl.get, Dbl.set
    internal static double epu(double p0)
    {
-      return default;
+      return p0;
    }
    // Style.get
    internal static int epv(uint p0)
@@ -153,12 +160,12 @@ internal unsafe partial class Module1
    // Weight.get, Weight.set
    internal static float fen(void* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Weight");
    }
    // Weight.get, Weight.set
    internal static float fen(float p0)
    {
-      return default;
+      return p0;
    }
    // CopyConstruct, Construct
    internal static void fex(global::std._Iterator_base* p0, global::std._Iterator_base* p1)
@@ -201,36 +208,37 @@ internal unsafe partial class Module1
    // Int.get, GetInt
    internal static int fhj(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "Int");
    }
    // Dbl.get, GetDouble
    internal static double fhk(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<double>(p0, "Double");
    }
    // Flt.get, GetFloat
    internal static float fhl(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Float");
    }
    // GetBool
    internal static bool fhm(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<bool>(p0, "Bool");
    }
    // GetNumMountPoints
    internal static uint fhn(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "NumMountPoints");
    }
    // SetUseVirtualFileNames
    internal static void fho(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "UseVirtualFileNames", p1);
    }
    // GetUseVirtualFileNames
    internal static bool fhp(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<bool>(p0, "UseVirtualFileNames");
    }
    // UnpressAllKeys
    internal static void fhq(global::iObject* p0)
@@ -244,16 +252,17 @@ internal unsafe partial class Module1
    // SetHUDVisibility
    internal static void fht(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "HUDVisibility", p1);
    }
    // GetTimeVisible
    internal static float fhu(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "TimeVisible");
    }
    // GetNumFiles
    internal static uint fie(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "NumFiles");
    }
    // ToNetSphere
    internal static global::LVector3* fil(global::LSphere* p0)
@@ -268,52 +277,52 @@ internal unsafe partial class Module1
    // GetWidth
    internal static int fir(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "Width");
    }
    // GetHeight
    internal static int fis(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "Height");
    }
    // GetDepth
    internal static int fit(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "Depth");
    }
    // GetBitsPerPixel
    internal static int fiu(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "BitsPerPixel");
    }
    // GetTextureType
    internal static global::LTextureType fiv(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<global::LTextureType>(p0, "TextureType");
    }
    // GetBitmapFormat
    internal static global::LBitmapFormat fiw(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<global::LBitmapFormat>(p0, "BitmapFormat");
    }
    // NumImages.get, GetNumImages
    internal static int fjg(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "NumImages");
    }
    // NumDefines.get, GetNumDefines
    internal static int fjj(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "NumDefines");
    }
    // NumUniforms.get, GetNumUniforms
    internal static int fjm(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "NumUniforms");
    }
    // GetRenderStateMask
    internal static uint fjn(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "RenderStateMask");
    }
    // ToLQuaternion
    internal static void fjo(global::LQuaternion* p0, float p1, float p2, float p3, float p4)
@@ -322,17 +331,17 @@ internal unsafe partial class Module1
    // GetAnimation
    internal static global::clAnimation* fkf(global::iObject* p0)
    {
-      return null;
+      return (global::clAnimation*) Engine.Get<IntPtr>(p0, "Animation");
    }
    // GetMaterialsCount
    internal static uint fkg(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "MaterialsCount");
    }
    // GetRigidsCount
    internal static uint fkh(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "RigidsCount");
    }
    // GetRigid
    internal static global::clVertexAttribs* fki(global::iObject* p0, uint p1)
@@ -366,89 +375,97 @@ internal unsafe partial class Module1
    // Angle.set, SetAngle
    internal static void fmc(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Angle", p1);
    }
    // Angle.get, GetAngle
    internal static float fmd(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Angle");
    }
    // AngVelocity.set, SetAngVelocity
    internal static void fmg(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "AngVelocity", p1);
    }
    // AngVelocity.get, GetAngVelocity
    internal static float fmh(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "AngVelocity");
    }
    // Torque.set, SetTorque
    internal static void fmk(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Torque", p1);
    }
    // Torque.get, GetTorque
    internal static float fml(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Torque");
    }
    // Friction.get, GetFriction
    internal static float fmm(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Friction");
    }
    // Friction.set, SetFriction
    internal static void fmn(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Friction", p1);
    }
    // Mass.get, GetMass
    internal static float fmo(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Mass");
    }
    // Mass.set, SetMass
    internal static void fmp(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Mass", p1);
    }
    // GetI
    internal static float fms(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "I");
    }
    // GetBody1
    internal static global::Box2DBody* fmw(global::iObject* p0)
    {
-      return null;
+      return (global::Box2DBody*) Engine.Get<IntPtr>(p0, "Body1");
    }
    // GetBody2
    internal static global::Box2DBody* fmx(global::iObject* p0)
    {
-      return null;
+      return (global::Box2DBody*) Engine.Get<IntPtr>(p0, "Body2");
    }
    // Bias.set, SetBias
    internal static void fnc(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Bias", p1);
    }
    // Bias.get, GetBias
    internal static float fnd(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Bias");
    }
    // Softness.set, SetSoftness
    internal static void fne(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Softness", p1);
    }
    // Softness.get, GetSoftness
    internal static float fnf(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Softness");
    }
    // Pause.get, IsPaused
    internal static object fni(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<object>(p0, "Pause");
    }
    // Pause.set, SetPause
    internal static void fnj(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "Pause", p1);
    }
    // Update
    internal static void fnk(global::iObject* p0, float p1)
@@ -457,47 +474,52 @@ internal unsafe partial class Module1
    // TimeStep.set, SetTimeStep
    internal static void fnl(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "TimeStep", p1);
    }
    // TimeStep.get, GetTimeStep
    internal static float fnm(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "TimeStep");
    }
    // Iterations.set, SetIterations
    internal static void fnn(global::iObject* p0, int p1)
    {
+      Engine.Set(p0, "Iterations", p1);
    }
    // Iterations.get, GetIterations
    internal static int fno(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "Iterations");
    }
    // WarmStarting.get, GetWarmStarting
    internal static object fnr(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<object>(p0, "WarmStarting");
    }
    // AccumulateImpulses.get, GetAccumulateImpulses
    internal static object fns(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<object>(p0, "AccumulateImpulses");
    }
    // PositionCorrection.get, GetPositionCorrection
    internal static object fnt(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<object>(p0, "PositionCorrection");
    }
    // AccumulateImpulses.set, SetAccumulateImpulses
    internal static void fnu(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "AccumulateImpulses", p1);
    }
    // PositionCorrection.set, SetPositionCorrection
    internal static void fnv(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "PositionCorrection", p1);
    }
    // WarmStarting.set, SetWarmStarting
    internal static void fnw(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "WarmStarting", p1);
    }
    // ClearBodies
    internal static void fod(global::iObject* p0, bool p1)
@@ -520,12 +542,12 @@ internal unsafe partial class Module1
    // GetNumBodies
    internal static ulong foj(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<ulong>(p0, "NumBodies");
    }
    // GetNumJoints
    internal static ulong fok(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<ulong>(p0, "NumJoints");
    }
    // RemoveBody
    internal static void fon(global::iObject* p0, uint p1)
@@ -596,6 +618,7 @@ internal unsafe partial class Module1
    // SetOrientationGain
    internal static void fqd(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "OrientationGain", p1);
    }
    // GetPostprocessor
    internal static global::iPostprocessor* fqq(global::iObject* p0, int p1)
@@ -605,7 +628,7 @@ internal unsafe partial class Module1
    // GetPostprocessorsCount
    internal static int fqs(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "PostprocessorsCount");
    }
    // GetRenderTarget
    internal static global::iRenderTarget* fqu(global::iObject* p0, int p1)
@@ -615,11 +638,12 @@ internal unsafe partial class Module1
    // SetSize
    internal static void frs(global::iObject* p0, uint p1)
    {
+      Engine.Set(p0, "Size", p1);
    }
    // GetSize
    internal static uint frt(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "Size");
    }
    // OwnsData
    internal static bool fru(global::iObject* p0)
@@ -629,6 +653,7 @@ internal unsafe partial class Module1
    // SetOwnership
    internal static void frv(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "Ownership", p1);
    }
    // HasData
    internal static bool frx(global::iObject* p0)
@@ -643,32 +668,32 @@ internal unsafe partial class Module1
    // GetCurrentTransform
    internal static global::LMatrix4* fsb(global::iObject* p0)
    {
-      return null;
+      return (global::LMatrix4*) Engine.Get<IntPtr>(p0, "CurrentTransform");
    }
    // GetRail
    internal static global::clRailPositioner* fsi(global::iObject* p0)
    {
-      return null;
+      return (global::clRailPositioner*) Engine.Get<IntPtr>(p0, "Rail");
    }
    // GetSelection
    internal static global::iObject* fsl(global::iObject* p0)
    {
-      return null;
+      return (global::iObject*) Engine.Get<IntPtr>(p0, "Selection");
    }
    // GetTool
    internal static global::iTool* fsm(global::iObject* p0)
    {
-      return null;
+      return (global::iTool*) Engine.Get<IntPtr>(p0, "Tool");
    }
    // GetCurrentTransaction
    internal static int fsn(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "CurrentTransaction");
    }
    // GetTransactionCount
    internal static uint fso(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "TransactionCount");
    }
    // ClearConstraints
    internal static void fsu(global::iObject* p0)
@@ -682,17 +707,17 @@ internal unsafe partial class Module1
    // GetCollisionGeom
    internal static global::clGeom* fsz(global::iObject* p0)
    {
-      return null;
+      return (global::clGeom*) Engine.Get<IntPtr>(p0, "CollisionGeom");
    }
    // GetGeom
    internal static global::clGeom* fta(global::iObject* p0)
    {
-      return null;
+      return (global::clGeom*) Engine.Get<IntPtr>(p0, "Geom");
    }
    // GetCount
    internal static uint ftb(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "Count");
    }
    // GetItem
    internal static global::clPrefab* ftc(global::iObject* p0, int p1)
@@ -710,80 +735,87 @@ internal unsafe partial class Module1
    // DistanceToTarget.get
    internal static float ftp(global::clVisualProjector* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "DistanceToTarget");
    }
    // Left.set
    internal static void ftq(global::clVisualProjector* p0, float p1)
    {
+      Engine.Set(p0, "Left", p1);
    }
    // Right.set
    internal static void ftr(global::clVisualProjector* p0, float p1)
    {
+      Engine.Set(p0, "Right", p1);
    }
    // Bottom.set
    internal static void fts(global::clVisualProjector* p0, float p1)
    {
+      Engine.Set(p0, "Bottom", p1);
    }
    // Top.set
    internal static void ftt(global::clVisualProjector* p0, float p1)
    {
+      Engine.Set(p0, "Top", p1);
    }
    // Near.set
    internal static void ftv(global::clVisualProjector* p0, float p1)
    {
+      Engine.Set(p0, "Near", p1);
    }
    // FOV.set
    internal static void ftx(global::clVisualProjector* p0, float p1)
    {
+      Engine.Set(p0, "FOV", p1);
    }
    // Left.get
    internal static float fty(global::clVisualProjector* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Left");
    }
    // Right.get
    internal static float ftz(global::clVisualProjector* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Right");
    }
    // Top.get
    internal static float fua(global::clVisualProjector* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Top");
    }
    // Bottom.get
    internal static float fub(global::clVisualProjector* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Bottom");
    }
    // FOV.get
    internal static float fud(global::clVisualProjector* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "FOV");
    }
    // Near.get
    internal static float fuf(global::clVisualProjector* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Near");
    }
    // GetGraph
    internal static global::clGraph* fuw(global::clVisualGraph* p0)
    {
-      return null;
+      return (global::clGraph*) Engine.Get<IntPtr>(p0, "Graph");
    }
    // SetWeight
    internal static void fwi(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Weight", p1);
    }
    // GetWeight
    internal static float fwj(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Weight");
    }
    // GetNumBehaviours
    internal static uint fwk(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "NumBehaviours");
    }
    // GetBehaviour
    internal static global::clBehaviour* fwl(global::iObject* p0, int p1)
@@ -806,11 +838,12 @@ internal unsafe partial class Module1
    // SetLogLevel
    internal static void fxg(global::iObject* p0, global::LLogLevel p1)
    {
+      Engine.Set(p0, "LogLevel", p1);
    }
    // GetLogLevel
    internal static global::LLogLevel fxh(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<global::LLogLevel>(p0, "LogLevel");
    }
    // CancelDownload
    internal static bool fze(global::iObject* p0, int p1)
@@ -834,7 +867,7 @@ internal unsafe partial class Module1
    // GetStringsCount
    internal static int fzy(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "StringsCount");
    }
    // Register
    internal static void gan(global::iObject* p0)
@@ -862,7 +895,7 @@ internal unsafe partial class Module1
    // GetNumImages, RenderChannelHistogram
    internal static ulong gbh(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<ulong>(p0, "NumImages");
    }
    // GetNumImages, RenderChannelHistogram
    internal static ulong gbh(global::iObject* p0, int p1, int p2, int p3)
@@ -942,48 +975,52 @@ internal unsafe partial class Module1
    // IsCompressed
    internal static bool gdh(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<bool>(p0, "Compressed");
    }
    // GetVector2
    internal static global::LVector2* gdy(global::iObject* p0)
    {
-      return null;
+      return (global::LVector2*) Engine.Get<IntPtr>(p0, "Vector2");
    }
    // Vec3.get, GetVector3
    internal static global::LVector3* gdz(global::iObject* p0)
    {
-      return null;
+      return (global::LVector3*) Engine.Get<IntPtr>(p0, "Vector3");
    }
    // Vec4.get, GetVector4
    internal static global::LVector4* gea(global::iObject* p0)
    {
-      return null;
+      return (global::LVector4*) Engine.Get<IntPtr>(p0, "Vector4");
    }
    // Mtx3.get, GetMatrix3
    internal static global::LMatrix3* geb(global::iObject* p0)
    {
-      return null;
+      return (global::LMatrix3*) Engine.Get<IntPtr>(p0, "Matrix3");
    }
    // Mtx4.get, GetMatrix4
    internal static global::LMatrix4* gec(global::iObject* p0)
    {
-      return null;
+      return (global::LMatrix4*) Engine.Get<IntPtr>(p0, "Matrix4");
    }
    // Int.set, SetInt
    internal static void gee(global::iObject* p0, int p1)
    {
+      Engine.Set(p0, "Int", p1);
    }
    // Dbl.set, SetDouble
    internal static void gef(global::iObject* p0, double p1)
    {
+      Engine.Set(p0, "Double", p1);
    }
    // Flt.set, SetFloat
    internal static void geg(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Float", p1);
    }
    // SetBool
    internal static void geh(global::iObject* p0, bool p1)
    {
+      Engine.Set(p0, "Bool", p1);
    }
    // AddInt
    internal static void gen(global::iObject* p0, int p1)
@@ -1010,7 +1047,7 @@ internal unsafe partial class Module1
    // GetNumGoals
    internal static int gga(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "NumGoals");
    }
    // SetGain
    internal static void ggb(global::iObject* p0, int p1, float p2)
@@ -1023,25 +1060,27 @@ internal unsafe partial class Module1
    // SetGain
    internal static void ggl(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Gain", p1);
    }
    // GetGain
    internal static float ggm(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "Gain");
    }
    // SetPositionGain
    internal static void ggq(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "PositionGain", p1);
    }
    // GetOrientationGain
    internal static float ggr(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "OrientationGain");
    }
    // GetPositionGain
    internal static float ggs(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<float>(p0, "PositionGain");
    }
    // GetBody
    internal static void* ggt(global::iObject* p0, int p1)
@@ -1051,12 +1090,12 @@ internal unsafe partial class Module1
    // GetNumBodies
    internal static int ggv(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<int>(p0, "NumBodies");
    }
    // GetColorShader
    internal static global::clRenderState* ghb(global::iObject* p0)
    {
-      return null;
+      return (global::clRenderState*) Engine.Get<IntPtr>(p0, "ColorShader");
    }
    // CloneMesh
    internal static global::clMesh* ght(global::iObject* p0)
@@ -1078,7 +1117,7 @@ internal unsafe partial class Module1
    // GetNumAnimSequences
    internal static uint gif(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<uint>(p0, "NumAnimSequences");
    }
    // RemoveVertexAttribs
    internal static void gii(global::iObject* p0, int p1)
@@ -1137,7 +1176,7 @@ internal unsafe partial class Module1
    // GetDefaultFont
    internal static global::clFixedFontProperties* gku(global::iObject* p0)
    {
-      return null;
+      return (global::clFixedFontProperties*) Engine.Get<IntPtr>(p0, "DefaultFont");
    }
    // CloneVA
    internal static global::clVertexAttribs* glg(global::clVertexAttribs* p0)
@@ -1152,21 +1191,22 @@ internal unsafe partial class Module1
    // GetParent
    internal static global::clBehaviour* gmu(global::iObject* p0)
    {
-      return null;
+      return (global::clBehaviour*) Engine.Get<IntPtr>(p0, "Parent");
    }
    // Weight.set
    internal static void gmv(global::iObject* p0, float p1)
    {
+      Engine.Set(p0, "Weight", p1);
    }
    // Weight.get
    internal static void* gmw(global::iObject* p0)
    {
-      return null;
+      return (void*) Engine.Get<IntPtr>(p0, "Weight");
    }
    // IsTouchScreen
    internal static bool gob(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<bool>(p0, "TouchScreen");
    }
    // Unselect
    internal static void goe(global::iObject* p0)
@@ -1175,7 +1215,7 @@ internal unsafe partial class Module1
    // GetEditableObject
    internal static global::iObject* gof(global::iObject* p0)
    {
-      return null;
+      return (global::iObject*) Engine.Get<IntPtr>(p0, "EditableObject");
    }
    // CreateSelectionGroup
    internal static global::clSelectionGroup* gog(global::iObject* p0)
@@ -1207,11 +1247,12 @@ internal unsafe partial class Module1
    // DistanceToTarget.set
    internal static void gpc(global::clVisualProjector* p0, float p1)
    {
+      Engine.Set(p0, "DistanceToTarget", p1);
    }
    // IsKeyPressedAny
    internal static bool gpe(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<bool>(p0, "KeyPressedAny");
    }
    // ExecuteBinding
    internal static void gpf(global::iObject* p0, int p1, bool p2)
@@ -1250,7 +1291,7 @@ internal unsafe partial class Module1
    // GetNumEntries
    internal static ulong gqo(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<ulong>(p0, "NumEntries");
    }
    // Clear
    internal static void gqp(global::iObject* p0, ulong p1)
@@ -1441,7 +1482,7 @@ internal unsafe partial class Module1
    // GetOwner
    internal static global::iObject* hcq(global::iObject* p0)
    {
-      return null;
+      return (global::iObject*) Engine.Get<IntPtr>(p0, "Owner");
    }
    // RebuildVirtualTables
    internal static void hhb(global::iObject* p0)
