@@ -116,6 +116,15 @@ namespace TordaLor
 
  
 
+    #region public virtual void Mount ( string Path )
+
+      public virtual void Mount ( string Path )
+      {
+        Module1.Mount (   GetNativeObject(), Path  );
+      }
+
+    #endregion
+
     #region public virtual void OpenImageDialog ()
 
       public virtual void OpenImageDialog ()

@@ -12,7 +12,7 @@ namespace TordaLor
 {
 	public class NetBitmap
 	{
-		public static unsafe clBitmap CreateBitmapFromNET ( sEnvironment Env, Bitmap SourceBitmap )
+		public static unsafe clBitmap CreateBitmapFromNET ( Environment Env, Bitmap SourceBitmap )
 		{
 			byte* SrcScan = null;
 			byte* DestScan;

@@ -43,5 +43,12 @@ namespace TordaLor
 
       return ( Native == null ) ? null : new iMethod( Native );
     }
+
+    public virtual unsafe iObject InstantiateClassByName( string ClassName )
+    {
+      global::iObject* Native = Module1.InstantiateClassByName( GetNativeObject(), ClassName );
+
+      return ( Native == null ) ? null : new iObject( Native );
+    }
   } //< clLinker
 } //< namespace TordaLor

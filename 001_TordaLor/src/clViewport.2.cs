@@ -37,6 +37,11 @@ namespace TordaLor
             InitInternal();
         }
 
+        public unsafe void SetViewportSize(int Width, int Height)
+        {
+            Module1.SetViewportSize(GetNativeObject(), Width, Height);
+        }
+
 
     }
 

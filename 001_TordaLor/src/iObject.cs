@@ -33,6 +33,24 @@ namespace TordaLor
 		public void InitInternal ()
 		{
 		}
+
+		public unsafe string ClassName ()
+		{
+			return Module1.GetClassName ( GetNativeObject () );
+		}
+
+		// A new wrapper of the object's own class over the same native object.
+		public unsafe iObject TotalDowncast ()
+		{
+			System.Type WrapperType = typeof ( iObject ).Assembly.GetType ( "TordaLor." + ClassName () );
+			if (WrapperType == null || !typeof ( iObject ).IsAssignableFrom ( WrapperType ))
+			{
+				return this;
+			}
+			iObject Wrapper = (iObject)System.Activator.CreateInstance ( WrapperType );
+			Wrapper.FNativeObject = this.FNativeObject;
+			return Wrapper;
+		}
 	}
 
 }

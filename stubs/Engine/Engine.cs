@@ -2,7 +2,9 @@
  * Stand-in for the native engine: the one shared mechanism behind the natives in Natives.cs.
  * A native object is a zeroed block of unmanaged memory (the wrappers read fields at fixed
  * offsets), and each object keeps the values its setters stored, under the setter's name, for
- * the matching getter to return.
+ * the matching getter to return. Objects made by name remember their class for ClassName; lists
+ * made by Add calls can be counted, fetched by index and removed from. The lock lets the engine
+ * thread and the UI thread share the state.
  */
 using System;
 using System.Collections.Generic;
@@ -11,6 +13,13 @@ using System.Runtime.InteropServices;
 internal static unsafe class Engine
 {
    private static readonly Dictionary<string, object> Values = new Dictionary<string, object>();
+
+   internal static void* New(string className)
+   {
+      void* obj = New();
+      Set(obj, "ClassName", className);
+      return obj;
+   }
 
    internal static void* New()
    {
@@ -24,12 +33,32 @@ internal static unsafe class Engine
 
    internal static void Set(void* obj, string key, object value)
    {
-      Values[(long) obj + "." + key] = value;
+      lock (Values)
+      {
+         Values[(long) obj + "." + key] = value;
+      }
    }
 
    internal static T Get<T>(void* obj, string key)
    {
       object value;
-      return Values.TryGetValue((long) obj + "." + key, out value) ? (T) value : default(T);
+      lock (Values)
+      {
+         return Values.TryGetValue((long) obj + "." + key, out value) ? (T) value : default(T);
+      }
+   }
+
+   internal static List<IntPtr> List(void* obj, string key)
+   {
+      lock (Values)
+      {
+         List<IntPtr> list = Get<List<IntPtr>>(obj, key);
+         if (list == null)
+         {
+            list = new List<IntPtr>();
+            Set(obj, key, list);
+         }
+         return list;
+      }
    }
 }

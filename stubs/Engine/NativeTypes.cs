@@ -99,6 +99,7 @@ public struct clPicker { }
 public struct clPrefab { }
 public struct clPrefabCollection { }
 public struct clRailPositioner { }
+public struct clResourcesManager { }
 public struct clRenderState { }
 public struct clRenderingTechnique { }
 public struct clRigidBody { }
@@ -152,6 +153,7 @@ public struct iGUIView { }
 public struct iInputDevice { }
 public struct iMethod { }
 public struct iObject { }
+public struct sEnvironment { }
 public struct iPlacementConstraint { }
 public struct iPostprocessor { }
 public struct iRenderTarget { }
