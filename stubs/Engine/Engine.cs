@@ -10,6 +10,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("TordaLor.Tests")]
+
 internal static unsafe class Engine
 {
    private static readonly Dictionary<string, object> Values = new Dictionary<string, object>();
