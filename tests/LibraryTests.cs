@@ -25,4 +25,19 @@ public class EngineStandInTests
         variable.SetInt(7);
         Assert.Equal(7, variable.Int);
     }
+
+    [Fact]
+    public void ASceneMadeByTheLinkerCountsFetchesAndRemovesItsGeometries()
+    {
+        var env = new Environment();
+        env.Initialize("", "", ".", ".", "", true, true, false, 0);
+        var scene = env.Linker.InstantiateClassByName("clVisualScene").TotalDowncast() as TordaLor.clVisualScene;
+        var material = env.Resources.CreateColoredMaterial(new NetTypes.NetVec4(1f, 0, 0, 1f), false, false, 0);
+        var geom = scene.AddGeom(env.Resources.CreateBox(new NetTypes.NetVec3(-3, -3, -3), new NetTypes.NetVec3(3, 3, 3)), material, LMath.TranslationMatrix(new NetTypes.NetVec3(0, 0, 0)));
+        Assert.Equal(1, scene.GetTotalSubObjects());
+        Assert.Equal("clVisualGeom", scene.GetObject(0).ClassName());
+        Assert.IsType<TordaLor.clVisualGeom>(scene.GetObject(0).TotalDowncast());
+        scene.RemoveGeom(geom);
+        Assert.Equal(0, scene.GetTotalSubObjects());
+    }
 }

@@ -142,6 +142,7 @@ public struct clVisualModifier { }
 public struct clVisualObject { }
 public struct clVisualParticles { }
 public struct clVisualPointLight { }
+public struct clVisualScene { }
 public struct clVisualProjector { }
 public struct clVisualRenderable { }
 public struct iCameraPositioner { }
