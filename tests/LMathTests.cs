@@ -32,3 +32,18 @@ public class LMathTests
         Assert.Equal(1f, far[2] / far[3], 4);
     }
 }
+
+public class Module1Tests
+{
+    [Fact]
+    public void TheInitChainDerivesEachConstantFromTheOneBefore()
+    {
+        Module1.InitTwoPi();
+        Module1.InitTwoPiAlias();
+        Module1.InitFullCircle();
+        Module1.InitRadToDeg();
+        Assert.Equal(2 * Module1.bji, Module1.bjd, 5);
+        Assert.Equal(Module1.bjc, Module1.FullCircle);
+        Assert.Equal(180f / Module1.bji, Module1.bjj, 3);
+    }
+}

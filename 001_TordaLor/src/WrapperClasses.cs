@@ -1,6 +1,6 @@
 /*
  * Wrappers over native engine objects that the other wrappers hand out (GetStaticMethod,
- * GetVertexArray, GetPackedSkeleton, GetRenderTarget, GetBody, ...), each in the pattern of the
+ * GetVertexArray, GetPackedSkeleton, GetRenderTarget, GetBody), each in the pattern of the
  * other wrapper classes.
  */
 namespace TordaLor
@@ -70,17 +70,5 @@ namespace TordaLor
     }
   } //< clRigidBody
 
-  public partial class clRenderState : iObject
-  {
-    public unsafe clRenderState()
-    {
-      FNativeObject = null;
-    }
-
-    public unsafe clRenderState( global::clRenderState* NativeObj )
-    {
-      FNativeObject = (global::iObject*)NativeObj;
-    }
-  } //< clRenderState
 
 } //< namespace TordaLor

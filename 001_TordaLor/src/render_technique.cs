@@ -210,6 +210,36 @@ namespace TordaLor
             this.Defines_TMPIndexer = new PropertyIndexer<int, string>(new _getter<int, string>(this.GetDefine), new _setter<int, string>(this.SetDefine));
         }
 
+        public virtual unsafe string GetImage(int i)
+        {
+            return Module1.GetItem<string>(this.GetNativeObject(), "Images", i);
+        }
+
+        public virtual unsafe void SetImage(int i, string Value)
+        {
+            Module1.SetItem(this.GetNativeObject(), "Images", i, Value);
+        }
+
+        public virtual unsafe string GetUniform(int i)
+        {
+            return Module1.GetItem<string>(this.GetNativeObject(), "Uniforms", i);
+        }
+
+        public virtual unsafe void SetUniform(int i, string Value)
+        {
+            Module1.SetItem(this.GetNativeObject(), "Uniforms", i, Value);
+        }
+
+        public virtual unsafe string GetDefine(int i)
+        {
+            return Module1.GetItem<string>(this.GetNativeObject(), "Defines", i);
+        }
+
+        public virtual unsafe void SetDefine(int i, string Value)
+        {
+            Module1.SetItem(this.GetNativeObject(), "Defines", i, Value);
+        }
+
         public virtual unsafe int GetNumImages()
         {
             int _result;
@@ -327,6 +357,16 @@ namespace TordaLor
             else
                 _result = null;
             return _result;
+        }
+
+        public virtual unsafe void SetPostprocessor(int i, iPostprocessor Postprocessor)
+        {
+            Module1.SetListItem(this.GetNativeObject(), "Postprocessors", i, Postprocessor.GetNativeObject());
+        }
+
+        public virtual unsafe void SetRenderTarget(int i, iRenderTarget RenderTarget)
+        {
+            Module1.SetListItem(this.GetNativeObject(), "RenderTargets", i, RenderTarget.GetNativeObject());
         }
 
         public virtual unsafe int GetPostprocessorsCount()

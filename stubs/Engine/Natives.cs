@@ -623,17 +623,17 @@ internal unsafe partial class Module1
    // GetPostprocessor
    internal static global::iPostprocessor* fqq(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::iPostprocessor*) GetListItem(p0, "Postprocessors", p1);
    }
    // GetPostprocessorsCount
    internal static int fqs(global::iObject* p0)
    {
-      return Engine.Get<int>(p0, "PostprocessorsCount");
+      return Engine.List(p0, "Postprocessors").Count;
    }
    // GetRenderTarget
    internal static global::iRenderTarget* fqu(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::iRenderTarget*) GetListItem(p0, "RenderTargets", p1);
    }
    // SetSize
    internal static void frs(global::iObject* p0, uint p1)

@@ -1,0 +1,42 @@
+/*
+ * Stand-in for the native engine: indexed items of a native object (a technique's postprocessors
+ * and render targets, a render state's images, uniforms and defines, ...), kept in Engine's
+ * per-object state.
+ */
+using System;
+using System.Collections.Generic;
+
+internal unsafe partial class Module1
+{
+   internal static T GetItem<T>(void* obj, string list, int index)
+   {
+      return Engine.Get<T>(obj, list + "[" + index + "]");
+   }
+
+   internal static void SetItem(void* obj, string list, int index, object value)
+   {
+      Engine.Set(obj, list + "[" + index + "]", value);
+   }
+
+   internal static void* GetListItem(void* obj, string list, int index)
+   {
+      List<IntPtr> items = Engine.List(obj, list);
+      lock (items)
+      {
+         return index >= 0 && index < items.Count ? items[index].ToPointer() : null;
+      }
+   }
+
+   internal static void SetListItem(void* obj, string list, int index, void* item)
+   {
+      List<IntPtr> items = Engine.List(obj, list);
+      lock (items)
+      {
+         while (items.Count <= index)
+         {
+            items.Add(IntPtr.Zero);
+         }
+         items[index] = (IntPtr) item;
+      }
+   }
+}
