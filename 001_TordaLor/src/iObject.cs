@@ -5,7 +5,7 @@
  */
 namespace TordaLor
 {
-	public class iObject
+	public partial class iObject
 	{
 		public unsafe global::iObject* FNativeObject;
 		public unsafe global::iObject* FNativeObject_iObject;
