@@ -1,3 +1,4 @@
+extern alias native;
 using System.Collections.Generic;
 using TordaLor;
 using Xunit;
@@ -21,7 +22,7 @@ public class EngineStandInTests
     [Fact]
     public unsafe void AVariableReadsBackTheIntegerItsSetterStored()
     {
-        var variable = new TordaLor.clCVar((global::clCVar*) System.Runtime.InteropServices.Marshal.AllocHGlobal(4096));
+        var variable = new TordaLor.clCVar((native::clCVar*) System.Runtime.InteropServices.Marshal.AllocHGlobal(4096));
         variable.SetInt(7);
         Assert.Equal(7, variable.Int);
     }
