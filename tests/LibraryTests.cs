@@ -41,4 +41,16 @@ public class EngineStandInTests
         scene.RemoveGeom(geom);
         Assert.Equal(0, scene.GetTotalSubObjects());
     }
+
+    [Fact]
+    public unsafe void APositionersVectorsAreWrittenAndReadAtTheirOffsets()
+    {
+        var camera = new TordaLor.clPanOrbitPositioner((native::clPanOrbitPositioner*) System.Runtime.InteropServices.Marshal.AllocHGlobal(4096));
+        camera.ViewerPosition = new NetTypes.NetVec3(0, 30, 31);
+        camera.UpVector = new NetTypes.NetVec3(0, 0, 1);
+        Assert.Equal(31f, camera.ViewerPosition.Z);
+        Assert.Equal(30f, camera.ViewerPosition.Y);
+        Assert.Equal(1f, camera.UpVector.Z);
+        Assert.Equal(0f, camera.Target.Z);
+    }
 }

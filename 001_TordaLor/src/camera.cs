@@ -121,10 +121,13 @@ namespace TordaLor
         {
             get
             {
-                // Module1.eic converts the LVector3 at 276 into a NetVec3. With no setter, the
-                // grid shows the position as read-only.
+                // Module1.eic converts the LVector3 at 276 into a NetVec3.
                 NetVec3 _result = Module1.eic(((LVector3*)((((byte*)(this.GetNativeObject())) + 276))));
                 return _result;
+            }
+            set
+            {
+                Module1.ToLVector3(((LVector3*)((((byte*)(this.GetNativeObject())) + 276))), value);
             }
         }
 
@@ -136,6 +139,10 @@ namespace TordaLor
             {
                 NetVec3 _result = Module1.eic(((LVector3*)((((byte*)(this.GetNativeObject())) + 288))));
                 return _result;
+            }
+            set
+            {
+                Module1.ToLVector3(((LVector3*)((((byte*)(this.GetNativeObject())) + 288))), value);
             }
         }
 

@@ -29,27 +29,27 @@ internal unsafe partial class Module1
    // GetVector2, Position.get
    internal static global::NetTypes.NetVec2 eib(global::LVector2* p0)
    {
-      return default;
+      return ToNetVec2(p0);
    }
    // StaticTarget.get, UpVector.get, Axis.get, V1.get, V2.get, Origin.get, Up.get, Side.get, ViewerPosition.get, Target.get, Position.get, MinPosition.get, MaxPosition.get, MinVelocity.get, MaxVelocity.get, Vec3.get, GetVector3
    internal static global::NetTypes.NetVec3 eic(global::LVector3* p0)
    {
-      return default;
+      return ToNetVec3(p0);
    }
    // AmbientColor.get, DiffuseColor.get, SpecularColor.get, Shine.get, Color.get, ParticleColor.get, Vec4.get, GetVector4, UnitHitColor1.get, UnitHitColor2.get, PowerUpColor1.get, PowerUpColor2.get, PerkColor1.get, PerkColor2.get, ShotColor1.get, ShotColor2.get, Equation.get
    internal static global::NetTypes.NetVec4 eid(global::LVector4* p0)
    {
-      return default;
+      return ToNetVec4(p0);
    }
    // Goal.get, State.get, Orientation.get
    internal static global::NetTypes.NetQuat eie(global::LQuaternion* p0)
    {
-      return default;
+      return ToNetQuat(p0);
    }
    // GetLocalTransform, GetCurrentTransform, Mtx4.get, GetMatrix4
    internal static global::NetTypes.NetMtx4 eif(global::LMatrix4* p0)
    {
-      return default;
+      return p0 == null ? default : ToNetMtx4(p0);
    }
    // Mtx3.get, GetMatrix3
    internal static global::NetTypes.NetMtx3 eih(global::LMatrix3* p0)
@@ -186,14 +186,17 @@ internal unsafe partial class Module1
    // ToLVector2
    internal static void fgo(global::LVector2* p0, float p1, float p2)
    {
+      WriteFloats(p0, p1, p2);
    }
    // ToLVector3
    internal static void fgp(global::LVector3* p0, float p1, float p2, float p3)
    {
+      WriteFloats(p0, p1, p2, p3);
    }
    // ToLVector4
    internal static void fgq(global::LVector4* p0, float p1, float p2, float p3, float p4)
    {
+      WriteFloats(p0, p1, p2, p3, p4);
    }
    // ToNetMtx3
    internal static float* fhf(global::LMatrix3* p0)
@@ -327,6 +330,7 @@ internal unsafe partial class Module1
    // ToLQuaternion
    internal static void fjo(global::LQuaternion* p0, float p1, float p2, float p3, float p4)
    {
+      WriteFloats(p0, p1, p2, p3, p4);
    }
    // GetAnimation
    internal static global::clAnimation* fkf(global::iObject* p0)
@@ -1527,5 +1531,13 @@ internal unsafe partial class Module1
    internal static bool hif(global::iObject* p0)
    {
       return default;
+   }
+
+   private static void WriteFloats(void* target, params float[] values)
+   {
+      for (int i = 0; i < values.Length; i++)
+      {
+         ((float*) target)[i] = values[i];
+      }
    }
 }
