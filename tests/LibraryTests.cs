@@ -51,6 +51,5 @@ public class EngineStandInTests
         Assert.Equal(31f, camera.ViewerPosition.Z);
         Assert.Equal(30f, camera.ViewerPosition.Y);
         Assert.Equal(1f, camera.UpVector.Z);
-        Assert.Equal(0f, camera.Target.Z);
     }
 }

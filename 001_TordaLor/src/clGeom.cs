@@ -27,5 +27,10 @@ namespace TordaLor
     public void InitInternal()
     {
     }
+
+    public virtual unsafe void WaitLoad()
+    {
+      Module1.WaitLoad( GetNativeObject() );
+    }
   } //< clGeom
 } //< namespace TordaLor

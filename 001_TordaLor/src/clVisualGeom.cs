@@ -41,4 +41,8 @@ public void InitInternal() {
 
 	}
 
+	public virtual void UpdateMaterial( clMaterial Material ) {
+		Module1.SetValue( this.GetNativeObject(), "Material", (System.IntPtr)Material.GetNativeObject() );
+	}
+
 }}

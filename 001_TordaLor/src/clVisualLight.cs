@@ -32,4 +32,28 @@ public void InitInternal() {
 		;
 
 	}
+
+	public NetVec4 AmbientColor {
+		get { return Module1.GetValue<NetVec4>( this.GetNativeObject(), "AmbientColor" ); }
+		set { Module1.SetValue( this.GetNativeObject(), "AmbientColor", value ); }
+	}
+
+	public NetVec4 DiffuseColor {
+		get { return Module1.GetValue<NetVec4>( this.GetNativeObject(), "DiffuseColor" ); }
+		set { Module1.SetValue( this.GetNativeObject(), "DiffuseColor", value ); }
+	}
+
+	public NetVec4 SpecularColor {
+		get { return Module1.GetValue<NetVec4>( this.GetNativeObject(), "SpecularColor" ); }
+		set { Module1.SetValue( this.GetNativeObject(), "SpecularColor", value ); }
+	}
+
+	public NetVec3 Attenuations {
+		get { return Module1.GetValue<NetVec3>( this.GetNativeObject(), "Attenuations" ); }
+		set { Module1.SetValue( this.GetNativeObject(), "Attenuations", value ); }
+	}
+
+	public virtual void SyncWithScene( clScene Scene ) {
+		Module1.SyncWithScene( this.GetNativeObject(), Scene.GetNativeObject() );
+	}
 }}

@@ -27,5 +27,25 @@ namespace TordaLor
     public void InitInternal()
     {
     }
+
+    public virtual unsafe void SetObjectID( string ID )
+    {
+      Module1.SetValue( GetNativeObject(), "ObjectID", ID );
+    }
+
+    public virtual unsafe string GetObjectID()
+    {
+      return Module1.GetValue<string>( GetNativeObject(), "ObjectID" ) ?? "";
+    }
+
+    public virtual unsafe void SetPosition( NetTypes.NetVec3 Position )
+    {
+      Module1.SetValue( GetNativeObject(), "Position", Position );
+    }
+
+    public virtual unsafe void UpdateTransform()
+    {
+      Module1.UpdateTransform( GetNativeObject() );
+    }
   } //< clVisualObject
 } //< namespace TordaLor

@@ -36,6 +36,15 @@ public void InitInternal() {
 
 	}
 
+	public NetVec3 Target {
+		get { return Module1.GetValue<NetVec3>( this.GetNativeObject(), "Target" ); }
+		set { Module1.SetValue( this.GetNativeObject(), "Target", value ); }
+	}
+
+	public virtual void SetProjection( NetMtx4 Projection ) {
+		Module1.SetValue( this.GetNativeObject(), "Projection", Projection );
+	}
+
 /// <summary>
 
 	/// Use target

@@ -49,6 +49,20 @@ namespace TordaLor
         }
 
 
+        [System.ComponentModel.Category("Diffuse")]
+        [System.ComponentModel.Description("Diffuse map")]
+        public unsafe string DiffuseMap
+        {
+            get
+            {
+                return Module1.GetValue<string>(this.GetNativeObject(), "DiffuseMap");
+            }
+            set
+            {
+                Module1.SetValue(this.GetNativeObject(), "DiffuseMap", value);
+            }
+        }
+
         [System.ComponentModel.Category("")]
         [System.ComponentModel.Description("")]
         public unsafe string MaterialName

@@ -1,13 +1,23 @@
 /*
  * Stand-in for the native engine: indexed items of a native object (a technique's postprocessors
  * and render targets, a render state's images, uniforms and defines, ...), kept in Engine's
- * per-object state.
+ * per-object state; and named values of a native object.
  */
 using System;
 using System.Collections.Generic;
 
 internal unsafe partial class Module1
 {
+   internal static T GetValue<T>(void* obj, string name)
+   {
+      return Engine.Get<T>(obj, name);
+   }
+
+   internal static void SetValue(void* obj, string name, object value)
+   {
+      Engine.Set(obj, name, value);
+   }
+
    internal static T GetItem<T>(void* obj, string list, int index)
    {
       return Engine.Get<T>(obj, list + "[" + index + "]");

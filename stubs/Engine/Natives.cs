@@ -10,21 +10,22 @@ internal unsafe partial class Module1
    // ToNativeString
    internal static void clString_Assign(global::std.NativeString* p0, sbyte* p1)
    {
+      Engine.Set(p0, "String", new string(p1));
    }
    // ToManagedString
    internal static char* clString_GetChars(global::std.NativeString* p0)
    {
-      return null;
+      return Chars(p0);
    }
    // MaterialName.get, MaterialClass.get
    internal static string ehs(global::LStringBuffer* p0)
    {
-      return default;
+      return new string(Chars(p0));
    }
    // ShaderName.get, Name.get, DefaultFontName.get, FileName.get, Family.get
    internal static string ehu(global::std.bt* p0)
    {
-      return default;
+      return new string(Chars(p0));
    }
    // GetVector2, Position.get
    internal static global::NetTypes.NetVec2 eib(global::LVector2* p0)
@@ -201,12 +202,12 @@ internal unsafe partial class Module1
    // ToNetMtx3
    internal static float* fhf(global::LMatrix3* p0)
    {
-      return null;
+      return (float*) p0;
    }
    // ToNetMtx4
    internal static float* fhh(global::LMatrix4* p0)
    {
-      return null;
+      return (float*) p0;
    }
    // Int.get, GetInt
    internal static int fhj(global::iObject* p0)
@@ -270,12 +271,12 @@ internal unsafe partial class Module1
    // ToNetSphere
    internal static global::LVector3* fil(global::LSphere* p0)
    {
-      return null;
+      return (global::LVector3*) p0;
    }
    // ToNetSphere
    internal static float fim(global::LSphere* p0)
    {
-      return default;
+      return ((float*) p0)[3];
    }
    // GetWidth
    internal static int fir(global::iObject* p0)
@@ -350,7 +351,7 @@ internal unsafe partial class Module1
    // GetRigid
    internal static global::clVertexAttribs* fki(global::iObject* p0, uint p1)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // GetParentRef
    internal static int fkk(global::iObject* p0, uint p1)
@@ -365,7 +366,7 @@ internal unsafe partial class Module1
    // GetLocalTransform
    internal static global::LMatrix4* fkm(global::iObject* p0, uint p1)
    {
-      return null;
+      return (global::LMatrix4*) Engine.New("LMatrix4");
    }
    // HasAxis
    internal static bool fkz(global::iObject* p0, int p1)
@@ -536,12 +537,12 @@ internal unsafe partial class Module1
    // GetBody
    internal static global::Box2DBody* fof(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::Box2DBody*) Engine.New("Box2DBody");
    }
    // GetJoint
    internal static global::Box2DJoint* foh(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::Box2DJoint*) Engine.New("Box2DJoint");
    }
    // GetNumBodies
    internal static ulong foj(global::iObject* p0)
@@ -584,12 +585,12 @@ internal unsafe partial class Module1
    // GetShape
    internal static global::LCollisionShape* fph(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::LCollisionShape*) Engine.New("LCollisionShape");
    }
    // GetInterval
    internal static global::LInterval* fpi(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::LInterval*) Engine.New("LInterval");
    }
    // GetGain
    internal static float fpq(global::iObject* p0, int p1)
@@ -726,7 +727,7 @@ internal unsafe partial class Module1
    // GetItem
    internal static global::clPrefab* ftc(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::clPrefab*) Engine.New("clPrefab");
    }
    // Clear
    internal static void ftd(global::iObject* p0, bool p1)
@@ -824,7 +825,7 @@ internal unsafe partial class Module1
    // GetBehaviour
    internal static global::clBehaviour* fwl(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::clBehaviour*) Engine.New("clBehaviour");
    }
    // Destroy
    internal static void fwq(global::std.bt* p0)
@@ -833,11 +834,12 @@ internal unsafe partial class Module1
    // ToNativeString
    internal static void fwr(global::std.bt* p0, sbyte* p1)
    {
+      Engine.Set(p0, "String", new string(p1));
    }
    // ToManagedString
    internal static char* fws(global::std.bt* p0)
    {
-      return null;
+      return Chars(p0);
    }
    // SetLogLevel
    internal static void fxg(global::iObject* p0, global::LLogLevel p1)
@@ -884,17 +886,17 @@ internal unsafe partial class Module1
    // CreateHollowSphere
    internal static global::clRigidBody* gay(global::iObject* p0, float p1, float p2)
    {
-      return null;
+      return (global::clRigidBody*) Engine.New("clRigidBody");
    }
    // CreateCylinderXY
    internal static global::clRigidBody* gba(global::iObject* p0, float p1, float p2, float p3)
    {
-      return null;
+      return (global::clRigidBody*) Engine.New("clRigidBody");
    }
    // RenderIntensityHistogram
    internal static global::clBitmap* gbg(global::iObject* p0, int p1, int p2)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // GetNumImages, RenderChannelHistogram
    internal static ulong gbh(global::iObject* p0)
@@ -909,12 +911,12 @@ internal unsafe partial class Module1
    // GetImage, MakeGlow2
    internal static global::clImage* gbi(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::clImage*) Engine.New("clImage");
    }
    // GetImage, MakeGlow2
    internal static global::clImage* gbi(global::iObject* p0, float p1, float p2)
    {
-      return null;
+      return (global::clImage*) Engine.New("clImage");
    }
    // NoiseFill3
    internal static void gbl(global::iObject* p0, int p1)
@@ -923,22 +925,22 @@ internal unsafe partial class Module1
    // GetEdgeItem
    internal static global::iObject* gbt(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::iObject*) Engine.New("iObject");
    }
    // GetVertexItem
    internal static global::iObject* gbv(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::iObject*) Engine.New("iObject");
    }
    // SetEdge0, LogNormalizeAlloc
    internal static global::clBitmap* gby(global::iObject* p0, int p1, int p2)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // SetEdge0, LogNormalizeAlloc
    internal static global::clBitmap* gby(global::iObject* p0)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // GetEdge0
    internal static int gbz(global::iObject* p0, int p1)
@@ -961,7 +963,7 @@ internal unsafe partial class Module1
    // ToColorFromGrayscale
    internal static global::clBitmap* gcm(global::iObject* p0)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // RescaleBitmap
    internal static void gcu(global::iObject* p0, int p1, int p2)
@@ -974,7 +976,7 @@ internal unsafe partial class Module1
    // CreateBitmapFromNET
    internal static global::clBitmap* gdg(void* p0, int p1, int p2, int p3, global::LBitmapFormat p4, global::LTextureType p5)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // IsCompressed
    internal static bool gdh(global::iObject* p0)
@@ -1041,7 +1043,7 @@ internal unsafe partial class Module1
    // GetAxisList
    internal static global::LAxisList* gfr(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::LAxisList*) Engine.New("LAxisList");
    }
    // GoalReached
    internal static bool gfz(global::iObject* p0)
@@ -1089,7 +1091,7 @@ internal unsafe partial class Module1
    // GetBody
    internal static void* ggt(global::iObject* p0, int p1)
    {
-      return null;
+      return Engine.New();
    }
    // GetNumBodies
    internal static int ggv(global::iObject* p0)
@@ -1104,7 +1106,7 @@ internal unsafe partial class Module1
    // CloneMesh
    internal static global::clMesh* ght(global::iObject* p0)
    {
-      return null;
+      return (global::clMesh*) Engine.New("clMesh");
    }
    // MergeRigids
    internal static void ghu(global::iObject* p0, int p1, int p2)
@@ -1138,12 +1140,12 @@ internal unsafe partial class Module1
    // GetVertexArray
    internal static global::iVertexArray* gio(global::iObject* p0, uint p1)
    {
-      return null;
+      return (global::iVertexArray*) Engine.New("iVertexArray");
    }
    // GetPackedSkeleton
    internal static global::iTexture* gip(global::iObject* p0, uint p1)
    {
-      return null;
+      return (global::iTexture*) Engine.New("iTexture");
    }
    // InitBuffersAndShaders
    internal static void gjb(global::iObject* p0, int p1)
@@ -1185,12 +1187,12 @@ internal unsafe partial class Module1
    // CloneVA
    internal static global::clVertexAttribs* glg(global::clVertexAttribs* p0)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // CreateEmpty
    internal static global::clVertexAttribs* gma()
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // GetParent
    internal static global::clBehaviour* gmu(global::iObject* p0)
@@ -1224,7 +1226,7 @@ internal unsafe partial class Module1
    // CreateSelectionGroup
    internal static global::clSelectionGroup* gog(global::iObject* p0)
    {
-      return null;
+      return (global::clSelectionGroup*) Engine.New("clSelectionGroup");
    }
    // CanUndo
    internal static bool gok(global::iObject* p0)
@@ -1328,12 +1330,12 @@ internal unsafe partial class Module1
    // CreateSolidSphere
    internal static void* gri(global::iObject* p0, float p1, float p2)
    {
-      return null;
+      return Engine.New();
    }
    // MakeNormalMap
    internal static global::clBitmap* gru(global::iObject* p0)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // NoiseFill2
    internal static void grv(global::iObject* p0, int p1)
@@ -1366,12 +1368,12 @@ internal unsafe partial class Module1
    // Debug_ShowDepth, NormalizeImageAlloc
    internal static global::clBitmap* gsh(global::iObject* p0, bool p1)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // Debug_ShowDepth, NormalizeImageAlloc
    internal static global::clBitmap* gsh(global::iObject* p0)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // Linearize32BitZBuffer
    internal static void gsk(global::iObject* p0, float p1, float p2)
@@ -1404,17 +1406,17 @@ internal unsafe partial class Module1
    // ConvertToGrayscale8bit
    internal static global::clBitmap* gsw(global::iObject* p0)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // FloatToRGBA8
    internal static global::clBitmap* gsy(global::iObject* p0)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // ExtractColorPlane8bit
    internal static global::clBitmap* gsz(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // CalculateComplexMagnitude
    internal static void gtd(global::iObject* p0)
@@ -1427,7 +1429,7 @@ internal unsafe partial class Module1
    // Tile3DImage
    internal static global::clBitmap* gtg(global::iObject* p0, int p1, int p2)
    {
-      return null;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // GetPixelComponent
    internal static float gtk(global::iObject* p0, int p1, int p2, int p3, int p4)
@@ -1495,37 +1497,37 @@ internal unsafe partial class Module1
    // GetStaticMethod
    internal static global::iMethod* hhh(global::iObject* p0, int p1)
    {
-      return null;
+      return (global::iMethod*) Engine.New("iMethod");
    }
    // CreateTriangle2D
    internal static global::clVertexAttribs* hho(float p0, float p1, float p2, float p3, float p4)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // CreateRect2D
    internal static global::clVertexAttribs* hhp(float p0, float p1, float p2, float p3, float p4, bool p5, int p6)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // CreateBevelRect2D
    internal static global::clVertexAttribs* hhq(float p0, float p1, float p2, float p3, float p4, float p5)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // CreatePlane
    internal static global::clVertexAttribs* hhy(float p0, float p1, int p2, int p3, float p4)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // CreateGear
    internal static global::clVertexAttribs* hic(float p0, float p1, float p2, float p3, int p4, int p5)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // CreateISOGear
    internal static global::clVertexAttribs* hid(float p0, int p1, float p2, float p3)
    {
-      return null;
+      return (global::clVertexAttribs*) Engine.New("clVertexAttribs");
    }
    // CloseArchive
    internal static bool hif(global::iObject* p0)
@@ -1539,5 +1541,19 @@ internal unsafe partial class Module1
       {
          ((float*) target)[i] = values[i];
       }
+   }
+
+   // The characters of the string stored at a native string, zero-terminated, kept with it.
+   private static char* Chars(void* nativeString)
+   {
+      string text = Engine.Get<string>(nativeString, "String") ?? "";
+      IntPtr chars = Engine.Get<IntPtr>(nativeString, "Chars");
+      if (chars == IntPtr.Zero || Engine.Get<string>(nativeString, "CharsOf") != text)
+      {
+         chars = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(text);
+         Engine.Set(nativeString, "Chars", chars);
+         Engine.Set(nativeString, "CharsOf", text);
+      }
+      return (char*) chars;
    }
 }

@@ -37,6 +37,44 @@ internal unsafe partial class Module1
       return (global::clVisualGeom*) visual;
    }
 
+   internal static global::clVisualPointLight* AddPointLight(global::iObject* scene)
+   {
+      void* light = Engine.New("clVisualPointLight");
+      lock (Engine.List(scene, "Objects"))
+      {
+         Engine.List(scene, "Objects").Add((IntPtr) light);
+      }
+      return (global::clVisualPointLight*) light;
+   }
+
+   internal static global::clScene* GetScene(global::iObject* visualScene)
+   {
+      IntPtr scene = Engine.Get<IntPtr>(visualScene, "Scene");
+      if (scene == IntPtr.Zero)
+      {
+         scene = (IntPtr) Engine.New("clScene");
+         Engine.Set(visualScene, "Scene", scene);
+      }
+      return (global::clScene*) scene;
+   }
+
+   internal static void RenderForward(global::iObject* scene)
+   {
+   }
+
+   internal static void SyncWithScene(global::iObject* light, global::iObject* scene)
+   {
+      Engine.Set(light, "Scene", (IntPtr) scene);
+   }
+
+   internal static void UpdateTransform(global::iObject* obj)
+   {
+   }
+
+   internal static void WaitLoad(global::iObject* resource)
+   {
+   }
+
    internal static void RemoveSubObject(global::iObject* scene, global::iObject* obj)
    {
       lock (Engine.List(scene, "Objects"))

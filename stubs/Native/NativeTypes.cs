@@ -143,6 +143,7 @@ public struct clVisualObject { }
 public struct clVisualParticles { }
 public struct clVisualPointLight { }
 public struct clVisualScene { }
+public struct clScene { }
 public struct clVisualProjector { }
 public struct clVisualRenderable { }
 public struct iCameraPositioner { }
