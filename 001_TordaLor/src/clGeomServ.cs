@@ -95,5 +95,12 @@ namespace TordaLor
 
       return ( Native == null ) ? null : new clVertexAttribs( Native );
     }
+
+    public static unsafe clVertexAttribs CreateTube( Int32 Segments, NetVec3 Start, NetVec3 Axis, Single Radius, [MarshalAs(UnmanagedType.U1)] Boolean Closed )
+    {
+      global::clVertexAttribs* Native = Module1.CreateTube( Segments, Start, Axis, Radius, Closed );
+
+      return ( Native == null ) ? null : new clVertexAttribs( Native );
+    }
   } //< clGeomServ
 } //< namespace TordaLor

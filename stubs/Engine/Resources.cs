@@ -36,6 +36,13 @@ internal unsafe partial class Module1
       return (global::clGeom*) geom;
    }
 
+   internal static global::clVertexAttribs* CreateTube(int segments, NetVec3 start, NetVec3 axis, float radius, bool closed)
+   {
+      void* vertexAttribs = Engine.New("clVertexAttribs");
+      Engine.Set(vertexAttribs, "Tube", new object[] { segments, start, axis, radius, closed });
+      return (global::clVertexAttribs*) vertexAttribs;
+   }
+
    internal static global::clGeom* LoadGeom(global::iObject* resources, string fileName)
    {
       void* geom = Engine.New("clGeom");

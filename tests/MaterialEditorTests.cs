@@ -1,0 +1,73 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using MaterialEditor;
+using TordaLor;
+using Xunit;
+
+// Windows Forms controls are used from one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class MaterialEditorTests
+{
+    static T Field<T>(object owner, string name)
+    {
+        return (T) owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+    }
+
+    static void PumpUntil(Func<bool> done)
+    {
+        DateTime end = DateTime.Now.AddSeconds(10);
+        while (!done() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(5);
+        }
+        Assert.True(done());
+        // Lets the engine finish what is queued, since it may still wait on the UI thread.
+        DateTime settled = DateTime.Now.AddMilliseconds(300);
+        while (DateTime.Now < settled)
+        {
+            Application.DoEvents();
+        }
+    }
+
+    [Fact]
+    public unsafe void ThePanelBuildsItsSceneSwapsObjectsAppliesMaterialsAndStopsOnClose()
+    {
+        var form = new MaterialForm();
+        form.Show();
+        var panel = Field<MaterialPanel>(form, "MView");
+        var engine = Field<PelsalioPanel>(panel, "p");
+        PumpUntil(() => Field<clPanOrbitPositioner>(panel, "Cam") != null);
+        var scene = Field<TordaLor.clVisualScene>(panel, "VisScene");
+        Assert.Equal(2, scene.GetTotalSubObjects());
+        Assert.Equal("OurSphere", scene.GetObject(0).GetObjectID());
+
+        var combo = Field<ComboBox>(panel, "objectTypeCombo");
+        var grid = Field<PropertyGrid>(panel, "materialGrid");
+        var firstGeom = Field<TordaLor.clVisualGeom>(panel, "TheGeom");
+        combo.SelectedIndex = 0;
+        PumpUntil(() => grid.SelectedObject != null && Field<TordaLor.clVisualGeom>(panel, "TheGeom") != firstGeom);
+        Assert.Equal(2, scene.GetTotalSubObjects());
+        Assert.Same(Field<TordaLor.clMaterial>(panel, "TheMaterial"), grid.SelectedObject);
+
+        var sphere = Field<TordaLor.clVisualGeom>(panel, "TheGeom");
+        Field<TextBox>(panel, "customMeshEdit").Text = "";
+        combo.SelectedIndex = 4;
+        PumpUntil(() => true);
+        Assert.Same(sphere, Field<TordaLor.clVisualGeom>(panel, "TheGeom"));
+        Field<TextBox>(panel, "customMeshEdit").Text = "/tmp/mesh/Skeleton.md5mesh";
+        combo.SelectedIndex = 3;
+        combo.SelectedIndex = 4;
+        PumpUntil(() => Engine.Get<string>(Engine.Get<IntPtr>(Field<TordaLor.clVisualGeom>(panel, "TheGeom").GetNativeObject(), "Geom").ToPointer(), "FileName") == "/tmp/mesh/Skeleton.md5mesh");
+        Assert.Equal(2, scene.GetTotalSubObjects());
+
+        Field<Button>(panel, "changeDiffuseButton").PerformClick();
+        Assert.Equal("Textures/StreaksRotationPattern.bmp", Field<TordaLor.clMaterial>(panel, "TheMaterial").DiffuseMap);
+        PumpUntil(() => true);
+
+        form.Close();
+        Assert.False(engine.EngineIsRunning());
+    }
+}
