@@ -63,6 +63,10 @@ public class MaterialEditorTests
         PumpUntil(() => Engine.Get<string>(Engine.Get<IntPtr>(Field<TordaLor.clVisualGeom>(panel, "TheGeom").GetNativeObject(), "Geom").ToPointer(), "FileName") == "/tmp/mesh/Skeleton.md5mesh");
         Assert.Equal(2, scene.GetTotalSubObjects());
 
+        var geom = Field<TordaLor.clVisualGeom>(panel, "TheGeom");
+        panel.GetType().GetMethod("materialGrid_PropertyValueChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { grid, null });
+        PumpUntil(() => Engine.Get<IntPtr>(geom.GetNativeObject(), "Material") == (IntPtr) Field<TordaLor.clMaterial>(panel, "TheMaterial").GetNativeObject());
+
         Field<Button>(panel, "changeDiffuseButton").PerformClick();
         Assert.Equal("Textures/StreaksRotationPattern.bmp", Field<TordaLor.clMaterial>(panel, "TheMaterial").DiffuseMap);
         PumpUntil(() => true);
