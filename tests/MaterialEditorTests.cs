@@ -15,7 +15,7 @@ public class MaterialEditorTests
         return (T) owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
     }
 
-    static void PumpUntil(Func<bool> done)
+    internal static void PumpUntil(Func<bool> done)
     {
         DateTime end = DateTime.Now.AddSeconds(10);
         while (!done() && DateTime.Now < end)
@@ -73,5 +73,27 @@ public class MaterialEditorTests
 
         form.Close();
         Assert.False(engine.EngineIsRunning());
+    }
+}
+
+public class MeshViewTests
+{
+    [Fact]
+    public void TheFormLoadsTheMeshNamedByTheFirstArgumentAndStopsOnClose()
+    {
+        var form = new MeshView.MeshForm();
+        form.Show();
+        var panel = (MeshView.MeshPanel) form.Controls[0];
+        MaterialEditorTests.PumpUntil(() => panel.TheGeom != null);
+        Assert.Equal(1, panel.VisScene.GetTotalSubObjects());
+        string mesh = System.IO.Path.GetFullPath(System.Environment.GetCommandLineArgs()[1]);
+        Assert.Equal(mesh, Field(panel.TheGeom, "Geom"));
+        form.Close();
+        Assert.False(panel.p.EngineIsRunning());
+    }
+
+    static unsafe string Field(TordaLor.clVisualGeom visual, string name)
+    {
+        return Engine.Get<string>(Engine.Get<IntPtr>(visual.GetNativeObject(), name).ToPointer(), "FileName");
     }
 }
