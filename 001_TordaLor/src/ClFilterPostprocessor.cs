@@ -1,6 +1,5 @@
 /*
- * Wraps a native filter postprocessor without adding methods or properties, letting a native
- * pointer of this type be held by a managed iPostprocessor-derived object. The pointer constructor
+ * Wraps a native filter postprocessor: its filter name and the console variable that enables it. The pointer constructor
  * records the pointer in the inherited FNativeObject and runs an empty InitInternal.
  */
 #define GENSTUB
@@ -43,6 +42,23 @@ namespace TordaLor
     {
     }
 #endregion
+
+    public virtual string GetFilterName()
+    {
+      return Module1.GetValue<string>( GetNativeObject(), "FilterName" );
+    }
+
+    public virtual string GetEnableVarName()
+    {
+      return Module1.GetValue<string>( GetNativeObject(), "EnableVarName" );
+    }
+
+    public virtual clCVar GetEnableVar()
+    {
+      global::clCVar* Native = Module1.GetEnableVar( GetNativeObject() );
+
+      return ( Native == null ) ? null : new clCVar( Native );
+    }
 
 #endregion
   }

@@ -359,6 +359,11 @@ namespace TordaLor
             return _result;
         }
 
+        public virtual unsafe void AddPostprocessor(iPostprocessor Postprocessor)
+        {
+            Module1.SetListItem(this.GetNativeObject(), "Postprocessors", this.GetPostprocessorsCount(), Postprocessor.GetNativeObject());
+        }
+
         public virtual unsafe void SetPostprocessor(int i, iPostprocessor Postprocessor)
         {
             Module1.SetListItem(this.GetNativeObject(), "Postprocessors", i, Postprocessor.GetNativeObject());

@@ -18,6 +18,18 @@ internal unsafe partial class Module1
       Engine.Set(obj, name, value);
    }
 
+   // The console variable that enables a filter postprocessor, made with it.
+   internal static global::clCVar* GetEnableVar(void* filter)
+   {
+      IntPtr enableVar = Engine.Get<IntPtr>(filter, "EnableVar");
+      if (enableVar == IntPtr.Zero)
+      {
+         enableVar = (IntPtr) Engine.New("clCVar");
+         Engine.Set(filter, "EnableVar", enableVar);
+      }
+      return (global::clCVar*) enableVar;
+   }
+
    internal static T GetItem<T>(void* obj, string list, int index)
    {
       return Engine.Get<T>(obj, list + "[" + index + "]");

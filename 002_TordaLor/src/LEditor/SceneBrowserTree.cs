@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 namespace LEditor
 {
+public delegate void SceneObjectSelectionDelegate(TordaLor.clVisualObject Obj);
+
 public partial class SceneBrowserTree : UserControl
 {
 	public TordaLor.clVisualScene Scene = null;
@@ -17,10 +19,10 @@ public partial class SceneBrowserTree : UserControl
 		if(Scene==null) return;
 
 		sceneTree.Nodes.Clear();
-		sceneTree.Nodes.Insert(-1, CreateNode<TordaLor.clVisualModifier>("Modifiers") );
-		sceneTree.Nodes.Insert(-1, CreateNode<TordaLor.clVisualCamera>("Cameras") );
-		sceneTree.Nodes.Insert(-1, CreateNode<TordaLor.clVisualLight>("Lights") );
-		sceneTree.Nodes.Insert(-1, CreateNode<TordaLor.clVisualRenderable>("Visuals") );
+		sceneTree.Nodes.Add(CreateNode<TordaLor.clVisualModifier>("Modifiers"));
+		sceneTree.Nodes.Add(CreateNode<TordaLor.clVisualCamera>("Cameras"));
+		sceneTree.Nodes.Add(CreateNode<TordaLor.clVisualLight>("Lights"));
+		sceneTree.Nodes.Add(CreateNode<TordaLor.clVisualRenderable>("Visuals"));
 	}
 
 	/// <summary>

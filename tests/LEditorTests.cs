@@ -1,0 +1,59 @@
+using System.Reflection;
+using System.Windows.Forms;
+using LEditor;
+using TordaLor;
+using Xunit;
+
+public class LEditorTests
+{
+    static TordaLor.Environment NewEnvironment()
+    {
+        var env = new TordaLor.Environment();
+        env.Initialize("", "", ".", ".", "", true, true, false, 0);
+        return env;
+    }
+
+    [Fact]
+    public void TheTreeGroupsTheScenesObjectsAndReportsADoubleClickedLeaf()
+    {
+        var env = NewEnvironment();
+        var scene = env.Linker.InstantiateClassByName("clVisualScene").TotalDowncast() as TordaLor.clVisualScene;
+        var geom = scene.AddGeom(env.Resources.CreateBox(new NetTypes.NetVec3(-3, -3, -3), new NetTypes.NetVec3(3, 3, 3)), env.Resources.CreateColoredMaterial(new NetTypes.NetVec4(1f, 0, 0, 1f), false, false, 0), LMath.TranslationMatrix(new NetTypes.NetVec3(0, 0, 0)));
+        geom.SetObjectID("OurSphere");
+        scene.AddPointLight();
+        var browser = new SceneBrowserTree { Scene = scene };
+        TordaLor.clVisualObject selected = null;
+        browser.OnObjectSelection += o => selected = o;
+
+        browser.rebuildTree();
+
+        var tree = (TreeView) typeof(SceneBrowserTree).GetField("sceneTree", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+        Assert.Equal(0, tree.Nodes[0].Nodes.Count);
+        Assert.Equal(0, tree.Nodes[1].Nodes.Count);
+        Assert.Equal("clVisualPointLight", tree.Nodes[2].Nodes[0].Text);
+        Assert.Equal("clVisualGeom [OurSphere]", tree.Nodes[3].Nodes[0].Text);
+        tree.SelectedNode = tree.Nodes[3].Nodes[0];
+        typeof(SceneBrowserTree).GetMethod("sceneTree_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browser, new object[] { tree, null });
+        Assert.IsType<TordaLor.clVisualGeom>(selected);
+        Assert.Equal("OurSphere", selected.GetObjectID());
+    }
+
+    [Fact]
+    public void TheSetupListsTheTechniquesPostprocessorsAndEnablesAFilter()
+    {
+        var env = NewEnvironment();
+        var technique = env.Linker.InstantiateClassByName("clRenderingTechnique").TotalDowncast() as TordaLor.clRenderingTechnique;
+        technique.AddPostprocessor(env.Linker.InstantiateClassByName("iPostprocessor").TotalDowncast() as TordaLor.iPostprocessor);
+        technique.AddPostprocessor(env.Linker.InstantiateClassByName("clFilterPostprocessor").TotalDowncast() as TordaLor.iPostprocessor);
+        var setup = new PostprocessingSetup { Technique = technique };
+
+        setup.LoadPostprocessors();
+
+        var list = (CheckedListBox) typeof(PostprocessingSetup).GetField("processorList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup);
+        Assert.Equal(2, list.Items.Count);
+        Assert.Equal("iPostprocessor", list.Items[0]);
+        Assert.StartsWith("clFilterPostprocessor [", (string) list.Items[1]);
+        list.SetItemChecked(1, true);
+        Assert.True(((TordaLor.clFilterPostprocessor) technique.GetPostprocessor(1).TotalDowncast()).GetEnableVar().GetBool());
+    }
+}
