@@ -904,9 +904,9 @@ internal unsafe partial class Module1
       return Engine.Get<ulong>(p0, "NumImages");
    }
    // GetNumImages, RenderChannelHistogram
-   internal static ulong gbh(global::iObject* p0, int p1, int p2, int p3)
+   internal static global::clBitmap* gbh(global::iObject* p0, int p1, int p2, int p3)
    {
-      return default;
+      return (global::clBitmap*) Engine.New("clBitmap");
    }
    // GetImage, MakeGlow2
    internal static global::clImage* gbi(global::iObject* p0, int p1)
@@ -1089,9 +1089,9 @@ internal unsafe partial class Module1
       return Engine.Get<float>(p0, "PositionGain");
    }
    // GetBody
-   internal static void* ggt(global::iObject* p0, int p1)
+   internal static global::clRigidBody* ggt(global::iObject* p0, int p1)
    {
-      return Engine.New();
+      return (global::clRigidBody*) GetListItem(p0, "Bodies", p1);
    }
    // GetNumBodies
    internal static int ggv(global::iObject* p0)
@@ -1328,9 +1328,9 @@ internal unsafe partial class Module1
    {
    }
    // CreateSolidSphere
-   internal static void* gri(global::iObject* p0, float p1, float p2)
+   internal static global::clRigidBody* gri(global::iObject* p0, float p1, float p2)
    {
-      return Engine.New();
+      return (global::clRigidBody*) Engine.New("clRigidBody");
    }
    // MakeNormalMap
    internal static global::clBitmap* gru(global::iObject* p0)
