@@ -41,7 +41,7 @@ namespace TordaLor
 			}
 
 			global::clBitmap* NativeBmp = Module1.gdg ( Env.GetNativeObject (), Width, Height, PixSize, (LBitmapFormat)Format, default(LTextureType) );
-			DestScan = (byte*)( *(int*)( (byte*)NativeBmp + 156 ) );
+			DestScan = *(byte**)( (byte*)NativeBmp + 156 );
 
 			bmd = SourceBitmap.LockBits ( new Rectangle ( 0, 0, SourceBitmap.Width, SourceBitmap.Height ),
 					ImageLockMode.ReadWrite,
@@ -100,7 +100,7 @@ namespace TordaLor
 
 			DestScan = (byte*)bmd.Scan0.ToPointer ();
 
-			SrcScan = (byte*)( *(int*)( (byte*)Source.FNativeObject_clBitmap + 156 ) );
+			SrcScan = *(byte**)( (byte*)Source.FNativeObject_clBitmap + 156 );
 			BStride = bmd.Stride;
 
 			for ( int h = 0; h < bmp.Height; ++ h)

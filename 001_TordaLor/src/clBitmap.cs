@@ -26,7 +26,7 @@ public unsafe partial class clBitmap : iObject {
   // constructor to wrap existing native instance of clBitmap
   unsafe public clBitmap ( global::clBitmap* NativeObj ) { // do not spawn object, just wrap existing!
 	  FNativeObject = (global::iObject*)NativeObj;
-	  FNativeObject_clBitmap = null;
+	  FNativeObject_clBitmap = NativeObj; // NetBitmap reads the bitmap through this field
 	  InitInternal();
   }
 

@@ -281,12 +281,12 @@ internal unsafe partial class Module1
    // GetWidth
    internal static int fir(global::iObject* p0)
    {
-      return Engine.Get<int>(p0, "Width");
+      return *(int*) ((byte*) p0 + 132);
    }
    // GetHeight
    internal static int fis(global::iObject* p0)
    {
-      return Engine.Get<int>(p0, "Height");
+      return *(int*) ((byte*) p0 + 136);
    }
    // GetDepth
    internal static int fit(global::iObject* p0)
@@ -537,7 +537,7 @@ internal unsafe partial class Module1
    // GetBody
    internal static global::Box2DBody* fof(global::iObject* p0, int p1)
    {
-      return (global::Box2DBody*) Engine.New("Box2DBody");
+      return (global::Box2DBody*) GetListItem(p0, "Bodies", p1);
    }
    // GetJoint
    internal static global::Box2DJoint* foh(global::iObject* p0, int p1)
@@ -547,12 +547,12 @@ internal unsafe partial class Module1
    // GetNumBodies
    internal static ulong foj(global::iObject* p0)
    {
-      return Engine.Get<ulong>(p0, "NumBodies");
+      return (ulong) Engine.List(p0, "Bodies").Count;
    }
    // GetNumJoints
    internal static ulong fok(global::iObject* p0)
    {
-      return Engine.Get<ulong>(p0, "NumJoints");
+      return (ulong) Engine.List(p0, "Joints").Count;
    }
    // RemoveBody
    internal static void fon(global::iObject* p0, uint p1)
@@ -600,20 +600,22 @@ internal unsafe partial class Module1
    // SetGoal
    internal static void fpr(global::iObject* p0, int p1, float p2)
    {
+      SetItem(p0, "Goal", p1, p2);
    }
    // GetGoal
    internal static float fps(global::iObject* p0, int p1)
    {
-      return default;
+      return GetItem<float>(p0, "Goal", p1);
    }
    // SetState
    internal static void fpt(global::iObject* p0, int p1, float p2)
    {
+      SetItem(p0, "State", p1, p2);
    }
    // GetState
    internal static float fpu(global::iObject* p0, int p1)
    {
-      return default;
+      return GetItem<float>(p0, "State", p1);
    }
    // GetAngle
    internal static object fpw(global::iObject* p0, int p1)
@@ -820,12 +822,12 @@ internal unsafe partial class Module1
    // GetNumBehaviours
    internal static uint fwk(global::iObject* p0)
    {
-      return Engine.Get<uint>(p0, "NumBehaviours");
+      return (uint) Engine.List(p0, "SubObjects").Count;
    }
    // GetBehaviour
    internal static global::clBehaviour* fwl(global::iObject* p0, int p1)
    {
-      return (global::clBehaviour*) Engine.New("clBehaviour");
+      return (global::clBehaviour*) GetListItem(p0, "SubObjects", p1);
    }
    // Destroy
    internal static void fwq(global::std.bt* p0)
@@ -968,6 +970,8 @@ internal unsafe partial class Module1
    // RescaleBitmap
    internal static void gcu(global::iObject* p0, int p1, int p2)
    {
+      *(int*) ((byte*) p0 + 132) = p1;
+      *(int*) ((byte*) p0 + 136) = p2;
    }
    // SetPixelComponent
    internal static void gcy(global::iObject* p0, int p1, int p2, int p3, int p4, float p5)
@@ -976,7 +980,13 @@ internal unsafe partial class Module1
    // CreateBitmapFromNET
    internal static global::clBitmap* gdg(void* p0, int p1, int p2, int p3, global::LBitmapFormat p4, global::LTextureType p5)
    {
-      return (global::clBitmap*) Engine.New("clBitmap");
+      // NetBitmap reads width, height and format at offsets 132, 136, 144 and the pixels' address at 156
+      byte* bitmap = (byte*) Engine.New("clBitmap");
+      *(int*) (bitmap + 132) = p1;
+      *(int*) (bitmap + 136) = p2;
+      *(int*) (bitmap + 144) = (int) p4;
+      *(IntPtr*) (bitmap + 156) = System.Runtime.InteropServices.Marshal.AllocHGlobal(p1 * p2 * 4);
+      return (global::clBitmap*) bitmap;
    }
    // IsCompressed
    internal static bool gdh(global::iObject* p0)
@@ -1382,6 +1392,7 @@ internal unsafe partial class Module1
    // ClearBehaviours
    internal static void gsp(global::iObject* p0, bool p1)
    {
+      Engine.List(p0, "SubObjects").Clear();
    }
    // FlipVertical
    internal static void gsr(global::iObject* p0)
