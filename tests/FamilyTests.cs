@@ -171,6 +171,18 @@ public class FamilyTests
     }
 
     [Fact]
+    public void AnEditorWithNothingSelectedGivesNullsAndAnEmptySelectionGroup()
+    {
+        var editor = NewEnvironment().Linker.InstantiateClassByName("clEditor").TotalDowncast() as clEditor;
+        Assert.Null(editor.GetSelection());
+        Assert.Null(editor.GetTool());
+        var group = editor.CreateSelectionGroup();
+        Assert.Equal(0, group.GetObjectCount());
+        Assert.Null(group.GetObjectIdx(0));
+        Assert.IsType<clEditor>(group.GetOwner());
+    }
+
+    [Fact]
     public void TheLinkerWrapsGPGPUInputAndPrefabClassesInTheirWrappers()
     {
         var linker = NewEnvironment().Linker;
