@@ -8,7 +8,7 @@ using Xunit;
 // one test for each family of the wrapper library, through the wrappers as a program joins them
 public class FamilyTests
 {
-    static TordaLor.Environment NewEnvironment()
+    internal static TordaLor.Environment NewEnvironment()
     {
         var env = new TordaLor.Environment();
         env.Initialize("", "", ".", ".", "", true, true, false, 0);

@@ -6,17 +6,10 @@ using Xunit;
 
 public class LEditorTests
 {
-    static TordaLor.Environment NewEnvironment()
-    {
-        var env = new TordaLor.Environment();
-        env.Initialize("", "", ".", ".", "", true, true, false, 0);
-        return env;
-    }
-
     [Fact]
     public void TheTreeGroupsTheScenesObjectsAndReportsADoubleClickedLeaf()
     {
-        var env = NewEnvironment();
+        var env = FamilyTests.NewEnvironment();
         var scene = env.Linker.InstantiateClassByName("clVisualScene").TotalDowncast() as TordaLor.clVisualScene;
         var geom = scene.AddGeom(env.Resources.CreateBox(new NetTypes.NetVec3(-3, -3, -3), new NetTypes.NetVec3(3, 3, 3)), env.Resources.CreateColoredMaterial(new NetTypes.NetVec4(1f, 0, 0, 1f), false, false, 0), LMath.TranslationMatrix(new NetTypes.NetVec3(0, 0, 0)));
         geom.SetObjectID("OurSphere");
@@ -41,7 +34,7 @@ public class LEditorTests
     [Fact]
     public void TheSetupListsTheTechniquesPostprocessorsAndEnablesAFilter()
     {
-        var env = NewEnvironment();
+        var env = FamilyTests.NewEnvironment();
         var technique = env.Linker.InstantiateClassByName("clRenderingTechnique").TotalDowncast() as TordaLor.clRenderingTechnique;
         technique.AddPostprocessor(env.Linker.InstantiateClassByName("iPostprocessor").TotalDowncast() as TordaLor.iPostprocessor);
         technique.AddPostprocessor(env.Linker.InstantiateClassByName("clFilterPostprocessor").TotalDowncast() as TordaLor.iPostprocessor);

@@ -30,8 +30,7 @@ public class EngineStandInTests
     [Fact]
     public void ASceneMadeByTheLinkerCountsFetchesAndRemovesItsGeometries()
     {
-        var env = new Environment();
-        env.Initialize("", "", ".", ".", "", true, true, false, 0);
+        var env = FamilyTests.NewEnvironment();
         var scene = env.Linker.InstantiateClassByName("clVisualScene").TotalDowncast() as TordaLor.clVisualScene;
         var material = env.Resources.CreateColoredMaterial(new NetTypes.NetVec4(1f, 0, 0, 1f), false, false, 0);
         var geom = scene.AddGeom(env.Resources.CreateBox(new NetTypes.NetVec3(-3, -3, -3), new NetTypes.NetVec3(3, 3, 3)), material, LMath.TranslationMatrix(new NetTypes.NetVec3(0, 0, 0)));
