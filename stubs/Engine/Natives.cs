@@ -55,7 +55,7 @@ internal unsafe partial class Module1
    // Mtx3.get, GetMatrix3
    internal static global::NetTypes.NetMtx3 eih(global::LMatrix3* p0)
    {
-      return default;
+      return p0 == null ? default : ToNetMtx3(p0);
    }
    // CopyConstruct
    internal static void ein(global::std.me* p0, global::std.me* p1)
@@ -156,7 +156,7 @@ internal unsafe partial class Module1
    // Style.get
    internal static int epv(uint p0)
    {
-      return default;
+      return (int) p0;
    }
    // Weight.get, Weight.set
    internal static float fen(void* p0)
@@ -655,7 +655,7 @@ internal unsafe partial class Module1
    // OwnsData
    internal static bool fru(global::iObject* p0)
    {
-      return default;
+      return Engine.Get<bool>(p0, "Ownership");
    }
    // SetOwnership
    internal static void frv(global::iObject* p0, bool p1)
@@ -976,6 +976,7 @@ internal unsafe partial class Module1
    // SetPixelComponent
    internal static void gcy(global::iObject* p0, int p1, int p2, int p3, int p4, float p5)
    {
+      Engine.Set(p0, string.Join(",", "Pixel", p1, p2, p3, p4), p5);
    }
    // CreateBitmapFromNET
    internal static global::clBitmap* gdg(void* p0, int p1, int p2, int p3, global::LBitmapFormat p4, global::LTextureType p5)
@@ -1445,7 +1446,7 @@ internal unsafe partial class Module1
    // GetPixelComponent
    internal static float gtk(global::iObject* p0, int p1, int p2, int p3, int p4)
    {
-      return default;
+      return Engine.Get<float>(p0, string.Join(",", "Pixel", p1, p2, p3, p4));
    }
    // Unbind
    internal static void gtz(global::iObject* p0)
