@@ -361,7 +361,7 @@ namespace TordaLor
 
         public virtual unsafe void AddPostprocessor(iPostprocessor Postprocessor)
         {
-            Module1.SetListItem(this.GetNativeObject(), "Postprocessors", this.GetPostprocessorsCount(), Postprocessor.GetNativeObject());
+            this.SetPostprocessor(this.GetPostprocessorsCount(), Postprocessor);
         }
 
         public virtual unsafe void SetPostprocessor(int i, iPostprocessor Postprocessor)

@@ -21,13 +21,19 @@ internal unsafe partial class Module1
    // The console variable that enables a filter postprocessor, made with it.
    internal static global::clCVar* GetEnableVar(void* filter)
    {
-      IntPtr enableVar = Engine.Get<IntPtr>(filter, "EnableVar");
-      if (enableVar == IntPtr.Zero)
+      return (global::clCVar*) Part(filter, "EnableVar", "clCVar");
+   }
+
+   // The object kept under the name, made of the class given on first use.
+   private static void* Part(void* obj, string name, string className)
+   {
+      IntPtr part = Engine.Get<IntPtr>(obj, name);
+      if (part == IntPtr.Zero)
       {
-         enableVar = (IntPtr) Engine.New("clCVar");
-         Engine.Set(filter, "EnableVar", enableVar);
+         part = (IntPtr) Engine.New(className);
+         Engine.Set(obj, name, part);
       }
-      return (global::clCVar*) enableVar;
+      return part.ToPointer();
    }
 
    internal static T GetItem<T>(void* obj, string list, int index)
@@ -46,6 +52,15 @@ internal unsafe partial class Module1
       lock (items)
       {
          return index >= 0 && index < items.Count ? items[index].ToPointer() : null;
+      }
+   }
+
+   internal static void AddListItem(void* obj, string list, void* item)
+   {
+      List<IntPtr> items = Engine.List(obj, list);
+      lock (items)
+      {
+         items.Add((IntPtr) item);
       }
    }
 

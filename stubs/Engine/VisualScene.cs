@@ -4,24 +4,23 @@
  * transform. Nothing is rendered.
  */
 using System;
+using System.Collections.Generic;
 using NetTypes;
 
 internal unsafe partial class Module1
 {
    internal static int GetTotalSubObjects(global::iObject* scene)
    {
-      lock (Engine.List(scene, "Objects"))
+      List<IntPtr> objects = Engine.List(scene, "Objects");
+      lock (objects)
       {
-         return Engine.List(scene, "Objects").Count;
+         return objects.Count;
       }
    }
 
    internal static global::clVisualObject* GetSubObject(global::iObject* scene, int index)
    {
-      lock (Engine.List(scene, "Objects"))
-      {
-         return (global::clVisualObject*) Engine.List(scene, "Objects")[index];
-      }
+      return (global::clVisualObject*) GetListItem(scene, "Objects", index);
    }
 
    internal static global::clVisualGeom* AddGeom(global::iObject* scene, global::iObject* geom, global::iObject* material, NetMtx4 transform)
@@ -30,32 +29,20 @@ internal unsafe partial class Module1
       Engine.Set(visual, "Geom", (IntPtr) geom);
       Engine.Set(visual, "Material", (IntPtr) material);
       Engine.Set(visual, "Transform", transform);
-      lock (Engine.List(scene, "Objects"))
-      {
-         Engine.List(scene, "Objects").Add((IntPtr) visual);
-      }
+      AddListItem(scene, "Objects", visual);
       return (global::clVisualGeom*) visual;
    }
 
    internal static global::clVisualPointLight* AddPointLight(global::iObject* scene)
    {
       void* light = Engine.New("clVisualPointLight");
-      lock (Engine.List(scene, "Objects"))
-      {
-         Engine.List(scene, "Objects").Add((IntPtr) light);
-      }
+      AddListItem(scene, "Objects", light);
       return (global::clVisualPointLight*) light;
    }
 
    internal static global::clScene* GetScene(global::iObject* visualScene)
    {
-      IntPtr scene = Engine.Get<IntPtr>(visualScene, "Scene");
-      if (scene == IntPtr.Zero)
-      {
-         scene = (IntPtr) Engine.New("clScene");
-         Engine.Set(visualScene, "Scene", scene);
-      }
-      return (global::clScene*) scene;
+      return (global::clScene*) Part(visualScene, "Scene", "clScene");
    }
 
    internal static void RenderForward(global::iObject* scene)
@@ -77,9 +64,10 @@ internal unsafe partial class Module1
 
    internal static void RemoveSubObject(global::iObject* scene, global::iObject* obj)
    {
-      lock (Engine.List(scene, "Objects"))
+      List<IntPtr> objects = Engine.List(scene, "Objects");
+      lock (objects)
       {
-         Engine.List(scene, "Objects").Remove((IntPtr) obj);
+         objects.Remove((IntPtr) obj);
       }
    }
 }
