@@ -1,4 +1,6 @@
+using System;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using LEditor;
 using TordaLor;
@@ -48,5 +50,33 @@ public class LEditorTests
         Assert.StartsWith("clFilterPostprocessor [", (string) list.Items[1]);
         list.SetItemChecked(1, true);
         Assert.True(((TordaLor.clFilterPostprocessor) technique.GetPostprocessor(1).TotalDowncast()).GetEnableVar().GetBool());
+    }
+
+    [Fact]
+    public void TheTestButtonsAddTheirFiltersAndRemoveDropsTheSelectedOne()
+    {
+        var panel = new PelsalioPanel();
+        new Form().Controls.Add(panel);
+        var ready = new ManualResetEvent(false);
+        panel.InitHandler += () => ready.Set();
+        Assert.True(panel.StartEngine());
+        Assert.True(ready.WaitOne(5000));
+        var technique = panel.Env.Linker.InstantiateClassByName("clRenderingTechnique").TotalDowncast() as TordaLor.clRenderingTechnique;
+        var setup = new PostprocessingSetup { Technique = technique, L = panel };
+        Func<string, object> field = name => typeof(PostprocessingSetup).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup);
+        MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+        var list = (CheckedListBox) field("processorList");
+
+        onClick.Invoke(field("sobelButton"), new object[] { EventArgs.Empty });
+        onClick.Invoke(field("bnwButton"), new object[] { EventArgs.Empty });
+        Assert.Equal(2, list.Items.Count);
+        list.SelectedIndex = 0;
+        onClick.Invoke(field("removeButton"), new object[] { EventArgs.Empty });
+
+        Assert.Equal(1, technique.GetPostprocessorsCount());
+        Assert.Equal("BnW", ((TordaLor.clFilterPostprocessor) technique.GetPostprocessor(0).TotalDowncast()).GetFilterName());
+        Assert.Equal(1, list.Items.Count);
+        Assert.StartsWith("clFilterPostprocessor [BnW,", (string) list.Items[0]);
+        Assert.True(panel.StopEngine());
     }
 }

@@ -48,6 +48,11 @@ namespace TordaLor
       return Module1.GetValue<string>( GetNativeObject(), "FilterName" );
     }
 
+    public virtual void SetFilterName(string FilterName)
+    {
+      Module1.SetValue( GetNativeObject(), "FilterName", FilterName );
+    }
+
     public virtual string GetEnableVarName()
     {
       return Module1.GetValue<string>( GetNativeObject(), "EnableVarName" );

@@ -1371,6 +1371,7 @@ internal unsafe partial class Module1
    // ClearPostprocessingPipeline
    internal static void gse(global::iObject* p0)
    {
+      Engine.List(p0, "Postprocessors").Clear();
    }
    // Reset
    internal static void gsf(global::iObject* p0)

@@ -136,6 +136,7 @@ namespace LEditor
       removeButton.TabIndex = 2;
       removeButton.Text = "Remove filter";
       removeButton.UseVisualStyleBackColor = true;
+      removeButton.Click += new EventHandler(removeButton_Click);
       //
       // panel3
       //
@@ -223,8 +224,13 @@ namespace LEditor
       return dlg.Result;
     }
 
+    /// <summary>
+    /// Empties the technique's postprocessing pipeline and the list.
+    /// </summary>
     public void Clear()
     {
+      Technique.ClearPostprocessingPipeline();
+      processorList.Items.Clear();
     }
 
     public void SetPostprocessors()
@@ -238,15 +244,49 @@ namespace LEditor
       if (Result != null)
       {
         Technique.AddPostprocessor(Result);
+        LoadPostprocessors();
       }
+    }
+
+    private void removeButton_Click(object sender, EventArgs e)
+    {
+      int Index = processorList.SelectedIndex;
+      if (Index < 0)
+        return;
+
+      // The technique only appends, so the pipeline is rebuilt without the selected postprocessor.
+      System.Collections.Generic.List<TordaLor.iPostprocessor> Kept = new System.Collections.Generic.List<TordaLor.iPostprocessor>();
+      for (int i = 0; i < Technique.GetPostprocessorsCount(); i++)
+      {
+        if (i != Index)
+          Kept.Add(Technique.GetPostprocessor(i));
+      }
+
+      Clear();
+      foreach (TordaLor.iPostprocessor p in Kept)
+        Technique.AddPostprocessor(p);
+      LoadPostprocessors();
+    }
+
+    /// <summary>
+    /// Adds a filter postprocessor that runs the named filter.
+    /// </summary>
+    private void AddTestFilter(string FilterName)
+    {
+      TordaLor.clFilterPostprocessor Filter = L.Env.Linker.InstantiateClassByName("clFilterPostprocessor").TotalDowncast() as TordaLor.clFilterPostprocessor;
+      Filter.SetFilterName(FilterName);
+      Technique.AddPostprocessor(Filter);
+      LoadPostprocessors();
     }
 
     private void bnwButton_Click(object sender, EventArgs e)
     {
+      AddTestFilter("BnW");
     }
 
     private void sobelButton_Click(object sender, EventArgs e)
     {
+      AddTestFilter("Sobel");
     }
 
     private void processorList_ItemCheck(object sender, ItemCheckEventArgs e)
