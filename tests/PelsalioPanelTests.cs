@@ -15,10 +15,12 @@ public class PelsalioPanelTests
         int initThread = 0, drawThread = 0, userThread = 0;
         var drawn = new ManualResetEvent(false);
         var user = new ManualResetEvent(false);
+        var resized = new ManualResetEvent(false);
         var stopped = new ManualResetEvent(false);
         panel.InitHandler += () => initThread = Thread.CurrentThread.ManagedThreadId;
         panel.DrawHandler += () => { drawThread = Thread.CurrentThread.ManagedThreadId; drawn.Set(); };
         panel.UserHandler += () => { userThread = Thread.CurrentThread.ManagedThreadId; user.Set(); };
+        panel.ResizeHandler += () => resized.Set();
         panel.StopHandler += () => stopped.Set();
 
         Assert.True(panel.StartEngine());
@@ -32,7 +34,9 @@ public class PelsalioPanelTests
         Assert.Equal(initThread, drawThread);
         Assert.Equal(initThread, userThread);
 
+        Assert.False(resized.WaitOne(100));
         panel.Size = new System.Drawing.Size(320, 200);
+        Assert.True(resized.WaitOne(5000));
         Assert.Equal(320, Engine.Get<int>(panel.Env.Viewport.GetNativeObject(), "Width"));
         Assert.Equal(200, Engine.Get<int>(panel.Env.Viewport.GetNativeObject(), "Height"));
 

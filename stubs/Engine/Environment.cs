@@ -2,9 +2,11 @@
  * Stand-in for the native engine: the environment's natives. Initialize makes the subsystems
  * (viewport, resources, linker, file system) as empty objects; RunApplication is the application
  * loop, run on the calling thread until RequestExit: the external initializer once, then the
- * timer and draw-overlay delegates and the requests queued by SendAsyncNoArgs (request 19 calls
- * the user delegate), then the external finalizer. It renders nothing. The linker makes an empty
- * object of the class named; the viewport keeps its size; Mount counts mount points.
+ * timer and draw-overlay delegates, the resize delegate once the viewport's size has been set, and
+ * the requests queued by SendAsyncNoArgs (request 19 calls the user delegate), then the external
+ * finalizer. The key delegate is never called: the stand-in has no input of its own. It renders
+ * nothing. The linker makes an empty object of the class named; the viewport keeps its size;
+ * Mount counts mount points.
  */
 using System;
 using System.Collections.Generic;
@@ -56,10 +58,16 @@ internal unsafe partial class Module1
    {
       Call(env, "ExternalInitializer");
       Queue<int> requests = Engine.Get<Queue<int>>(env, "Requests");
+      void* viewport = GetEnvironmentPart(env, "Viewport");
       while (!Engine.Get<bool>(env, "ExitRequested"))
       {
          Call(env, "Timer");
          Call(env, "DrawOverlay");
+         if (Engine.Get<bool>(viewport, "Resized"))
+         {
+            Engine.Set(viewport, "Resized", false);
+            Call(env, "Resize");
+         }
          while (true)
          {
             int request;
@@ -108,6 +116,7 @@ internal unsafe partial class Module1
    {
       Engine.Set(viewport, "Width", width);
       Engine.Set(viewport, "Height", height);
+      Engine.Set(viewport, "Resized", true);
    }
 
    internal static void Mount(global::iObject* fileSystem, string path)
