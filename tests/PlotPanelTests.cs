@@ -53,4 +53,21 @@ public class PlotPanelTests
         Assert.Equal(0f, tf.GetChannelData(0)[14]);
         Assert.Equal(0f, tf.GetChannelData(3)[20]);
     }
+
+    [Fact]
+    public void ATransferFunctionKeepsAllFourChannelsThroughItsBitmapFile()
+    {
+        var tf = new TF1D();
+        tf.affectChannel[0] = tf.affectChannel[3] = true;
+        tf.Affect(7, 128 / 255f);
+        string file = System.IO.Path.GetTempFileName();
+        tf.SaveToBMP(file);
+
+        var loaded = new TF1D();
+        loaded.LoadFromBMP(file);
+        System.IO.File.Delete(file);
+        Assert.Equal(128 / 255f, loaded.GetChannelData(3)[7]);
+        Assert.Equal(128 / 255f, loaded.GetChannelData(0)[7]);
+        Assert.Equal(0f, loaded.GetChannelData(3)[8]);
+    }
 }

@@ -40,6 +40,11 @@ namespace TordaLor
 
 		public void LoadFromBMP(string fileName)
 		{
+			// Bitmap opens a 32-bit BMP without its alpha, so alpha is read from the pixel bytes
+			// (B G R A, starting at the offset the file header gives).
+			byte[] file = System.IO.File.ReadAllBytes(fileName);
+			bool alphaInFile = BitConverter.ToInt16(file, 28) == 32;
+			int pixelData = BitConverter.ToInt32(file, 10);
 			using(Bitmap bmp = new Bitmap(fileName))
 			{
 				for(int i=0;i<Size && i<bmp.Width;i++)
@@ -48,7 +53,7 @@ namespace TordaLor
 					channels[0][i] = c.R / 255f;
 					channels[1][i] = c.G / 255f;
 					channels[2][i] = c.B / 255f;
-					channels[3][i] = c.A / 255f;
+					channels[3][i] = (alphaInFile ? file[pixelData + i * 4 + 3] : c.A) / 255f;
 				}
 			}
 		}
