@@ -297,7 +297,16 @@ namespace MaterialEditor
 
     private void customMeshButton_Click( object sender, EventArgs e )
     {
+       OpenFileDialog OpenMeshDialog = new OpenFileDialog();
+       OpenMeshDialog.InitialDirectory = Application.StartupPath;
+       OpenMeshDialog.Filter = "Mesh files|*.md5mesh|All files|*.*";
 
+       if( OpenMeshDialog.ShowDialog() == DialogResult.OK )
+       {
+          customMeshEdit.Text = OpenMeshDialog.FileName;
+          Obj_MeshName = customMeshEdit.Text;
+          ChangeObjectType( Obj_CustomMesh );
+       }
     }
 
     private void changeDiffuseButton_Click( object sender, EventArgs e )
