@@ -45,7 +45,7 @@ namespace TordaLor
 			byte[] file = System.IO.File.ReadAllBytes(fileName);
 			bool alphaInFile = BitConverter.ToInt16(file, 28) == 32;
 			int pixelData = BitConverter.ToInt32(file, 10);
-			using(Bitmap bmp = new Bitmap(fileName))
+			using(Bitmap bmp = new Bitmap(new System.IO.MemoryStream(file)))
 			{
 				for(int i=0;i<Size && i<bmp.Width;i++)
 				{
