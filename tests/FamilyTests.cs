@@ -48,6 +48,27 @@ public class FamilyTests
         for (int y = 0; y < 3; y++)
             for (int x = 0; x < 2; x++)
                 Assert.Equal(source.GetPixel(x, y), copy.GetPixel(x, y));
+
+        var narrow = new Bitmap(2, 3, PixelFormat.Format16bppRgb565);
+        var data = narrow.LockBits(new Rectangle(0, 0, 2, 3), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+        ((int*) data.Scan0)[1] = Color.Red.ToArgb();
+        narrow.UnlockBits(data);
+        copy = NetBitmap.CreateCompatibleNETBitmap(NetBitmap.CreateBitmapFromNET(NewEnvironment(), narrow));
+        Assert.Equal(Color.Red.ToArgb(), copy.GetPixel(1, 0).ToArgb());
+    }
+
+    [Fact]
+    public unsafe void WrappersBuiltOnANativePointerKeepItInTheirBaseAndTypedFields()
+    {
+        var linker = NewEnvironment().Linker;
+        var picker = (native::clPicker*) linker.InstantiateClassByName("clPicker").GetNativeObject();
+        iTool tool = new clPicker(picker);
+        Assert.True(tool.GetNativeObject() == (native::iTool*) picker);
+        var spatial = (native::clSpatialTool*) linker.InstantiateClassByName("clSpatialTool").GetNativeObject();
+        tool = new clSpatialTool(spatial);
+        Assert.True(tool.GetNativeObject() == (native::iTool*) spatial);
+        var renderable = (native::clVisualRenderable*) linker.InstantiateClassByName("clVisualRenderable").GetNativeObject();
+        Assert.True(new clVisualRenderable(renderable).FNativeObject_clVisualRenderable == renderable);
     }
 
     [Fact]
@@ -138,8 +159,10 @@ public class FamilyTests
         var linker = NewEnvironment().Linker;
         var view = new iGUIView((native::iGUIView*) linker.InstantiateClassByName("iGUIView").GetNativeObject());
         view.ConsoleCommand[0] = "quit";
+        view.ConsoleCommandFadeIn[0] = "fade";
         view.ChildViews[0] = new iGUIView((native::iGUIView*) linker.InstantiateClassByName("clGUIStaticWidget").GetNativeObject());
         Assert.Equal("quit", view.ConsoleCommand[0]);
+        Assert.Equal("fade", view.ConsoleCommandFadeIn[0]);
         Assert.IsType<clGUIStaticWidget>(view.ChildViews[0].TotalDowncast());
         Assert.Null(view.ChildViews[1]);
     }

@@ -1178,7 +1178,7 @@ public PropertyIndexer<ulong, iGUIView> ChildViews {
   public void InitInternal()
   {
     ConsoleCommand_TMPIndexer = new PropertyIndexer<int, string>(new _getter<int, string>(this.GetCommand), new _setter<int, string>(this.SetCommand));
-    ConsoleCommandFadeIn_TMPIndexer = new PropertyIndexer<int, string>(new _getter<int, string>(this.GetCommand), new _setter<int, string>(this.SetCommand));
+    ConsoleCommandFadeIn_TMPIndexer = new PropertyIndexer<int, string>(new _getter<int, string>(this.GetCommandFadeIn), new _setter<int, string>(this.SetCommandFadeIn));
     ChildViews_TMPIndexer = new PropertyIndexer<ulong, iGUIView>(new _getter<ulong, iGUIView>(this.GetSubView), new _setter<ulong, iGUIView>(this.SetSubView));
   }
 }

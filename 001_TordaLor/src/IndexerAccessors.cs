@@ -116,6 +116,16 @@ namespace TordaLor
       return Module1.GetItem<string>( GetNativeObject(), "ConsoleCommand", i );
     }
 
+    public virtual unsafe void SetCommandFadeIn( int i, string Value )
+    {
+      Module1.SetItem( GetNativeObject(), "ConsoleCommandFadeIn", i, Value );
+    }
+
+    public virtual unsafe string GetCommandFadeIn( int i )
+    {
+      return Module1.GetItem<string>( GetNativeObject(), "ConsoleCommandFadeIn", i );
+    }
+
     public virtual unsafe void SetSubView( ulong i, iGUIView Value )
     {
       Module1.SetListItem( GetNativeObject(), "ChildViews", (int) i, Value.GetNativeObject() );

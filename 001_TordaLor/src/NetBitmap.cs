@@ -25,7 +25,7 @@ namespace TordaLor
 			BitmapData bmd = null;
 
 			// Only 24bpp RGB uses 3 bytes per pixel and format code 2. Every other pixel format is
-			// copied at 4 bytes per pixel with code 3, which CreateCompatibleNETBitmap maps back
+			// locked as 32bpp ARGB and copied at 4 bytes per pixel with code 3, which CreateCompatibleNETBitmap maps back
 			// to 32bpp ARGB.
 			switch ( SourceBitmap.PixelFormat )
 			{
@@ -45,7 +45,7 @@ namespace TordaLor
 
 			bmd = SourceBitmap.LockBits ( new Rectangle ( 0, 0, SourceBitmap.Width, SourceBitmap.Height ),
 					ImageLockMode.ReadWrite,
-					SourceBitmap.PixelFormat );
+					Format == 2 ? PixelFormat.Format24bppRgb : PixelFormat.Format32bppArgb );
 
 			SrcScan = (byte*)bmd.Scan0.ToPointer ();
 			BStride = bmd.Stride;

@@ -6,13 +6,13 @@ namespace TordaLor
   public partial class clPicker : iTool
   {
     /// <summary>
-    /// This field hides iTool.FNativeObject, so the base field stays null when a clPicker is built.
+    /// This field hides iTool.FNativeObject; a clPicker built from a native pointer sets both.
     /// </summary>
     public unsafe global::clPicker* FNativeObject;
 
     /// <summary>
     /// Hides the iTool version; code that holds the object as an iTool gets the base field, which
-    /// stays null.
+    /// the pointer constructor sets.
     /// </summary>
     public unsafe global::clPicker* GetNativeObject()
     {

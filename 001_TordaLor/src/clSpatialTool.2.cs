@@ -19,16 +19,16 @@ namespace TordaLor
     public partial class clSpatialTool : iTool
     {
         /// <summary>
-        /// This field hides the base FNativeObject with a typed pointer, so the base field stays
-        /// unset by these constructors.
+        /// This field hides the base FNativeObject with a typed pointer; the pointer constructor
+        /// sets the base field too.
         /// </summary>
         public unsafe global::clSpatialTool* FNativeObject;
         public unsafe global::clSpatialTool* FNativeObject_clSpatialTool = null;
         /// <summary>
-        /// Only the hiding field is set; FNativeObject_clSpatialTool is filled lazily by
+        /// FNativeObject_clSpatialTool is filled lazily by
         /// GetNativeObject.
         /// </summary>
-        public unsafe clSpatialTool(global::clSpatialTool* NativeObj)
+        public unsafe clSpatialTool(global::clSpatialTool* NativeObj) : base((global::iTool*)NativeObj)
         {
             FNativeObject = NativeObj;
             InitInternal();

@@ -27,7 +27,7 @@ class clVisualRenderable : clVisualObject {
 
 		FNativeObject = ((global::iObject*)NativeObj);
 
-		FNativeObject_clVisualRenderable = null;
+		FNativeObject_clVisualRenderable = NativeObj;
 
 
 		InitInternal();

@@ -80,7 +80,7 @@ namespace TordaLor
     public void InitInternal()
     {
         ConsoleCommand_TMPIndexer = new PropertyIndexer<int, string>(GetCommand, SetCommand);
-        ConsoleCommandFadeIn_TMPIndexer = new PropertyIndexer<int, string>(GetCommand, SetCommand);
+        ConsoleCommandFadeIn_TMPIndexer = new PropertyIndexer<int, string>(GetCommandFadeIn, SetCommandFadeIn);
         // ChildViews maps a ulong index to GetSubView and SetSubView, so ChildViews[n] reads
         // through GetSubView(n).
         ChildViews_TMPIndexer = new PropertyIndexer<ulong, iGUIView>(GetSubView, SetSubView);

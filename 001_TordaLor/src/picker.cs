@@ -33,7 +33,7 @@ namespace TordaLor
 
     /// <summary>
     /// Declares its own FNativeObject with the same name as the iTool field. Inside clPicker that
-    /// name means the typed field, and these constructors and GetNativeObject use only that field.
+    /// name means the typed field, which GetNativeObject uses; the pointer constructor sets the base one too.
     /// </summary>
     public partial class clPicker : iTool
     {
@@ -44,7 +44,7 @@ namespace TordaLor
             this.FNativeObject = null;
         }
 
-        public unsafe clPicker(global::clPicker* NativeObj)
+        public unsafe clPicker(global::clPicker* NativeObj) : base((global::iTool*)NativeObj)
         {
             this.FNativeObject = NativeObj;
             this.InitInternal();
