@@ -53,14 +53,17 @@ public class MaterialEditorTests
         Assert.Same(Field<TordaLor.clMaterial>(panel, "TheMaterial"), grid.SelectedObject);
 
         var sphere = Field<TordaLor.clVisualGeom>(panel, "TheGeom");
-        Field<TextBox>(panel, "customMeshEdit").Text = "";
+        string mesh = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Skeleton.md5mesh");
+        System.IO.File.Delete(mesh);
+        Field<TextBox>(panel, "customMeshEdit").Text = mesh;
         combo.SelectedIndex = 4;
         PumpUntil(() => true);
         Assert.Same(sphere, Field<TordaLor.clVisualGeom>(panel, "TheGeom"));
-        Field<TextBox>(panel, "customMeshEdit").Text = "/tmp/mesh/Skeleton.md5mesh";
+        Assert.Equal(2, scene.GetTotalSubObjects());
+        System.IO.File.WriteAllText(mesh, "");
         combo.SelectedIndex = 3;
         combo.SelectedIndex = 4;
-        PumpUntil(() => Engine.Get<string>(Engine.Get<IntPtr>(Field<TordaLor.clVisualGeom>(panel, "TheGeom").GetNativeObject(), "Geom").ToPointer(), "FileName") == "/tmp/mesh/Skeleton.md5mesh");
+        PumpUntil(() => Engine.Get<string>(Engine.Get<IntPtr>(Field<TordaLor.clVisualGeom>(panel, "TheGeom").GetNativeObject(), "Geom").ToPointer(), "FileName") == mesh);
         Assert.Equal(2, scene.GetTotalSubObjects());
 
         var geom = Field<TordaLor.clVisualGeom>(panel, "TheGeom");

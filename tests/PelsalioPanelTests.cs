@@ -22,6 +22,7 @@ public class PelsalioPanelTests
         panel.UserHandler += () => { userThread = Thread.CurrentThread.ManagedThreadId; user.Set(); };
         panel.ResizeHandler += () => resized.Set();
         panel.StopHandler += () => stopped.Set();
+        panel.StopHandler += () => Thread.Sleep(100);
 
         Assert.True(panel.StartEngine());
         Assert.True(drawn.WaitOne(5000));
@@ -41,7 +42,11 @@ public class PelsalioPanelTests
         Assert.Equal(200, Engine.Get<int>(panel.Env.Viewport.GetNativeObject(), "Height"));
 
         Assert.True(panel.StopEngine());
+        drawn.Reset();
+        Assert.True(panel.StartEngine());
         Assert.True(stopped.WaitOne(5000));
+        Assert.True(drawn.WaitOne(5000));
+        Assert.True(panel.StopEngine());
         form.Dispose();
     }
 }

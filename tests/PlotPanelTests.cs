@@ -16,6 +16,9 @@ public class PlotPanelTests
     {
         var panel = new Hist1DPanel { Size = new Size(400, 300) };
         panel.SetHistogramData(new float[] { 1, 5, 3 });
+        var form = new Form();
+        form.Controls.Add(panel);
+        form.Show();
 
         var surface = Field<NPlot.Windows.PlotSurface2D>(panel, "plotSurface");
         var histogram = (NPlot.LinePlot) surface.Drawables.Find(d => d is NPlot.LinePlot && ((NPlot.LinePlot) d).Label == "Histogram");
@@ -30,12 +33,15 @@ public class PlotPanelTests
             for (int y = 0; y < image.Height; y++)
                 blue |= image.GetPixel(x, y).ToArgb() == Color.Blue.ToArgb();
         Assert.True(blue);
+        form.Dispose();
     }
 
     [Fact]
     public void DraggingOverTheTransferFunctionSetsTheCheckedChannels()
     {
         var panel = new TF1DPanel { Size = new Size(600, 400) };
+        typeof(TF1DPanel).GetMethod("preintButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { null, System.EventArgs.Empty });
+        Assert.Null(Field<PictureBox>(panel, "preintTFBox").Image);
         var tf = new TF1D();
         tf.affectChannel[3] = true;
         panel.SetTF(tf);

@@ -221,6 +221,7 @@ namespace LEditor
       dlg.EnumerateFilters();
       // Blocks until the dialog closes, so Result is read only after the user has chosen.
       dlg.ShowDialog();
+      dlg.Dispose();
       return dlg.Result;
     }
 

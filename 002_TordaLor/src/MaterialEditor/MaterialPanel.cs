@@ -77,6 +77,7 @@ namespace MaterialEditor
           FileName = OpenMLDialog.FileName;
           p.Env.SendAsyncNoArgs( Request_UserEvent );
        }
+       OpenMLDialog.Dispose();
     }
 
     void MaterialPanel_Load( object sender, EventArgs e )
@@ -118,10 +119,10 @@ namespace MaterialEditor
        // Obj_MeshName.
        if( ( NewObjType == OldObjType ) &&
            ( NewObjType != Obj_CustomMesh   ) )      return;
-       // A custom mesh with an empty path does nothing, and the previous object stays in the
-       // scene.
+       // A custom mesh with an empty path or no such file does nothing, and the previous object
+       // stays in the scene.
        if( ( NewObjType == Obj_CustomMesh   ) &&
-           ( Obj_MeshName == "" ) )                  return;
+           !File.Exists( Obj_MeshName ) )            return;
 
        // The old geometry is removed first so only one preview object is in the scene.
        if( TheGeom != null ) VisScene.RemoveGeom( TheGeom );
@@ -307,6 +308,7 @@ namespace MaterialEditor
           Obj_MeshName = customMeshEdit.Text;
           ChangeObjectType( Obj_CustomMesh );
        }
+       OpenMeshDialog.Dispose();
     }
 
     private void changeDiffuseButton_Click( object sender, EventArgs e )

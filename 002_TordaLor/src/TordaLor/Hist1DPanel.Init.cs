@@ -50,8 +50,8 @@ public partial class Hist1DPanel : UserControl
 
 	private void Hist1DPanel_Load(object sender, EventArgs e)
 	{
-		// initialize test data
-		SetHistogramData(GenSamples());
+		// initialize test data, unless the caller has set its own
+		if(histPlot == null) SetHistogramData(GenSamples());
 
 		refresh();
 	}

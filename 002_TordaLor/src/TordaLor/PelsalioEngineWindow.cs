@@ -103,10 +103,11 @@ namespace TordaLor
 
 		public bool StopEngine()
 		{
-			// Needs a started engine, since Env is null until the thread creates it. This spins
-			// until the thread clears the flag.
+			// Needs a started engine, since Env is null until the thread creates it. This waits
+			// until the thread has ended, so StartEngine can run again at once.
+			System.Threading.Thread thread = EngineThread;
 			Env.RequestExit();
-			while(EngineIsRunning()) continue;
+			thread.Join();
 			return true;
 		}
 

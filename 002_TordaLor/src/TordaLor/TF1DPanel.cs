@@ -121,12 +121,16 @@ namespace TordaLor
 				
 				tfNameLabel.Text = odialog.FileName;
 				
-				pictureBox.Image = Image.FromFile(odialog.FileName);
+				// Read from memory, so the file stays free for Save TF.
+				pictureBox.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(odialog.FileName)));
 				
-				// Each call raises ItemCheck, so every channel of the new TF is marked as
-				// affected.
+				// A box already checked raises no ItemCheck, so every channel of the new TF is
+				// marked as affected here.
 				for(int i=0;i<4;i++)
-				channelChecks.SetItemChecked(i,true);
+				{
+					channelChecks.SetItemChecked(i,true);
+					theTF.affectChannel[i] = true;
+				}
 			}
 		}
 		
@@ -184,7 +188,7 @@ namespace TordaLor
 					MemoryStream memstr = new MemoryStream(new byte[1078],true);
 					theTF.GetBitmap().Save(memstr,System.Drawing.Imaging.ImageFormat.Bmp);
 					memstr.Seek(0,System.IO.SeekOrigin.Begin);
-					pictureBox.Image = Image.FromStream(memstr);
+					pictureBox.Image = new Bitmap(Image.FromStream(memstr));
 					memstr.Close();
 				}
 				// Rebuilds the plots so they read the channel data just changed.
@@ -250,6 +254,7 @@ namespace TordaLor
 
 		private void saveAsButton_Click(object sender, System.EventArgs e)
 		{
+			if(theTF == null) return;
 			SaveFileDialog sdialog = new SaveFileDialog();
 			if(sdialog.ShowDialog()==DialogResult.OK)
 			{
@@ -292,6 +297,7 @@ namespace TordaLor
 
 		private void preintButton_Click(object sender, System.EventArgs e)
 		{
+			if(theTF == null) return;
 			string[] anims = {"/","-","\\","|"};
 			int counter = 0;
 			
@@ -323,7 +329,7 @@ namespace TordaLor
 			MemoryStream memstr = new MemoryStream(new byte[262198],true);
 			preintBitmap.Save(memstr,System.Drawing.Imaging.ImageFormat.Bmp);
 			memstr.Seek(0,System.IO.SeekOrigin.Begin);
-			preintTFBox.Image = Image.FromStream(memstr);
+			preintTFBox.Image = new Bitmap(Image.FromStream(memstr));
 			memstr.Close();
 			
 			enableControls();
@@ -341,6 +347,7 @@ namespace TordaLor
 
 		private void savePreintButton_Click(object sender, System.EventArgs e)
 		{
+			if(preintTFBox.Image == null) return;
 			SaveFileDialog sdialog = new SaveFileDialog();
 			if(sdialog.ShowDialog()==DialogResult.OK)
 			{
