@@ -1,7 +1,7 @@
 /*
  * Stand-in for the native engine: the engine's constant fields that Module1's Init methods read
  * and fill. bji, crs and dpf hold Pi, as the engine's three constant groups do; the named
- * constants of Module1.3.cs read the same groups (TwoPi is bjc, Pi2 is crs, Pi3 is dpf, ...).
+ * constants of Module1.Marshalling.cs read the same groups (TwoPi is bjc, Pi2 is crs, Pi3 is dpf, ...).
  */
 internal unsafe partial class Module1
 {

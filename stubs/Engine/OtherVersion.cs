@@ -1,5 +1,5 @@
 /*
- * Stand-in for the native engine: the natives that the other version's pieces (the .2.cs files)
+ * Stand-in for the native engine: the natives that the other version's pieces (the X.OtherVersion.cs files)
  * call unqualified, as members of their classes, and that version's conversion helpers. In this
  * stand-in an FL_unsigned_char flag is a bool, so its conversions pass values through.
  */

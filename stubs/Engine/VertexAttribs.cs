@@ -1,5 +1,5 @@
 /*
- * Stand-in for the native engine: the clVertexAttribs natives that clVertexAttribs.2.cs calls.
+ * Stand-in for the native engine: the clVertexAttribs natives that clVertexAttribs.OtherVersion.cs calls.
  * Emitted vertices are counted and the settings are kept per object; nothing is uploaded.
  */
 namespace TordaLor
