@@ -9,7 +9,7 @@ namespace LEditor
   /// </summary>
   public class AddFilterForm : Form
   {
-    public TordaLor.PelsalioPanel L;
+    public TordaLor.PelsalioPanel EnginePanel;
     public TordaLor.iPostprocessor Result = null;
 
     public ListBox filterList = new ListBox();
@@ -37,7 +37,7 @@ namespace LEditor
     private void filterList_DoubleClick(object sender, EventArgs e)
     {
       if (filterList.SelectedItem == null) return;
-      Result = L.Env.Linker.InstantiateClassByName(filterList.SelectedItem.ToString()).TotalDowncast() as TordaLor.iPostprocessor;
+      Result = EnginePanel.Env.Linker.InstantiateClassByName(filterList.SelectedItem.ToString()).TotalDowncast() as TordaLor.iPostprocessor;
       DialogResult = DialogResult.OK;
     }
   }

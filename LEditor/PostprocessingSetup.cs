@@ -21,7 +21,7 @@ namespace LEditor
 
     public TordaLor.clRenderingTechnique Technique = null;
 
-    public TordaLor.PelsalioPanel L;
+    public TordaLor.PelsalioPanel EnginePanel;
 
     public PostprocessingSetup()
     {
@@ -217,7 +217,7 @@ namespace LEditor
     public TordaLor.iPostprocessor AddFilter()
     {
       AddFilterForm dlg = new AddFilterForm();
-      dlg.L = L;
+      dlg.EnginePanel = EnginePanel;
       dlg.EnumerateFilters();
       // Blocks until the dialog closes, so Result is read only after the user has chosen.
       dlg.ShowDialog();
@@ -274,7 +274,7 @@ namespace LEditor
     /// </summary>
     private void AddTestFilter(string FilterName)
     {
-      TordaLor.clFilterPostprocessor Filter = L.Env.Linker.InstantiateClassByName("clFilterPostprocessor").TotalDowncast() as TordaLor.clFilterPostprocessor;
+      TordaLor.clFilterPostprocessor Filter = EnginePanel.Env.Linker.InstantiateClassByName("clFilterPostprocessor").TotalDowncast() as TordaLor.clFilterPostprocessor;
       Filter.SetFilterName(FilterName);
       Technique.AddPostprocessor(Filter);
       LoadPostprocessors();

@@ -42,10 +42,10 @@ public partial class SceneBrowserTree : UserControl
 			if( v.GetObjectID() != "" ) {
 				name_identifier = " [" + v.GetObjectID() + "]";
 			}
-			TreeNode childOfModifiers = new TreeNode( v.ClassName() + name_identifier );
+			TreeNode objectNode = new TreeNode( v.ClassName() + name_identifier );
 			// The double-click handler reads the object back from Tag.
-			childOfModifiers.Tag = v;
-			res.Nodes.Add(childOfModifiers);
+			objectNode.Tag = v;
+			res.Nodes.Add(objectNode);
 		}
 		return res;
 	}

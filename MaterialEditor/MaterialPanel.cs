@@ -19,10 +19,10 @@ namespace MaterialEditor
 
     public void UpdateMaterial()
     {
-      // EventCode must be set before sending: p_UserHandler reads it when the engine handles the
+      // EventCode must be set before sending: EnginePanel_UserHandler reads it when the engine handles the
       // request, and only the value current at that moment is dispatched.
       EventCode = Evt_UpdateMaterial;
-      p.Env.SendAsyncNoArgs( Request_UserEvent );
+      EnginePanel.Env.SendAsyncNoArgs( Request_UserEvent );
     }
 
     const int Request_UserEvent    = 19;
@@ -49,7 +49,7 @@ namespace MaterialEditor
     clPanOrbitPositioner Cam;
 
     private System.ComponentModel.IContainer components = null;
-    PelsalioPanel p = null;
+    PelsalioPanel EnginePanel = null;
     int EventCode = -1;
     String FileName = "";
     int NewObjType = -1;
@@ -62,7 +62,7 @@ namespace MaterialEditor
        if( ObjType < 0 ) return;
        EventCode   = Evt_ChangeObjectType;
        NewObjType  = ObjType;
-       p.Env.SendAsyncNoArgs( Request_UserEvent );
+       EnginePanel.Env.SendAsyncNoArgs( Request_UserEvent );
     }
 
     public void ReloadMaterial()
@@ -75,7 +75,7 @@ namespace MaterialEditor
        {
           EventCode = Evt_ReloadMaterial;
           FileName = OpenMLDialog.FileName;
-          p.Env.SendAsyncNoArgs( Request_UserEvent );
+          EnginePanel.Env.SendAsyncNoArgs( Request_UserEvent );
        }
        OpenMLDialog.Dispose();
     }
@@ -84,23 +84,23 @@ namespace MaterialEditor
     {
        this.Disposed += new EventHandler( MaterialPanel_Disposed );
 
-       p = new PelsalioPanel();
+       EnginePanel = new PelsalioPanel();
 
-       splitContainer.Panel1.Controls.Add( p );
-       p.Dock          = DockStyle.Fill;
+       splitContainer.Panel1.Controls.Add( EnginePanel );
+       EnginePanel.Dock          = DockStyle.Fill;
 
-       p.DataDir       = ".";
-       p.LogName       =  "MtlView.log";
-       p.CommonMediaDir = p.DetectCommonMedia();
+       EnginePanel.DataDir       = ".";
+       EnginePanel.LogName       =  "MtlView.log";
+       EnginePanel.CommonMediaDir = EnginePanel.DetectCommonMedia();
 
-       p.InitHandler += new InitEngineEventHandler( p_InitHandler );
-       p.DrawHandler += new DrawOverlayHandler( p_DrawHandler );
-       p.UserHandler += new UserEventHandler( p_UserHandler );
+       EnginePanel.InitHandler += new InitEngineEventHandler( EnginePanel_InitHandler );
+       EnginePanel.DrawHandler += new DrawOverlayHandler( EnginePanel_DrawHandler );
+       EnginePanel.UserHandler += new UserEventHandler( EnginePanel_UserHandler );
 
-       p.StartEngine();
+       EnginePanel.StartEngine();
     }
 
-    void p_UserHandler()
+    void EnginePanel_UserHandler()
     {
        switch( EventCode )
        {
@@ -131,24 +131,24 @@ namespace MaterialEditor
        clMaterial lm = TheMaterial;
 
        // With no material yet, a plain red coloured material is used.
-       if( lm == null ) lm = p.Env.Resources.CreateColoredMaterial( new NetVec4( 1f, 0, 0, 1f ), false, false, 0 );
+       if( lm == null ) lm = EnginePanel.Env.Resources.CreateColoredMaterial( new NetVec4( 1f, 0, 0, 1f ), false, false, 0 );
 
        TheMaterial = lm;
 
        switch( NewObjType )
        {
-          case Obj_Box:       newGeom = p.Env.Resources.CreateBox   ( new NetVec3( -3, -3, -3 ), new NetVec3( 3, 3, 3 ) );           break;
-          case Obj_Sphere:    newGeom = p.Env.Resources.CreateSphere( 5, new NetVec3( 0, 0, 0 ) );                            break;
+          case Obj_Box:       newGeom = EnginePanel.Env.Resources.CreateBox   ( new NetVec3( -3, -3, -3 ), new NetVec3( 3, 3, 3 ) );           break;
+          case Obj_Sphere:    newGeom = EnginePanel.Env.Resources.CreateSphere( 5, new NetVec3( 0, 0, 0 ) );                            break;
           case Obj_Cylinder:
           {
              clVertexAttribs va = clGeomServ.CreateTube( 10, new NetVec3( 0, 0, -3 ), new NetVec3( 0, 0, 6 ), 2, false );
-             newGeom = p.Env.Resources.CreateGeomForVA( va );
+             newGeom = EnginePanel.Env.Resources.CreateGeomForVA( va );
           }                                                                                                            break;
-          case Obj_Plane:     newGeom = p.Env.Resources.CreatePlane( -10, -10, 10, 10, 0, 10 );                               break;
+          case Obj_Plane:     newGeom = EnginePanel.Env.Resources.CreatePlane( -10, -10, 10, 10, 0, 10 );                               break;
           // The mesh's directory is mounted so the engine's file system can reach the file, and
           // WaitLoad blocks until it is loaded before AddGeom.
-          case Obj_CustomMesh:p.Env.FileSystem.Mount( Path.GetDirectoryName( Obj_MeshName ) );
-                              newGeom = p.Env.Resources.LoadGeom( Obj_MeshName );
+          case Obj_CustomMesh:EnginePanel.Env.FileSystem.Mount( Path.GetDirectoryName( Obj_MeshName ) );
+                              newGeom = EnginePanel.Env.Resources.LoadGeom( Obj_MeshName );
                               newGeom.WaitLoad();                                                                             break;
        }
 
@@ -173,8 +173,8 @@ namespace MaterialEditor
 
     void Evt_ReloadMaterialHandler()
     {
-       p.Env.FileSystem.Mount( Path.GetDirectoryName( FileName ) );
-       clMaterial lm = p.Env.Resources.LoadMaterial( FileName );
+       EnginePanel.Env.FileSystem.Mount( Path.GetDirectoryName( FileName ) );
+       clMaterial lm = EnginePanel.Env.Resources.LoadMaterial( FileName );
 
        AsyncSetMaterialPropertyGrid( lm );
 
@@ -202,11 +202,11 @@ namespace MaterialEditor
        TheMaterial = Mat;
     }
 
-    void p_DrawHandler()
+    void EnginePanel_DrawHandler()
     {
        NetMtx4 CamTrans = LMath.TranslationMatrix( new NetVec3( 0, 0, -30 ) );
        // Panel width over height, e.g. 880 / 721 gives about 1.22.
-       float   AR       = Convert.ToSingle( p.Width ) /  Convert.ToSingle( p.Height );
+       float   AR       = Convert.ToSingle( EnginePanel.Width ) /  Convert.ToSingle( EnginePanel.Height );
        // 80 degree field of view, near plane 0.04, far plane 2000.
        NetMtx4 CamProj  = LMath.PerspectiveProjectionMatrix( 80.0f, AR, 0.04f, 2000.0f);
 
@@ -216,12 +216,12 @@ namespace MaterialEditor
        VisScene.GetScene().RenderForward();
     }
 
-    void p_InitHandler()
+    void EnginePanel_InitHandler()
     {
-       VisScene = p.Env.Linker.InstantiateClassByName( "clVisualScene" ).TotalDowncast() as clVisualScene;
+       VisScene = EnginePanel.Env.Linker.InstantiateClassByName( "clVisualScene" ).TotalDowncast() as clVisualScene;
 
-       clGeom     g = p.Env.Resources.CreateBox( new NetVec3( -3, -3, -3 ), new NetVec3( 3, 3, 3 ) );
-                  TheMaterial = p.Env.Resources.CreateColoredMaterial( new NetVec4( 1f, 0, 0, 1f ), false, false, 0 );
+       clGeom     g = EnginePanel.Env.Resources.CreateBox( new NetVec3( -3, -3, -3 ), new NetVec3( 3, 3, 3 ) );
+                  TheMaterial = EnginePanel.Env.Resources.CreateColoredMaterial( new NetVec4( 1f, 0, 0, 1f ), false, false, 0 );
 
        // create clVisualGeom
        TheGeom = VisScene.AddGeom( g, TheMaterial, LMath.TranslationMatrix( new NetVec3( 0, 0, 0 ) ) );
@@ -249,7 +249,7 @@ namespace MaterialEditor
        PointLight.SyncWithScene( VisScene.GetScene() );
        PointLight.SetObjectID( "TheLight" );
 
-       Cam     = p.Env.Linker.InstantiateClassByName( "clPanOrbitPositioner"      ).TotalDowncast() as clPanOrbitPositioner;
+       Cam     = EnginePanel.Env.Linker.InstantiateClassByName( "clPanOrbitPositioner"      ).TotalDowncast() as clPanOrbitPositioner;
 
        Cam.ViewerPosition = new NetVec3( 0, 30, 30 );
 
@@ -268,10 +268,10 @@ namespace MaterialEditor
 
     void MaterialPanel_Disposed( object sender, EventArgs e )
     {
-      // p is null if Load never ran.
-      if( p != null )
+      // EnginePanel is null if Load never ran.
+      if( EnginePanel != null )
       {
-        if( p.EngineIsRunning() ) p.StopEngine();
+        if( EnginePanel.EngineIsRunning() ) EnginePanel.StopEngine();
       }
     }
 

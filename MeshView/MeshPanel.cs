@@ -14,7 +14,7 @@ namespace MeshView
   /// </summary>
   public class MeshPanel : UserControl
   {
-    public PelsalioPanel p = null;
+    public PelsalioPanel EnginePanel = null;
     public clVisualScene VisScene;
     public clVisualGeom  TheGeom;
 
@@ -27,39 +27,39 @@ namespace MeshView
     {
        this.Disposed += new EventHandler( MeshPanel_Disposed );
 
-       p = new PelsalioPanel();
+       EnginePanel = new PelsalioPanel();
 
-       Controls.Add( p );
-       p.Dock           = DockStyle.Fill;
-       p.DataDir        = ".";
-       p.LogName        = "MeshView.log";
-       p.CommonMediaDir = p.DetectCommonMedia();
+       Controls.Add( EnginePanel );
+       EnginePanel.Dock           = DockStyle.Fill;
+       EnginePanel.DataDir        = ".";
+       EnginePanel.LogName        = "MeshView.log";
+       EnginePanel.CommonMediaDir = EnginePanel.DetectCommonMedia();
 
-       p.InitHandler += new InitEngineEventHandler( p_InitHandler );
-       p.DrawHandler += new DrawOverlayHandler( p_DrawHandler );
+       EnginePanel.InitHandler += new InitEngineEventHandler( EnginePanel_InitHandler );
+       EnginePanel.DrawHandler += new DrawOverlayHandler( EnginePanel_DrawHandler );
 
-       p.StartEngine();
+       EnginePanel.StartEngine();
     }
 
-    void p_InitHandler()
+    void EnginePanel_InitHandler()
     {
-       VisScene = p.Env.Linker.InstantiateClassByName( "clVisualScene" ).TotalDowncast() as clVisualScene;
+       VisScene = EnginePanel.Env.Linker.InstantiateClassByName( "clVisualScene" ).TotalDowncast() as clVisualScene;
 
        string[] Args = System.Environment.GetCommandLineArgs();
        if( Args.Length < 2 ) return;
 
        string MeshName = Path.GetFullPath( Args[1] );
-       p.Env.FileSystem.Mount( Path.GetDirectoryName( MeshName ) );
-       clGeom Geom = p.Env.Resources.LoadGeom( MeshName );
+       EnginePanel.Env.FileSystem.Mount( Path.GetDirectoryName( MeshName ) );
+       clGeom Geom = EnginePanel.Env.Resources.LoadGeom( MeshName );
        Geom.WaitLoad();
 
-       clMaterial Material = p.Env.Resources.CreateColoredMaterial( new NetVec4( 1f, 1f, 1f, 1f ), false, false, 0 );
+       clMaterial Material = EnginePanel.Env.Resources.CreateColoredMaterial( new NetVec4( 1f, 1f, 1f, 1f ), false, false, 0 );
        TheGeom = VisScene.AddGeom( Geom, Material, LMath.TranslationMatrix( new NetVec3( 0, 0, 0 ) ) );
     }
 
-    void p_DrawHandler()
+    void EnginePanel_DrawHandler()
     {
-       float AR = Convert.ToSingle( p.Width ) / Convert.ToSingle( Math.Max( p.Height, 1 ) );
+       float AR = Convert.ToSingle( EnginePanel.Width ) / Convert.ToSingle( Math.Max( EnginePanel.Height, 1 ) );
 
        VisScene.GetScene().SetCameraTransform( LMath.TranslationMatrix( new NetVec3( 0, 0, -30 ) ) );
        VisScene.GetScene().SetCameraProjection( LMath.PerspectiveProjectionMatrix( 80.0f, AR, 0.04f, 2000.0f ) );
@@ -68,7 +68,7 @@ namespace MeshView
 
     void MeshPanel_Disposed( object sender, EventArgs e )
     {
-      if( p != null && p.EngineIsRunning() ) p.StopEngine();
+      if( EnginePanel != null && EnginePanel.EngineIsRunning() ) EnginePanel.StopEngine();
     }
   }
 }

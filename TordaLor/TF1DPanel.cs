@@ -84,8 +84,8 @@ namespace TordaLor
 			plotSurface.Clear();
 			plotSurface.Add(new Grid());
 			
-			float[] ordinate = new float[256];
-			for(int i=0;i<256;i++) ordinate[i] = Convert.ToSingle(i);
+			float[] abscissa = new float[256];
+			for(int i=0;i<256;i++) abscissa[i] = Convert.ToSingle(i);
 			
 			plotSurface.XAxis1 = new LinearAxis(0.0,Convert.ToSingle(255));
 			plotSurface.YAxis1 = new LinearAxis(0.0,1.0);
@@ -95,7 +95,7 @@ namespace TordaLor
 			for(int i=0;i<4;i++)
 			{
 				channelPlot[i] = new LinePlot();
-				channelPlot[i].AbscissaData = ordinate;
+				channelPlot[i].AbscissaData = abscissa;
 				channelPlot[i].OrdinateData = theTF.GetChannelData(i);
 				
 				channelPlot[i].Color = colors[i];
@@ -110,7 +110,7 @@ namespace TordaLor
 
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void loadButton_Click(object sender, System.EventArgs e)
 		{
 			OpenFileDialog odialog = new OpenFileDialog();
 			if(odialog.ShowDialog() == DialogResult.OK)
@@ -134,7 +134,7 @@ namespace TordaLor
 			}
 		}
 		
-		void StoreMouseCoords(int _X,int _Y)
+		void StoreMouseCoords(int x,int y)
 		{
 			// Without the axis caches no world coordinates can be computed, so both drag points
 			// keep their previous values.
@@ -146,7 +146,7 @@ namespace TordaLor
 			oldSX = mouseSX;
 			oldSY = mouseSY;
 			
-			Point p = new Point(_X,_Y);
+			Point p = new Point(x,y);
 			mouseSX = Convert.ToSingle(plotSurface.PhysicalXAxis1Cache.PhysicalToWorld(p,true));
 			mouseSY = Convert.ToSingle(plotSurface.PhysicalYAxis1Cache.PhysicalToWorld(p,true));
 		}
@@ -159,23 +159,23 @@ namespace TordaLor
 				// left-to-right one.
 				int start = Convert.ToInt32(Math.Min(oldSX,mouseSX));
 				int end = Convert.ToInt32(Math.Max(oldSX,mouseSX));
-				float os = oldSY;
-				float ms = mouseSY;
-				// Swaps so ms is always the y at the left end (start) and os the y at the right
+				float endY = oldSY;
+				float startY = mouseSY;
+				// Swaps so startY is always the y at the left end (start) and endY the y at the right
 				// end, whichever way the drag goes.
 				if(oldSX < mouseSX)
 				{
-					os = mouseSY;
-					ms = oldSY;
+					endY = mouseSY;
+					startY = oldSY;
 				}
 				
 				for(int i=start;i<end+1;i++)
 				{
 					float y = mouseSY;
 					// Draws a straight segment between the two drag points. Example: start 10, end
-					// 13, ms 0, os 1 gives 0, 0.25, 0.5 and 0.75. The divisor counts end itself,
-					// so the last point stops one step short of os.
-					y = ms + (os - ms) * Convert.ToSingle(i - start)/Convert.ToSingle(end - start +1);
+					// 13, startY 0, endY 1 gives 0, 0.25, 0.5 and 0.75. The divisor counts end itself,
+					// so the last point stops one step short of endY.
+					y = startY + (endY - startY) * Convert.ToSingle(i - start)/Convert.ToSingle(end - start +1);
 					// Clamps to 0..1, the Y axis range, because the pointer can go past the plot
 					// edges.
 					if(y>1.0)y=1.0f;
@@ -495,7 +495,7 @@ namespace TordaLor
 			this.loadButton.TabIndex = 0;
 			this.loadButton.Text = "Load TF";
 			this.loadButton.UseVisualStyleBackColor = true;
-			this.loadButton.Click += new System.EventHandler(this.button1_Click);
+			this.loadButton.Click += new System.EventHandler(this.loadButton_Click);
 			// 
 			// panel2
 			// 

@@ -62,7 +62,7 @@ public class LEditorTests
         Assert.True(panel.StartEngine());
         Assert.True(ready.WaitOne(5000));
         var technique = panel.Env.Linker.InstantiateClassByName("clRenderingTechnique").TotalDowncast() as TordaLor.clRenderingTechnique;
-        var setup = new PostprocessingSetup { Technique = technique, L = panel };
+        var setup = new PostprocessingSetup { Technique = technique, EnginePanel = panel };
         Func<string, object> field = name => typeof(PostprocessingSetup).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup);
         MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
         var list = (CheckedListBox) field("processorList");

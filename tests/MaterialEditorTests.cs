@@ -38,7 +38,7 @@ public class MaterialEditorTests
         var form = new MaterialForm();
         form.Show();
         var panel = Field<MaterialPanel>(form, "MView");
-        var engine = Field<PelsalioPanel>(panel, "p");
+        var engine = Field<PelsalioPanel>(panel, "EnginePanel");
         PumpUntil(() => Field<clPanOrbitPositioner>(panel, "Cam") != null);
         var scene = Field<TordaLor.clVisualScene>(panel, "VisScene");
         Assert.Equal(2, scene.GetTotalSubObjects());
@@ -92,7 +92,7 @@ public class MeshViewTests
         string mesh = System.IO.Path.GetFullPath(System.Environment.GetCommandLineArgs()[1]);
         Assert.Equal(mesh, Field(panel.TheGeom, "Geom"));
         form.Close();
-        Assert.False(panel.p.EngineIsRunning());
+        Assert.False(panel.EnginePanel.EngineIsRunning());
     }
 
     static unsafe string Field(TordaLor.clVisualGeom visual, string name)
