@@ -46,20 +46,16 @@ public unsafe partial class SimplePhysics : iObject {
   } // InitInternal
   public virtual clRigidBody CreateHollowSphere(float Mass, float Radius) {
     clRigidBody ret;
-    float arg0 = Mass;
-		float arg1 = Radius;
-    global::clRigidBody* __ret = Module1.gay(this.GetNativeObject(), arg0, arg1);
+    global::clRigidBody* __ret = Module1.gay(this.GetNativeObject(), Mass, Radius);
     ret = (__ret == null) ? null : new clRigidBody( __ret );
     return ret;
   }
   public virtual clRigidBody CreateCylinderXY(float Mass, float Radius, float Height) {
     clRigidBody ret;
     
-    // Mass, Radius and Height reach the native call in that order; the arg1 and arg2 names do not
-    // follow that order.
-    float arg0 = Mass, arg2 = Radius, arg1 = Height;
+    // Mass, Radius and Height reach the native call in that order.
     
-    global::clRigidBody* __ret = Module1.gba(this.GetNativeObject(), arg0, arg2, arg1);
+    global::clRigidBody* __ret = Module1.gba(this.GetNativeObject(), Mass, Radius, Height);
     ret = (__ret == null) ? null : new clRigidBody( __ret );
     return ret;
   }

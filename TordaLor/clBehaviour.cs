@@ -30,8 +30,7 @@ public unsafe partial class clBehaviour : iObject
     
   } // InitInternal
   public virtual void SetWeight(float W) {
-		float arg1 = W;
-		Module1.fwi(this.GetNativeObject(),arg1);
+		Module1.fwi(this.GetNativeObject(),W);
   }
   public virtual float GetWeight() {
     float ret;

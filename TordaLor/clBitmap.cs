@@ -38,9 +38,7 @@ public unsafe partial class clBitmap : iObject {
 
   public virtual clBitmap RenderIntensityHistogram(int Width, int Height) {
     clBitmap ret;
-    int arg0 = Width;
-    int arg1 = Height;
-    global::clBitmap* __ret = Module1.gbg(this.GetNativeObject(), arg0, arg1);
+    global::clBitmap* __ret = Module1.gbg(this.GetNativeObject(), Width, Height);
     // A null native result maps to null, so callers must check the returned histogram before using
     // it. A non-null result is always a different managed object from this one.
     ret = (__ret == null) ? null : new clBitmap( __ret );
@@ -51,18 +49,15 @@ public unsafe partial class clBitmap : iObject {
     clBitmap ret;
     // Width, Height and Channel are passed in that order, and Channel gets no range check in
     // managed code.
-    int arg0 = Width, arg1 = Height, arg2 = Channel;
-    global::clBitmap* __ret = Module1.gbh(this.GetNativeObject(), arg0, arg1, arg2);
+    global::clBitmap* __ret = Module1.gbh(this.GetNativeObject(), Width, Height, Channel);
     ret = (__ret == null) ? null : new clBitmap( __ret );
     return ret;
   }
 
   public virtual void MakeGlow2(float ExposureFactor, float DiscSize) {
-    float arg1 = ExposureFactor;
-    float arg2 = DiscSize;
     // Nothing comes back, so ExposureFactor and DiscSize act only through the native call on this
     // bitmap.
-    Module1.gbi(this.GetNativeObject(), arg1, arg2);
+    Module1.gbi(this.GetNativeObject(), ExposureFactor, DiscSize);
   }
 
   /// <summary>
@@ -70,8 +65,7 @@ public unsafe partial class clBitmap : iObject {
   /// passed on unchanged.
   /// </summary>
   public virtual void NoiseFill3(int nSeed) {
-    int arg1 = nSeed;
-    Module1.gbl(this.GetNativeObject(), arg1);
+    Module1.gbl(this.GetNativeObject(), nSeed);
   }
 
   public virtual clBitmap LogNormalizeAlloc() {
@@ -89,19 +83,15 @@ public unsafe partial class clBitmap : iObject {
   }
 
   public virtual void RescaleBitmap(int NewWidth, int NewHeight) {
-    int arg1 = NewWidth;
-    int arg2 = NewHeight;
     // Returns nothing, unlike Tile3DImage, so the new size applies to this bitmap's native object
     // rather than to a separate clBitmap.
-    Module1.gcu(this.GetNativeObject(), arg1, arg2);
+    Module1.gcu(this.GetNativeObject(), NewWidth, NewHeight);
   }
 
   public virtual void SetPixelComponent(int X, int Y, int Z, int Idx, float Val) {
-    int arg1 = X, arg2 = Y, arg3 = Z, arg4 = Idx;
-    float arg5 = Val;
     // X, Y, Z and Idx pass through unchecked, in the same order GetPixelComponent uses for its
     // lookup.
-    Module1.gcy(this.GetNativeObject(), arg1, arg2, arg3, arg4, arg5);
+    Module1.gcy(this.GetNativeObject(), X, Y, Z, Idx, Val);
   }
 
   public virtual int GetWidth() {

@@ -111,9 +111,8 @@ public unsafe partial class clBitmapAxis : iObject {
   [return: MarshalAs(UnmanagedType.U1) ]
   public virtual bool HasAxis( int idx) {
     bool ret;
-    int arg0 = idx;
     // idx goes to the native call unchecked, and the result is marshalled as a one-byte boolean.
-    bool __ret = Module1.fkz(this.GetNativeObject(), arg0);
+    bool __ret = Module1.fkz(this.GetNativeObject(), idx);
     ret = __ret;
     return ret;
   }

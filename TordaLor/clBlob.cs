@@ -34,8 +34,7 @@ public unsafe class clBlob : iObject {
   public virtual void SetSize( ulong NewSize) {
 		// In the default unchecked context this cast keeps only the low 32 bits, so 4294967297
 		// becomes 1 before it reaches native code.
-		uint arg1 = (uint)NewSize;
-		Module1.frs(this.GetNativeObject(),arg1);
+		Module1.frs(this.GetNativeObject(),(uint)NewSize);
   }
   
   public virtual ulong GetSize() {
@@ -54,8 +53,7 @@ public unsafe class clBlob : iObject {
   /// The flag is marshalled as a one-byte (U1) boolean.
   /// </summary>
   public virtual void SetOwnership([MarshalAs(UnmanagedType.U1)] bool Ownership) {
-		bool arg1 = Ownership;
-		Module1.frv(this.GetNativeObject(),arg1);
+		Module1.frv(this.GetNativeObject(),Ownership);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -68,8 +66,7 @@ public unsafe class clBlob : iObject {
     bool ret;
     // Narrows the size the same way as SetSize. The returned bool is whatever the native call
     // reports.
-    uint arg0 = (uint)NewSize;
-    bool __ret = Module1.fsa(this.GetNativeObject(), arg0);
+    bool __ret = Module1.fsa(this.GetNativeObject(), (uint)NewSize);
     ret = __ret;
     return ret;
   }

@@ -208,27 +208,22 @@ public unsafe class clCVar : iObject {
     return ret;
   }
   public virtual void SetInt(int L) {
-		int arg1 = L;
-		Module1.gee(this.GetNativeObject(),arg1);
+		Module1.gee(this.GetNativeObject(),L);
   }
   public virtual void SetDouble(double D) {
-		double arg1 = D;
-		Module1.gef(this.GetNativeObject(),arg1);
+		Module1.gef(this.GetNativeObject(),D);
   }
   public virtual void SetFloat(float F) {
-		float arg1 = F;
-		Module1.geg(this.GetNativeObject(),arg1);
+		Module1.geg(this.GetNativeObject(),F);
   }
   public virtual void SetBool([MarshalAs(UnmanagedType.U1)] bool B) {
-		bool arg1 = B;
-		Module1.geh(this.GetNativeObject(),arg1);
+		Module1.geh(this.GetNativeObject(),B);
   }
 
   public virtual void AddInt(int Val) {
 		// Val goes to Module1.gen as is, negative values included; no managed read-modify-write
 		// happens here.
-		int arg1 = Val;
-		Module1.gen(this.GetNativeObject(),arg1);
+		Module1.gen(this.GetNativeObject(),Val);
   }
 } // clCVar
 }

@@ -55,24 +55,20 @@ public void InitInternal() {
 
 public virtual clVertexAttribs CloneVA()
 {
-	global::clVertexAttribs * VA;
-	clVertexAttribs tmp14;
+	clVertexAttribs ret;
 
-	global::clVertexAttribs * tmp15 = Module1.glg(GetNativeObject());
-	VA = tmp15;
+	global::clVertexAttribs * VA = Module1.glg(GetNativeObject());
 
 	// A null native clone gives null instead of a wrapper; otherwise the new wrapper holds the
 	// pointer that Module1.glg returned.
 	if (VA == null) {
-		tmp14 = null;
+		ret = null;
 	}
 	else {
-		tmp14 = new clVertexAttribs(VA);
+		ret = new clVertexAttribs(VA);
 	}
 
-	clVertexAttribs tmp16 = tmp14;
-
-	return tmp16;
+	return ret;
 
 }
 
@@ -81,22 +77,18 @@ public virtual clVertexAttribs CloneVA()
 /// </summary>
 public static clVertexAttribs CreateEmpty()
 {
-	global::clVertexAttribs * VA;
-	clVertexAttribs tmp33;
+	clVertexAttribs ret;
 
-	global::clVertexAttribs * tmp34 = Module1.gma();
-	VA = tmp34;
+	global::clVertexAttribs * VA = Module1.gma();
 
 	if (VA == null) {
-		tmp33 = null;
+		ret = null;
 	}
 	else {
-		tmp33 = new clVertexAttribs(VA);
+		ret = new clVertexAttribs(VA);
 	}
 
-	clVertexAttribs tmp35 = tmp33;
-
-	return tmp35;
+	return ret;
 
 }
 }}

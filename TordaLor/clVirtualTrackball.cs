@@ -22,10 +22,7 @@ partial class clVirtualTrackball {
 		}
 
 		
-		global::clVirtualTrackball * tmp9 = FNativeObject_clVirtualTrackball;
-		
-
-		return tmp9;
+		return FNativeObject_clVirtualTrackball;
 	}
 
 /// Initialization

@@ -54,19 +54,18 @@ public void InitInternal() {
 		
 	get {
 
-		clUVSurfaceGenerator tmp0;
+		clUVSurfaceGenerator TempValue;
 
 		// Reads a clUVSurfaceGenerator pointer at offset 256. Null gives null; otherwise every
 		// read makes a new wrapper, so two reads return different wrapper objects for the same
 		// native generator.
 		if (*((global::clUVSurfaceGenerator **)((byte *)GetNativeObject()+256)) == null) {
-			tmp0 = null;
+			TempValue = null;
 		}
 		else {
-			tmp0 = new clUVSurfaceGenerator(*((global::clUVSurfaceGenerator **)((byte *)GetNativeObject()+256)));
+			TempValue = new clUVSurfaceGenerator(*((global::clUVSurfaceGenerator **)((byte *)GetNativeObject()+256)));
 		}
 
-		clUVSurfaceGenerator TempValue = tmp0;
 		return TempValue;
 		}
 	}

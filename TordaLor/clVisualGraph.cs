@@ -57,18 +57,17 @@ public void InitInternal() {
 		
 	get {
 
-		clGraph tmp1;
+		clGraph TempValue;
 
 		// A null pointer gives null; otherwise each read builds a new clGraph wrapper, so wrappers
 		// from two reads are different objects.
 		if (*((global::clGraph **)((byte *)GetNativeObject()+208)) == null) {
-			tmp1 = null;
+			TempValue = null;
 		}
 		else {
-			tmp1 = new clGraph(*((global::clGraph **)((byte *)GetNativeObject()+208)));
+			TempValue = new clGraph(*((global::clGraph **)((byte *)GetNativeObject()+208)));
 		}
 
-		clGraph TempValue = tmp1;
 		return TempValue;
 		}
 	}
@@ -192,22 +191,18 @@ public void InitInternal() {
 	/// </summary>
 	public virtual clGraph GetGraph()
 {
-	global::clGraph * tmp2;
-	clGraph tmp3;
+	clGraph ret;
 
-	global::clGraph * tmp4 = Module1.fuw((global::clVisualGraph *)GetNativeObject());
-	tmp2 = tmp4;
+	global::clGraph * NativeGraph = Module1.fuw((global::clVisualGraph *)GetNativeObject());
 
 	// Same null rule as the Graph property, but the pointer comes from Module1.fuw.
-	if (tmp2 == null) {
-		tmp3 = null;
+	if (NativeGraph == null) {
+		ret = null;
 	}
 	else {
-		tmp3 = new clGraph(tmp2);
+		ret = new clGraph(NativeGraph);
 	}
 
-	clGraph tmp5 = tmp3;
-
-	return tmp5;
+	return ret;
 
 }}}
