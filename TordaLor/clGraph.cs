@@ -129,9 +129,9 @@ namespace TordaLor
       return ( Native == null ) ? null : new iObject( Native );
     }
 
-    public virtual unsafe void SetEdge0( Int32 i, Int32 ee )
+    public virtual unsafe void SetEdge0( Int32 i, Int32 VertexIdx )
     {
-      Module1.gby( GetNativeObject(), i, ee );
+      Module1.gby( GetNativeObject(), i, VertexIdx );
     }
 
     public virtual unsafe Int32 GetEdge0( Int32 i )
@@ -139,9 +139,9 @@ namespace TordaLor
       return Module1.gbz( GetNativeObject(), i );
     }
 
-    public virtual unsafe void SetEdge1( Int32 i, Int32 ee )
+    public virtual unsafe void SetEdge1( Int32 i, Int32 VertexIdx )
     {
-      Module1.gca( GetNativeObject(), i, ee );
+      Module1.gca( GetNativeObject(), i, VertexIdx );
     }
 
     public virtual unsafe Int32 GetEdge1( Int32 i )

@@ -38,10 +38,7 @@ partial class clVertexAttribs {
 
 		
 
-		global::clVertexAttribs * tmp = FNativeObject_clVertexAttribs;
-		
-
-		return tmp;
+		return FNativeObject_clVertexAttribs;
 
 	}
 

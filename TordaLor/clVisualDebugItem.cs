@@ -57,8 +57,7 @@ public void InitInternal() {
 
 		// Reads a native LVector4 at offset 208 through Module1.eid; the offset must match the
 		// native layout.
-		NetVec4 TempValue = Module1.eid((global::LVector4*)((byte *)GetNativeObject()+208));
-		return TempValue;
+		return Module1.eid((global::LVector4*)((byte *)GetNativeObject()+208));
 
 	}
 	}

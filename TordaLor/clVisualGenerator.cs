@@ -54,19 +54,19 @@ public void InitInternal() {
 		
 	get {
 
-		clUVSurfaceGenerator TempValue;
+		clUVSurfaceGenerator ret;
 
 		// Reads a clUVSurfaceGenerator pointer at offset 256. Null gives null; otherwise every
 		// read makes a new wrapper, so two reads return different wrapper objects for the same
 		// native generator.
 		if (*((global::clUVSurfaceGenerator **)((byte *)GetNativeObject()+256)) == null) {
-			TempValue = null;
+			ret = null;
 		}
 		else {
-			TempValue = new clUVSurfaceGenerator(*((global::clUVSurfaceGenerator **)((byte *)GetNativeObject()+256)));
+			ret = new clUVSurfaceGenerator(*((global::clUVSurfaceGenerator **)((byte *)GetNativeObject()+256)));
 		}
 
-		return TempValue;
+		return ret;
 		}
 	}
 

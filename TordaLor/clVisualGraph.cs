@@ -57,18 +57,18 @@ public void InitInternal() {
 		
 	get {
 
-		clGraph TempValue;
+		clGraph ret;
 
 		// A null pointer gives null; otherwise each read builds a new clGraph wrapper, so wrappers
 		// from two reads are different objects.
 		if (*((global::clGraph **)((byte *)GetNativeObject()+208)) == null) {
-			TempValue = null;
+			ret = null;
 		}
 		else {
-			TempValue = new clGraph(*((global::clGraph **)((byte *)GetNativeObject()+208)));
+			ret = new clGraph(*((global::clGraph **)((byte *)GetNativeObject()+208)));
 		}
 
-		return TempValue;
+		return ret;
 		}
 	}
 
@@ -88,8 +88,7 @@ public void InitInternal() {
 
 		// Floats pass through Module1.epr in both directions. The setters write straight into
 		// native memory with no validation and no notification.
-		float TempValue = Module1.epr(*((float *)((byte *)GetNativeObject()+212)));
-		return TempValue;
+		return Module1.epr(*((float *)((byte *)GetNativeObject()+212)));
 	}
 
 	set {
@@ -114,8 +113,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(*((float *)((byte *)GetNativeObject()+216)));
-		return TempValue;
+		return Module1.epr(*((float *)((byte *)GetNativeObject()+216)));
 	}
 
 	set {
@@ -140,8 +138,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(*((float *)((byte *)GetNativeObject()+220)));
-		return TempValue;
+		return Module1.epr(*((float *)((byte *)GetNativeObject()+220)));
 	}
 
 	set {
@@ -170,8 +167,7 @@ public void InitInternal() {
 
 		// Any non-zero byte reads as true; the setter writes a bool through a bool pointer at the
 		// same offset.
-		bool TempValue = Module1.eps(*((byte *)GetNativeObject()+224) != 0);
-		return TempValue;
+		return Module1.eps(*((byte *)GetNativeObject()+224) != 0);
 	}
 
 		

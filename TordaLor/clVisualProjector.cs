@@ -61,8 +61,7 @@ public void InitInternal() {
 
 		// Reads one byte at offset 208, and any non-zero byte counts as true. The offset must
 		// match the native class layout, and a native object must be attached.
-		bool TempValue = Module1.eps(*((byte *)GetNativeObject()+208) != 0);
-		return TempValue;
+		return Module1.eps(*((byte *)GetNativeObject()+208) != 0);
 	}
 
 		
@@ -93,8 +92,7 @@ public void InitInternal() {
 
 		// Reads a native LVector3 at offset 212 and converts it with Module1.eic; with no setter,
 		// the property grid shows it read-only.
-		NetVec3 TempValue = Module1.eic((global::LVector3*)((byte *)GetNativeObject()+212));
-		return TempValue;
+		return Module1.eic((global::LVector3*)((byte *)GetNativeObject()+212));
 
 	}
 	}
@@ -114,8 +112,7 @@ public void InitInternal() {
 	get {
 
 		// Same conversion as Up, from offset 224.
-		NetVec3 TempValue = Module1.eic((global::LVector3*)((byte *)GetNativeObject()+224));
-		return TempValue;
+		return Module1.eic((global::LVector3*)((byte *)GetNativeObject()+224));
 
 	}
 	}
@@ -136,8 +133,7 @@ public void InitInternal() {
 
 		// The getter reads through Module1.ftp and the setter writes through Module1.gpc, so the
 		// value read back is whatever the native side holds after the write.
-		float TempValue = Module1.epr(Module1.ftp((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
+		return Module1.epr(Module1.ftp((global::clVisualProjector *)GetNativeObject()));
 	}
 
 	set {
@@ -162,8 +158,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(Module1.fty((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
+		return Module1.epr(Module1.fty((global::clVisualProjector *)GetNativeObject()));
 	}
 
 	set {
@@ -190,8 +185,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(Module1.ftz((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
+		return Module1.epr(Module1.ftz((global::clVisualProjector *)GetNativeObject()));
 	}
 
 	set {
@@ -216,8 +210,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(Module1.fub((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
+		return Module1.epr(Module1.fub((global::clVisualProjector *)GetNativeObject()));
 	}
 
 	set {
@@ -242,8 +235,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(Module1.fua((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
+		return Module1.epr(Module1.fua((global::clVisualProjector *)GetNativeObject()));
 	}
 
 	set {
@@ -268,8 +260,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(Module1.fuf((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
+		return Module1.epr(Module1.fuf((global::clVisualProjector *)GetNativeObject()));
 	}
 
 	set {
@@ -294,8 +285,7 @@ public void InitInternal() {
 		
 	get {
 
-		float TempValue = Module1.epr(Module1.fud((global::clVisualProjector *)GetNativeObject()));
-		return TempValue;
+		return Module1.epr(Module1.fud((global::clVisualProjector *)GetNativeObject()));
 	}
 
 	set {
