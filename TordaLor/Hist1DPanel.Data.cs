@@ -39,7 +39,6 @@ public partial class Hist1DPanel : UserControl
 	{
 		// generate test data
 		float[] samples = new float[256];
-		Random rnd = new Random();
 		
 		for(int i=0; i<256; i++)
 		{

@@ -84,10 +84,10 @@ namespace TordaLor
 			plotSurface.Clear();
 			plotSurface.Add(new Grid());
 			
-			float[] abscissa = new float[256];
-			for(int i=0;i<256;i++) abscissa[i] = Convert.ToSingle(i);
+			float[] abscissa = new float[TF1D.Size];
+			for(int i=0;i<TF1D.Size;i++) abscissa[i] = Convert.ToSingle(i);
 			
-			plotSurface.XAxis1 = new LinearAxis(0.0,Convert.ToSingle(255));
+			plotSurface.XAxis1 = new LinearAxis(0.0,TF1D.Size - 1);
 			plotSurface.YAxis1 = new LinearAxis(0.0,1.0);
 			
 			// Index i is channel i, in the same order as the check list: Red, Green, Blue, Alpha.
