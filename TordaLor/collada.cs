@@ -387,9 +387,7 @@ namespace TordaLor
         /// </summary>
         public virtual unsafe void MergeRigids(int Idx1, int Idx2)
         {
-            int t_Idx1 = Idx1;
-            int t_Idx2 = Idx2;
-            Module1.ghu(this.GetNativeObject(), t_Idx1, t_Idx2);
+            Module1.ghu(this.GetNativeObject(), Idx1, Idx2);
         }
 
         public virtual unsafe void MergeSimilarRigids()
@@ -431,8 +429,7 @@ namespace TordaLor
 
         public virtual unsafe void RemoveVertexAttribs(int RigidID)
         {
-            int t_RigidID = RigidID;
-            Module1.gii(this.GetNativeObject(), t_RigidID);
+            Module1.gii(this.GetNativeObject(), RigidID);
         }
 
         public virtual unsafe void RecalculateLocalFromGlobal()
@@ -469,8 +466,7 @@ namespace TordaLor
         public virtual unsafe clVertexAttribs GetRigid(ulong i)
         {
             clVertexAttribs _result;
-            uint t_i = (uint)(i);
-            global::clVertexAttribs* t__result = Module1.fki(this.GetNativeObject(), t_i);
+            global::clVertexAttribs* t__result = Module1.fki(this.GetNativeObject(), (uint)(i));
             if(t__result != null)
                 _result = new clVertexAttribs(t__result);
             else
@@ -485,8 +481,7 @@ namespace TordaLor
         public virtual unsafe int GetParentRef(ulong i)
         {
             int _result;
-            uint t_i = (uint)(i);
-            int t__result = Module1.fkk(this.GetNativeObject(), t_i);
+            int t__result = Module1.fkk(this.GetNativeObject(), (uint)(i));
             _result = t__result;
             return _result;
         }
@@ -494,8 +489,7 @@ namespace TordaLor
         public virtual unsafe int GetRigidMaterial(ulong i)
         {
             int _result;
-            uint t_i = (uint)(i);
-            int t__result = Module1.fkl(this.GetNativeObject(), t_i);
+            int t__result = Module1.fkl(this.GetNativeObject(), (uint)(i));
             _result = t__result;
             return _result;
         }
@@ -507,8 +501,7 @@ namespace TordaLor
         public virtual unsafe NetMtx4 GetLocalTransform(ulong i)
         {
             NetMtx4 _result;
-            uint t_i = (uint)(i);
-            LMatrix4* t__result = Module1.fkm(this.GetNativeObject(), t_i);
+            LMatrix4* t__result = Module1.fkm(this.GetNativeObject(), (uint)(i));
             _result = Module1.eif(t__result);
             return _result;
         }
@@ -520,8 +513,7 @@ namespace TordaLor
         public virtual unsafe iVertexArray GetVertexArray(ulong i)
         {
             iVertexArray _result;
-            uint t_i = (uint)(i);
-            global::iVertexArray* t__result = Module1.gio(this.GetNativeObject(), t_i);
+            global::iVertexArray* t__result = Module1.gio(this.GetNativeObject(), (uint)(i));
             if(t__result != null)
                 _result = new iVertexArray(t__result);
             else
@@ -536,8 +528,7 @@ namespace TordaLor
         public virtual unsafe iTexture GetPackedSkeleton(ulong i)
         {
             iTexture _result;
-            uint t_i = (uint)(i);
-            global::iTexture* t__result = Module1.gip(this.GetNativeObject(), t_i);
+            global::iTexture* t__result = Module1.gip(this.GetNativeObject(), (uint)(i));
             if(t__result != null)
                 _result = new iTexture(t__result);
             else

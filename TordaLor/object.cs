@@ -85,8 +85,7 @@ namespace TordaLor
         public virtual unsafe clPrefab GetItem(int i)
         {
             clPrefab _result;
-            int t_i = i;
-            global::clPrefab* t__result = Module1.ftc(this.GetNativeObject(), t_i);
+            global::clPrefab* t__result = Module1.ftc(this.GetNativeObject(), i);
             if(t__result != null)
                 _result = new clPrefab(t__result);
             else
@@ -99,8 +98,7 @@ namespace TordaLor
         /// </summary>
         public virtual unsafe void Clear([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool DeleteItems)
         {
-            bool t_DeleteItems = DeleteItems;
-            Module1.ftd(this.GetNativeObject(), t_DeleteItems);
+            Module1.ftd(this.GetNativeObject(), DeleteItems);
         }
     }
 }

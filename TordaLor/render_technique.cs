@@ -350,8 +350,7 @@ namespace TordaLor
         public virtual unsafe iPostprocessor GetPostprocessor(int i)
         {
             iPostprocessor _result;
-            int t_i = i;
-            global::iPostprocessor* t__result = Module1.fqq(this.GetNativeObject(), t_i);
+            global::iPostprocessor* t__result = Module1.fqq(this.GetNativeObject(), i);
             if(t__result != null)
                 _result = new iPostprocessor(t__result);
             else
@@ -397,8 +396,7 @@ namespace TordaLor
         public virtual unsafe iRenderTarget GetRenderTarget(int i)
         {
             iRenderTarget _result;
-            int t_i = i;
-            global::iRenderTarget* t__result = Module1.fqu(this.GetNativeObject(), t_i);
+            global::iRenderTarget* t__result = Module1.fqu(this.GetNativeObject(), i);
             if(t__result != null)
                 _result = new iRenderTarget(t__result);
             else
@@ -411,8 +409,7 @@ namespace TordaLor
         /// </summary>
         public virtual unsafe void Debug_ShowDepth([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ShowDepth)
         {
-            bool t_ShowDepth = ShowDepth;
-            Module1.gsh(this.GetNativeObject(), t_ShowDepth);
+            Module1.gsh(this.GetNativeObject(), ShowDepth);
         }
     }
 }
